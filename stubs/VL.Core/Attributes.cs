@@ -11,7 +11,7 @@ namespace VL.Core.CompilerServices
     [AttributeUsage(AttributeTargets.All)]
     public sealed class CategoryAttribute : Attribute { public CategoryAttribute(string category) { Category = category; } public string Category { get; } }
     [AttributeUsage(AttributeTargets.All)]
-    public sealed class ShowCategoryAttribute : Attribute { public ShowCategoryAttribute(bool show) { Show = show; } public bool Show { get; } }
+    public sealed class ShowCategoryAttribute : Attribute { public ShowCategoryAttribute(bool showAsCategory) { Show = showAsCategory; } public bool Show { get; } }
     [AttributeUsage(AttributeTargets.All)]
     public sealed class CreateNewAttribute : Attribute { }
     [AttributeUsage(AttributeTargets.All)]
@@ -50,7 +50,7 @@ namespace VL.AppServices.CompilerServices
     [AttributeUsage(AttributeTargets.All)]
     public sealed class ElementAttribute : Attribute
     {
-        public uint TracingId { get; set; }
+        public ulong TracingId { get; set; }
         public string DocumentId { get; set; }
         public string PersistentId { get; set; }
         public string Name { get; set; }

@@ -85,11 +85,13 @@ namespace VL.AppServices
                 var items = element.Elements().Select(e => FromElement(item, e)).ToArray();
                 var array = Array.CreateInstance(item, items.Length);
                 for (int i = 0; i < items.Length; i++) array.SetValue(items[i], i);
-                return typeof(Spread).GetMethods().First(m => m.Name == "Create" && m.GetParameters()[0].ParameterType.IsArray)
-                    .MakeGenericMethod(item).Invoke(null, new object[] { array });
+                return SpreadOf(item, array);
             }
             return FromText(type, element.Value);
         }
+
+        static object SpreadOf(Type item, Array array)
+            => typeof(Spread<>).MakeGenericType(item).GetMethod("Create").Invoke(null, new object[] { array });
 
         public static object FromText(Type type, string text)
         {
@@ -105,8 +107,7 @@ namespace VL.AppServices
                 var parts = text.Split(',').Select(p => FromText(item, p.Trim())).ToArray();
                 var array = Array.CreateInstance(item, parts.Length);
                 for (int i = 0; i < parts.Length; i++) array.SetValue(parts[i], i);
-                return typeof(Spread).GetMethods().First(m => m.Name == "Create" && m.GetParameters()[0].ParameterType.IsArray)
-                    .MakeGenericMethod(item).Invoke(null, new object[] { array });
+                return SpreadOf(item, array);
             }
             var parse = underlying.GetMethod("Parse", BindingFlags.Public | BindingFlags.Static, new[] { typeof(string) });
             if (parse is not null && parse.ReturnType == underlying) return parse.Invoke(null, new object[] { text });
@@ -162,7 +163,7 @@ namespace VL.Core.CompilerServices
             _ => list.ToArray(),
         };
 
-        public static Spread<object> CreateSpreadOfObjects(object[] items) => Spread.Create(items);
+        public static Spread<object> CreateSpreadOfObjects(object[] items) => Spread<object>.Create(items);
 
         public static T ValueOrDefault<T>(IReadOnlyList<T> list, int index) => list is not null && index >= 0 && index < list.Count ? list[index] : default;
     }
@@ -202,7 +203,7 @@ namespace VL.AppServices.CompilerServices.Intrinsics
             public ImmutableLifetimeManager Commit()
             {
                 for (int i = next.Count; i < previous.Count; i++) (previous[i] as IDisposable)?.Dispose();
-                return new ImmutableLifetimeManager(Spread.Create(next.ToArray()));
+                return new ImmutableLifetimeManager(Spread<object>.Create(next));
             }
         }
     }

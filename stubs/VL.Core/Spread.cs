@@ -55,18 +55,16 @@ namespace VL.Lib.Collections
 
     public interface IHasMemory<T> { bool TryGetMemory(out ReadOnlyMemory<T> memory); }
 
-    public static class Spread
+    /// <summary>Builds spreads from items.</summary>
+    public static class SpreadExtensions
     {
-        public static Spread<T> Create<T>(params T[] items) => new Spread<T>(ImmutableArray.Create(items));
-        public static Spread<T> Create<T>(IEnumerable<T> items) => Spread<T>.Create(items);
         public static Spread<T> ToSpread<T>(this IEnumerable<T> items) => Spread<T>.Create(items);
-        public static Spread<T> AsSpreadUnsafe<T>(this T[] items) => new Spread<T>(ImmutableArray.Create(items));
-
-        public static class SpreadGenerators
-        {
-            public enum LinearSpreadAlignment { Centered, Left, Right, Block }
-        }
     }
+}
+
+namespace VL.Lib.Collections.Spread.SpreadGenerators
+{
+    public enum LinearSpreadAlignment { Centered, Left, Right, Block }
 }
 
 namespace VL.Core.Utils
