@@ -372,7 +372,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
 			// Order is the three normal rules, then their three hovered counterparts. The same
 			// order is stored in the rule pin group.
 			var styleSheetRules = SpreadOf(backgroundRule, foregroundRule, sheetTextRule, hoveredBackgroundRule, hoveredForegroundRule, hoveredTextRule);
-			styleSheet = styleSheet.Update(styleSheetRules, out global::_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet_R styleSheetResult);
+			styleSheet = styleSheet.Update(styleSheetRules, out global::_VL_Elementa_Component_Style_.Elementa.Component.Style.StyleSheet_R styleSheetResult);
 			// The processor settings carry the finished style sheet, so they must be built after
 			// the sheet update.
 			var processorSettings = global::_VL_Elementa_Component_Style_.Elementa.Component.Processor.StyleableProcessorSettings_C.Create(c.CreateSubContext(DocumentId, "QIRB0KPko0HO7q2R6iWrmd"))
