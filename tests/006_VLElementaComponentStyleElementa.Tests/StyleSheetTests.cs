@@ -62,5 +62,22 @@ namespace _VL_Elementa_Component_Style_.Tests
             Assert.Equal(red, sheet.GetProperties(null, new[] { component })[StyleProperties.Background_Color]);
             Assert.Equal(ColdDark.DeepShadowColor, Background(sheet));
         }
+
+        [Fact]
+        public void DefaultStyleSheet_builds_again_only_when_an_input_changes()
+        {
+            var node = DefaultStyleSheet_R.Create(Context);
+            StyleSheet_R Build(Color4 background)
+            {
+                node.Update(true, null, background, Spread<float>.Empty, false, null, default, true, null, default, default, Spread<float>.Empty, false, null, default,
+                    true, null, default, 0.1f, default, 1.5f, default, default, Spread<float>.Empty, Spread<float>.Empty,
+                    false, default, default, false, default, default, default, false, false, default, default, out var sheet);
+                return sheet;
+            }
+
+            var black = Build(Color4.Black);
+            Assert.Same(black, Build(Color4.Black));
+            Assert.Equal(Color4.White, Background(Build(Color4.White)));
+        }
     }
 }
