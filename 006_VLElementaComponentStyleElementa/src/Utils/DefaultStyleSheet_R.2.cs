@@ -55,17 +55,17 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
         }
 
         [VL.AppServices.CompilerServices.Element(DocumentId = "P6lMUGGLKYMNL8awB8aFok", Name = "Update")]
-        public DefaultStyleSheet_R Update(bool Background_Enabled, SkiaPaint_R Background_Paint, Color4 Background_Color, Spread<float> Background_Padding, bool Background_Stroke_Enabled, SkiaPaint_R Background_Stroke_Paint, Color4 Background_Stroke_Color, bool Foreground_Enabled, SkiaPaint_R Foreground_Paint, Color4 Foreground_Color, Color4 Accent_Color, Spread<float> Foreground_Padding, bool Foreground_Stroke_Enabled, SkiaPaint_R Foreground_Stroke_Paint, Color4 Foreground_Stroke_Color, bool Text_Enabled, FontList Text_FamilyName, SKTypefaceStyle Text_Style, float Text_Size, Color4 Text_Color, float Text_Line_Spacing, SKTextAlign Text_Horizontal_Alignment, VerticalTextAlignment Text_Vertical_Alignment, Spread<float> Text_Padding, Spread<float> Buttons_Padding_Value, bool Fill_Selected_Background, Color4 Selected_Background_Color, Color4 Selected_Text_Color, bool Highlight_Stroke_Enabled, Color4 Focused_Stroke_Color, Color4 Select_Color, Color4 Highlight_Color, bool Selected_Stroke_Enabled, bool Disabled_Foreground_Enabled, SKTypefaceStyle Selected_Text_Style, Color4 Disabled_Color, out StyleSheet_R Output)
+        public DefaultStyleSheet_R Update(bool Background_Enabled, SkiaPaint_R Background_Paint, Color4 Background_Color, Spread<float> Background_Padding, bool Background_Stroke_Enabled, SkiaPaint_R Background_Stroke_Paint, Color4 Background_Stroke_Color, bool Foreground_Enabled, SkiaPaint_R Foreground_Paint, Color4 Foreground_Color, Color4 Foreground_Highlight_Color, Spread<float> Foreground_Padding, bool Foreground_Stroke_Enabled, SkiaPaint_R Foreground_Stroke_Paint, Color4 Foreground_Stroke_Color, bool Text_Enabled, FontList Text_FamilyName, SKTypefaceStyle Text_Style, float Text_Size, Color4 Text_Color, float Text_Line_Spacing, SKTextAlign Text_Horizontal_Alignment, VerticalTextAlignment Text_Vertical_Alignment, Spread<float> Text_Padding, Spread<float> Buttons_Padding_Value, bool Fill_Selected_Background, Color4 Selected_Background_Color, Color4 Selected_Text_Color, bool Highlight_Stroke_Enabled, Color4 Focused_Stroke_Color, Color4 Select_Color, Color4 Cursor_Color, bool Selected_Stroke_Enabled, bool Disabled_Foreground_Enabled, SKTypefaceStyle Selected_Text_Style, Color4 Disabled_Color, out StyleSheet_R Output)
         {
             // The sheet is built again only when an input differs from those of the last build;
             // otherwise the last sheet is handed out as it is.
-            var inputs = new object[] { Background_Enabled, Background_Paint, Background_Color, Background_Padding, Background_Stroke_Enabled, Background_Stroke_Paint, Background_Stroke_Color, Foreground_Enabled, Foreground_Paint, Foreground_Color, Accent_Color, Foreground_Padding, Foreground_Stroke_Enabled, Foreground_Stroke_Paint, Foreground_Stroke_Color, Text_Enabled, Text_FamilyName, Text_Style, Text_Size, Text_Color, Text_Line_Spacing, Text_Horizontal_Alignment, Text_Vertical_Alignment, Text_Padding, Buttons_Padding_Value, Fill_Selected_Background, Selected_Background_Color, Selected_Text_Color, Highlight_Stroke_Enabled, Focused_Stroke_Color, Select_Color, Highlight_Color, Selected_Stroke_Enabled, Disabled_Foreground_Enabled, Selected_Text_Style, Disabled_Color };
+            var inputs = new object[] { Background_Enabled, Background_Paint, Background_Color, Background_Padding, Background_Stroke_Enabled, Background_Stroke_Paint, Background_Stroke_Color, Foreground_Enabled, Foreground_Paint, Foreground_Color, Foreground_Highlight_Color, Foreground_Padding, Foreground_Stroke_Enabled, Foreground_Stroke_Paint, Foreground_Stroke_Color, Text_Enabled, Text_FamilyName, Text_Style, Text_Size, Text_Color, Text_Line_Spacing, Text_Horizontal_Alignment, Text_Vertical_Alignment, Text_Padding, Buttons_Padding_Value, Fill_Selected_Background, Selected_Background_Color, Selected_Text_Color, Highlight_Stroke_Enabled, Focused_Stroke_Color, Select_Color, Cursor_Color, Selected_Stroke_Enabled, Disabled_Foreground_Enabled, Selected_Text_Style, Disabled_Color };
             if (__cache_CUa3zYuVcq0MDqKsEFZKg0 is null || !inputs.SequenceEqual(__cache_CUa3zYuVcq0MDqKsEFZKg0))
             {
                 __p_KeTh0pmzNYbM5WFDr30j8J = __p_KeTh0pmzNYbM5WFDr30j8J.Update(StyleProperties.Foreground_Enabled, Foreground_Enabled);
                 __p_DMh0XkXslBnMLX77a6Tc9p = __p_DMh0XkXslBnMLX77a6Tc9p.Update(StyleProperties.Foreground_Paint, Foreground_Paint);
                 __p_GYvxcks2C6cNbD9zioDY8A = __p_GYvxcks2C6cNbD9zioDY8A.Update(StyleProperties.Foreground_Color, Foreground_Color);
-                __p_HiPEPYZGU05Oz1tqvf7b6t = __p_HiPEPYZGU05Oz1tqvf7b6t.Update(StyleProperties.Foreground_Accent_Color, Accent_Color);
+                __p_HiPEPYZGU05Oz1tqvf7b6t = __p_HiPEPYZGU05Oz1tqvf7b6t.Update(StyleProperties.Foreground_Highlight_Color, Foreground_Highlight_Color);
                 __p_TG7OmEve9JoPUCpfkFhLmd = __p_TG7OmEve9JoPUCpfkFhLmd.Update(StyleProperties.Foreground_Padding, Foreground_Padding);
                 __p_Skzpez8hJHSOzBdHSSYZEs = __p_Skzpez8hJHSOzBdHSSYZEs.Update(StyleProperties.Foreground_Stroke_Enabled, Foreground_Stroke_Enabled);
                 __p_PTlcOmVkiLtOvf740tKYNs = __p_PTlcOmVkiLtOvf740tKYNs.Update(StyleProperties.Foreground_Stroke_Paint, Foreground_Stroke_Paint);
@@ -85,7 +85,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
                 __p_JBfPybDSWLEO2wcTnCmn9s = __p_JBfPybDSWLEO2wcTnCmn9s.Update(StyleProperties.Text_Size, Text_Size);
                 __pin_group_Property_Setter_In_TuoG6bHyg9HMGStdBX2Fjt = Spread<IPropertyEditor_I>.Create(new IPropertyEditor_I[] { __p_Mbon95KfuupMZ7Q1VtWTFz, __p_NL2jstjduWYMs5XmqyAgVE, __p_VkHHOLQqUsGL3OeDXlc50b, __p_JBfPybDSWLEO2wcTnCmn9s });
                 __p_TuoG6bHyg9HMGStdBX2Fjt = __p_TuoG6bHyg9HMGStdBX2Fjt.Update(null, __pin_group_Property_Setter_In_TuoG6bHyg9HMGStdBX2Fjt, out var rule_TuoG6bHyg9HMGStdBX2Fjt);
-                __p_K7l1BO6NVPUNMjILAwxnBM = __p_K7l1BO6NVPUNMjILAwxnBM.Update(StyleProperties.Foreground_Color, Accent_Color);
+                __p_K7l1BO6NVPUNMjILAwxnBM = __p_K7l1BO6NVPUNMjILAwxnBM.Update(StyleProperties.Foreground_Color, Foreground_Highlight_Color);
                 __pin_group_Property_Setter_In_BoCs8jh6UAQOLbw8U6SfgF = Spread<IPropertyEditor_I>.Create(new IPropertyEditor_I[] { __p_K7l1BO6NVPUNMjILAwxnBM });
                 __p_BoCs8jh6UAQOLbw8U6SfgF = __p_BoCs8jh6UAQOLbw8U6SfgF.Update(Hovered, __pin_group_Property_Setter_In_BoCs8jh6UAQOLbw8U6SfgF, out var rule_BoCs8jh6UAQOLbw8U6SfgF);
                 __p_TxDMD12ihmkQadbgeluQbw = __p_TxDMD12ihmkQadbgeluQbw.Update(StyleProperties.Background_Stroke_Paint, Background_Stroke_Paint);
@@ -113,7 +113,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
                 __p_SxsQUmkvZ9UMO5xFZaUn8c = __p_SxsQUmkvZ9UMO5xFZaUn8c.Update(null, __pin_group_Property_Setter_In_SxsQUmkvZ9UMO5xFZaUn8c, out var rule_SxsQUmkvZ9UMO5xFZaUn8c);
                 __p_Pa2HBO3m4hoOhrj7EgdEZR = __p_Pa2HBO3m4hoOhrj7EgdEZR.Update(StyleProperties.Foreground_Color, Select_Color);
                 __p_JQfWUdrknDEOA7Zuw7Yf43 = __p_JQfWUdrknDEOA7Zuw7Yf43.Update(StyleProperties.Foreground_Stroke_Enabled, Selected_Stroke_Enabled);
-                __p_VzaMmohV2zuOPAwYORZ07O = __p_VzaMmohV2zuOPAwYORZ07O.Update(StyleProperties.Foreground_Stroke_Color, Highlight_Color);
+                __p_VzaMmohV2zuOPAwYORZ07O = __p_VzaMmohV2zuOPAwYORZ07O.Update(StyleProperties.Foreground_Stroke_Color, Cursor_Color);
                 __pin_group_Property_Setter_In_JukdTUlgEp7PffNdsDt18e = Spread<IPropertyEditor_I>.Create(new IPropertyEditor_I[] { __p_Pa2HBO3m4hoOhrj7EgdEZR, __p_JQfWUdrknDEOA7Zuw7Yf43, __p_VzaMmohV2zuOPAwYORZ07O });
                 __p_JukdTUlgEp7PffNdsDt18e = __p_JukdTUlgEp7PffNdsDt18e.Update(Selected, __pin_group_Property_Setter_In_JukdTUlgEp7PffNdsDt18e, out var rule_JukdTUlgEp7PffNdsDt18e);
                 __p_IYKP7XYSG1GLM0nWwCgdsZ = __p_IYKP7XYSG1GLM0nWwCgdsZ.Update(StyleProperties.Foreground_Enabled, Disabled_Foreground_Enabled);
@@ -131,12 +131,12 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
                 __pin_group_Property_Setter_In_M8DDaUsCgbTNkgc22FFeD6 = Spread<IPropertyEditor_I>.Create(new IPropertyEditor_I[] { __p_CLJNl2VtsbnLvQzLm0K1Gk, __p_B5eLLEIdU4QQaNaIGFvtGe });
                 __p_M8DDaUsCgbTNkgc22FFeD6 = __p_M8DDaUsCgbTNkgc22FFeD6.Update(Pressed, __pin_group_Property_Setter_In_M8DDaUsCgbTNkgc22FFeD6, out var rule_M8DDaUsCgbTNkgc22FFeD6);
                 __p_SBULLJG4extQNQ7Mg7kfcj = __p_SBULLJG4extQNQ7Mg7kfcj.Update(StyleProperties.Background_Stroke_Enabled, Highlight_Stroke_Enabled);
-                __p_FUZBM4a0aSCL2cb7plSuMI = __p_FUZBM4a0aSCL2cb7plSuMI.Update(StyleProperties.Background_Stroke_Color, Accent_Color);
-                __p_AKyXTjLzDRlPaFzgDOtZOL = __p_AKyXTjLzDRlPaFzgDOtZOL.Update(StyleProperties.Foreground_Stroke_Color, Accent_Color);
-                __p_KrmX7poNJkwOyEbhX6hvOc = __p_KrmX7poNJkwOyEbhX6hvOc.Update(StyleProperties.Text_Color, Highlight_Color);
+                __p_FUZBM4a0aSCL2cb7plSuMI = __p_FUZBM4a0aSCL2cb7plSuMI.Update(StyleProperties.Background_Stroke_Color, Foreground_Highlight_Color);
+                __p_AKyXTjLzDRlPaFzgDOtZOL = __p_AKyXTjLzDRlPaFzgDOtZOL.Update(StyleProperties.Foreground_Stroke_Color, Foreground_Highlight_Color);
+                __p_KrmX7poNJkwOyEbhX6hvOc = __p_KrmX7poNJkwOyEbhX6hvOc.Update(StyleProperties.Text_Color, Cursor_Color);
                 __pin_group_Property_Setter_In_Nlg7PDSfZ09Pztsow83lxK = Spread<IPropertyEditor_I>.Create(new IPropertyEditor_I[] { __p_SBULLJG4extQNQ7Mg7kfcj, __p_FUZBM4a0aSCL2cb7plSuMI, __p_AKyXTjLzDRlPaFzgDOtZOL, __p_KrmX7poNJkwOyEbhX6hvOc });
                 __p_Nlg7PDSfZ09Pztsow83lxK = __p_Nlg7PDSfZ09Pztsow83lxK.Update(Hovered, __pin_group_Property_Setter_In_Nlg7PDSfZ09Pztsow83lxK, out var rule_Nlg7PDSfZ09Pztsow83lxK);
-                __p_Bws6NND3uOUMGrM8FekeRg = __p_Bws6NND3uOUMGrM8FekeRg.Update(StyleProperties.Foreground_Stroke_Color, Highlight_Color);
+                __p_Bws6NND3uOUMGrM8FekeRg = __p_Bws6NND3uOUMGrM8FekeRg.Update(StyleProperties.Foreground_Stroke_Color, Cursor_Color);
                 __pin_group_Property_Setter_In_Th5KZjHanuOPYPkR5rO8md = Spread<IPropertyEditor_I>.Create(new IPropertyEditor_I[] { __p_Bws6NND3uOUMGrM8FekeRg });
                 __p_Th5KZjHanuOPYPkR5rO8md = __p_Th5KZjHanuOPYPkR5rO8md.Update(Focused, __pin_group_Property_Setter_In_Th5KZjHanuOPYPkR5rO8md, out var rule_Th5KZjHanuOPYPkR5rO8md);
                 __p_Rq3HBsS29GvMdYih3HCYRI = __p_Rq3HBsS29GvMdYih3HCYRI.Update(StyleProperties.Text_Color, Selected_Text_Color);

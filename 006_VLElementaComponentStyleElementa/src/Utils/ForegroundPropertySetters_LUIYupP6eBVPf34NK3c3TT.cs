@@ -40,17 +40,17 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
         }
 
         [VL.AppServices.CompilerServices.Element(Name = "Update")]
-        public ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT Update(Func<IElementum_I, Validation_R> Selector, bool Enabled, SkiaPaint_R Paint, Color4 Color, Color4 Accent_Color, Spread<float> Padding, bool Stroke_Enabled, SkiaPaint_R Stroke_Paint, Color4 Stroke_Color, out StyleRule_Spectral_R Output)
+        public ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT Update(Func<IElementum_I, Validation_R> Selector, bool Enabled, SkiaPaint_R Paint, Color4 Color, Color4 Highlight_Color, Spread<float> Padding, bool Stroke_Enabled, SkiaPaint_R Stroke_Paint, Color4 Stroke_Color, out StyleRule_Spectral_R Output)
         {
             Enabled_Setter = Enabled_Setter.Update(global::Elementa.StyleProperties.Foreground_Enabled, Enabled);
             Paint_Setter = Paint_Setter.Update(global::Elementa.StyleProperties.Foreground_Paint, Paint);
             Color_Setter = Color_Setter.Update(global::Elementa.StyleProperties.Foreground_Color, Color);
-            Accent_Color_Setter = Accent_Color_Setter.Update(global::Elementa.StyleProperties.Foreground_Accent_Color, Accent_Color);
+            Highlight_Color_Setter = Highlight_Color_Setter.Update(global::Elementa.StyleProperties.Foreground_Highlight_Color, Highlight_Color);
             Padding_Setter = Padding_Setter.Update(global::Elementa.StyleProperties.Foreground_Padding, Padding);
             Stroke_Enabled_Setter = Stroke_Enabled_Setter.Update(global::Elementa.StyleProperties.Foreground_Stroke_Enabled, Stroke_Enabled);
             Stroke_Paint_Setter = Stroke_Paint_Setter.Update(global::Elementa.StyleProperties.Foreground_Stroke_Paint, Stroke_Paint);
             Stroke_Color_Setter = Stroke_Color_Setter.Update(global::Elementa.StyleProperties.Foreground_Stroke_Color, Stroke_Color);
-            Property_Setter = Spread<IPropertyEditor_I>.Create(new IPropertyEditor_I[] { Enabled_Setter, Paint_Setter, Color_Setter, Accent_Color_Setter, Padding_Setter, Stroke_Enabled_Setter, Stroke_Paint_Setter, Stroke_Color_Setter });
+            Property_Setter = Spread<IPropertyEditor_I>.Create(new IPropertyEditor_I[] { Enabled_Setter, Paint_Setter, Color_Setter, Highlight_Color_Setter, Padding_Setter, Stroke_Enabled_Setter, Stroke_Paint_Setter, Stroke_Color_Setter });
             Rule = Rule.Update(Selector, Property_Setter, out Output);
             return this;
         }
@@ -60,7 +60,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
             Enabled_Setter = SetStylePropertyValue_Enum_R<bool>.CreateDefault<Adaptive>();
             Paint_Setter = SetStylePropertyValue_Enum_R<SkiaPaint_R>.CreateDefault<Adaptive>();
             Color_Setter = SetStylePropertyValue_Enum_R<Color4>.CreateDefault<Adaptive>();
-            Accent_Color_Setter = SetStylePropertyValue_Enum_R<Color4>.CreateDefault<Adaptive>();
+            Highlight_Color_Setter = SetStylePropertyValue_Enum_R<Color4>.CreateDefault<Adaptive>();
             Padding_Setter = SetStylePropertyValue_Enum_R<Spread<float>>.CreateDefault<Adaptive>();
             Stroke_Enabled_Setter = SetStylePropertyValue_Enum_R<bool>.CreateDefault<Adaptive>();
             Stroke_Paint_Setter = SetStylePropertyValue_Enum_R<SkiaPaint_R>.CreateDefault<Adaptive>();
@@ -78,7 +78,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
         public SetStylePropertyValue_Enum_R<bool> Enabled_Setter;
         public SetStylePropertyValue_Enum_R<SkiaPaint_R> Paint_Setter;
         public SetStylePropertyValue_Enum_R<Color4> Color_Setter;
-        public SetStylePropertyValue_Enum_R<Color4> Accent_Color_Setter;
+        public SetStylePropertyValue_Enum_R<Color4> Highlight_Color_Setter;
         public SetStylePropertyValue_Enum_R<Spread<float>> Padding_Setter;
         public SetStylePropertyValue_Enum_R<bool> Stroke_Enabled_Setter;
         public SetStylePropertyValue_Enum_R<SkiaPaint_R> Stroke_Paint_Setter;
@@ -99,7 +99,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
             Enabled_Setter = other.Enabled_Setter;
             Paint_Setter = other.Paint_Setter;
             Color_Setter = other.Color_Setter;
-            Accent_Color_Setter = other.Accent_Color_Setter;
+            Highlight_Color_Setter = other.Highlight_Color_Setter;
             Padding_Setter = other.Padding_Setter;
             Stroke_Enabled_Setter = other.Stroke_Enabled_Setter;
             Stroke_Paint_Setter = other.Stroke_Paint_Setter;
@@ -114,7 +114,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
             node.Enabled_Setter = CompilationHelper.GetValueOrExisting(values, "Enabled_Setter", ref Enabled_Setter);
             node.Paint_Setter = CompilationHelper.GetValueOrExisting(values, "Paint_Setter", ref Paint_Setter);
             node.Color_Setter = CompilationHelper.GetValueOrExisting(values, "Color_Setter", ref Color_Setter);
-            node.Accent_Color_Setter = CompilationHelper.GetValueOrExisting(values, "Accent_Color_Setter", ref Accent_Color_Setter);
+            node.Highlight_Color_Setter = CompilationHelper.GetValueOrExisting(values, "Highlight_Color_Setter", ref Highlight_Color_Setter);
             node.Padding_Setter = CompilationHelper.GetValueOrExisting(values, "Padding_Setter", ref Padding_Setter);
             node.Stroke_Enabled_Setter = CompilationHelper.GetValueOrExisting(values, "Stroke_Enabled_Setter", ref Stroke_Enabled_Setter);
             node.Stroke_Paint_Setter = CompilationHelper.GetValueOrExisting(values, "Stroke_Paint_Setter", ref Stroke_Paint_Setter);
@@ -129,7 +129,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
             if (key == "Enabled_Setter") return Enabled_Setter;
             if (key == "Paint_Setter") return Paint_Setter;
             if (key == "Color_Setter") return Color_Setter;
-            if (key == "Accent_Color_Setter") return Accent_Color_Setter;
+            if (key == "Highlight_Color_Setter") return Highlight_Color_Setter;
             if (key == "Padding_Setter") return Padding_Setter;
             if (key == "Stroke_Enabled_Setter") return Stroke_Enabled_Setter;
             if (key == "Stroke_Paint_Setter") return Stroke_Paint_Setter;
