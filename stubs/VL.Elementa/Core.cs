@@ -1,0 +1,129 @@
+// Stand-in for the VL.Elementa core (_VL_Elementa_Core_, _VL_Elementa_ and the Elementa C# types): elements, components,
+// the root node and the widget bases. An element keeps the bounds it is given; with no pointer nothing is hovered or pressed.
+using System;
+using System.Collections.Generic;
+using Stride.Core.Mathematics;
+using VL.Lib.Collections;
+using VL.Lib.Mathematics;
+using VL.Skia;
+using _VL_Elementa_Core_.Elementa.Component;
+using _VL_Elementa_Core_.Elementa.Core;
+
+namespace _VL_Elementa_Core_.Elementa.Core
+{
+    public interface IElementum_I { }
+    public interface IProcessorSettings_I { }
+}
+
+namespace _VL_Elementa_Core_.Elementa.Core.IElementum
+{
+    public static class _Operations_
+    {
+        public static IElementum_I CreateDefault() => new global::Elementa.Elementum();
+    }
+}
+
+namespace _VL_Elementa_Core_.Elementa.Component
+{
+    public interface IComponent_I { }
+}
+
+namespace Elementa
+{
+    public enum StyleProperties { Background_Enabled, Background_Color, Background_Padding, Background_Stroke_Enabled, Background_Stroke_Color, Foreground_Enabled, Foreground_Color, Foreground_Highlight_Color, Foreground_Padding, Foreground_Stroke_Enabled, Foreground_Stroke_Color, Text_Size }
+    public enum Orientation { Horizontal, Vertical }
+    public enum AxisConstraint { None, Horizontal, Vertical }
+
+    /// <summary>An empty element, as the default of IElementum.</summary>
+    public sealed class Elementum : IElementum_I { }
+
+    /// <summary>Base of the widget and layout nodes: the node is its own element and keeps its bounds and components.</summary>
+    public abstract class Widget<TSelf> : Node<TSelf>, IElementum_I where TSelf : Widget<TSelf>, new()
+    {
+        public RectangleF Bounds { get; private set; }
+        public Spread<IComponent_I> Components { get; private set; } = Spread<IComponent_I>.Empty;
+        public bool EnableInteraction { get; private set; } = true;
+
+        protected TSelf Self => (TSelf)this;
+
+        public TSelf SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) { Bounds = Anchors.ToRectangle(position, size, anchor); return Self; }
+        public TSelf SetExternalComponents(Spread<IComponent_I> components) { Components = components ?? Spread<IComponent_I>.Empty; return Self; }
+        public TSelf SetEnableInteraction(bool enableInteraction) { EnableInteraction = enableInteraction; return Self; }
+        public TSelf GetWidget(out IElementum_I widget) { widget = this; return Self; }
+    }
+
+    /// <summary>A widget with a value: its value out is the default, then the value it was given whenever that changes
+    /// or set is true, or the default again on reset.</summary>
+    public abstract class ValueWidget<TSelf, T> : Widget<TSelf> where TSelf : ValueWidget<TSelf, T>, new()
+    {
+        T value, given, @default;
+        bool hasValue, hasGiven;
+
+        protected T Value { get => value; set { this.value = value; hasValue = true; } }
+
+        public TSelf SetValue(T value, bool set, bool reset)
+        {
+            if (reset) Value = @default;
+            else if (set || !hasGiven || !EqualityComparer<T>.Default.Equals(value, given)) Value = value;
+            given = value;
+            hasGiven = true;
+            return Self;
+        }
+
+        public TSelf SetDefault(T value)
+        {
+            @default = value;
+            if (!hasValue) this.value = value;
+            return Self;
+        }
+
+        public TSelf GetValue(out T value) { value = Constrain(this.value); return Self; }
+
+        protected virtual T Constrain(T value) => value;
+    }
+
+    /// <summary>A value widget whose value stays within its minimum and maximum, once they are set.</summary>
+    public abstract class RangeWidget<TSelf, T> : ValueWidget<TSelf, T> where TSelf : RangeWidget<TSelf, T>, new() where T : struct, IComparable<T>
+    {
+        T? min, max;
+
+        public TSelf SetMin(T min) { this.min = min; return Self; }
+        public TSelf SetMax(T max) { this.max = max; return Self; }
+
+        protected override T Constrain(T value)
+        {
+            if (max is T hi && value.CompareTo(hi) > 0) value = hi;
+            if (min is T lo && value.CompareTo(lo) < 0) value = lo;
+            return value;
+        }
+    }
+}
+
+namespace Elementa.Core
+{
+    public interface IElementum { }
+}
+
+namespace Elementa.Query.Validation
+{
+    public sealed class Validation { }
+}
+
+namespace _VL_Elementa_.Elementa
+{
+    /// <summary>The root that processes the elements and hands on their layer; nothing is drawn here.</summary>
+    public sealed class Elementa_J1lJDylClB7MlilR16FNCl : Node<Elementa_J1lJDylClB7MlilR16FNCl>
+    {
+        public IElementum_I Input { get; private set; }
+
+        public Elementa_J1lJDylClB7MlilR16FNCl SetInput(IElementum_I input) { Input = input; return this; }
+        public Elementa_J1lJDylClB7MlilR16FNCl SetComponentProcessorSettings(Spread<IProcessorSettings_I> settings) => this;
+        public Elementa_J1lJDylClB7MlilR16FNCl Update(bool enabled) => this;
+
+        public Elementa_J1lJDylClB7MlilR16FNCl GetLayer(out ILayer layer)
+        {
+            layer = DrawingLayer.Empty;
+            return this;
+        }
+    }
+}

@@ -1,0 +1,27 @@
+// Stand-in for namespaces of VL.Elementa that the generated code opens with using directives but takes no name from.
+namespace VL.Lib.Elementa { internal static class Namespace { } }
+namespace _VL_Elementa_Widget_.Elementa.Widget { internal static class Namespace { } }
+namespace _VL_Elementa_Widget_Text_.Elementa.Widget { internal static class Namespace { } }
+namespace _VL_Elementa_Widget_Scroll_Layer_.Elementa.Widget.Scroll.Layer { internal static class Namespace { } }
+namespace _VL_Elementa_Widget_Layer___Control_.Elementa.Widget.Layer___Control { internal static class Namespace { } }
+namespace _VL_Elementa_Widget_Layer___Control_1.Elementa.Widget.Layer___Control { internal static class Namespace { } }
+namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.LayerElementum { internal static class Namespace { } }
+namespace _VL_Elementa_Widget_LayerElementum_1.Elementa.Widget { internal static class Namespace { } }
+namespace _VL_Elementa_Widget_LayerElementum_2.Elementa.Widget { internal static class Namespace { } }
+namespace _VL_Elementa_Widget_LayerElementum_3.Elementa.Widget { internal static class Namespace { } }
+namespace _VL_Elementa_Widget_LayerElementum_4.Elementa.Widget { internal static class Namespace { } }
+namespace _VL_Elementa_Widget_LayerElementum_5.Elementa.Widget { internal static class Namespace { } }
+namespace _VL_Elementa_Widget_LayerElementum_6.Elementa.Widget { internal static class Namespace { } }
+namespace _VL_Elementa_Widget_LayerElementum_7.Elementa.Widget { internal static class Namespace { } }
+namespace _VL_Elementa_Widget_LayerElementum_8.Elementa.Widget { internal static class Namespace { } }
+namespace _VL_Elementa_Widget_LayerElementum_9.Elementa.Widget { internal static class Namespace { } }
+namespace _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle { internal static class Namespace { } }
+namespace _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang { internal static class Namespace { } }
+namespace _VL_Elementa_Widget_PathDialog_.Elementa.Widget.PathDialog { internal static class Namespace { } }
+namespace _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel { internal static class Namespace { } }
+namespace _VL_Elementa_Widget_Integer_.Elementa.Widget.Integer { internal static class Namespace { } }
+namespace _VL_Elementa_Layout_.Elementa.Layout { internal static class Namespace { } }
+namespace _VL_Elementa_Layout_Group_.Elementa.Layout.Group { internal static class Namespace { } }
+namespace _VL_Elementa_Core_Expanded_.Elementa.Core.Expanded { internal static class Namespace { } }
+namespace _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable { internal static class Namespace { } }
+namespace _VL_Elementa_Component_Hoverable_1.Elementa.Component { internal static class Namespace { } }
