@@ -33,40 +33,40 @@ namespace _VL_Skia_.Graphics.Skia
 
 namespace _VL_Skia_.Graphics.Skia.Paint
 {
-    public sealed class Fill_UsNlhFP5Z8VOaaHSrZXiyC : Node<Fill_UsNlhFP5Z8VOaaHSrZXiyC>
+    public sealed class Fill_UsNlhFP5Z8VOaaHSrZXiyC : PaintNode<Fill_UsNlhFP5Z8VOaaHSrZXiyC, SkiaPaint_R>
     {
         public Fill_UsNlhFP5Z8VOaaHSrZXiyC Update(SkiaPaint_R input, Color4 color, SKShader shader, out SkiaPaint_R output)
         {
-            output = SkiaPaint_R.With(input, p => { p.Style = SKPaintStyle.Fill; p.Color = color.ToSK(); p.Shader = shader; });
+            output = Cached((input, color, shader), () => SkiaPaint_R.With(input, p => { p.Style = SKPaintStyle.Fill; p.Color = color.ToSK(); p.Shader = shader; }));
             return this;
         }
     }
 
-    public sealed class Stroke_ApdGyamrLDXOTiJpdyhyN9 : Node<Stroke_ApdGyamrLDXOTiJpdyhyN9>
+    public sealed class Stroke_ApdGyamrLDXOTiJpdyhyN9 : PaintNode<Stroke_ApdGyamrLDXOTiJpdyhyN9, SkiaPaint_R>
     {
         public Stroke_ApdGyamrLDXOTiJpdyhyN9 Update(SkiaPaint_R input, Color4 color, float thickness, SKStrokeJoin join, SKStrokeCap cap, float miter, out SkiaPaint_R output)
         {
-            output = SkiaPaint_R.With(input, p => { p.Style = SKPaintStyle.Stroke; p.Color = color.ToSK(); p.StrokeWidth = thickness; p.StrokeJoin = join; p.StrokeCap = cap; p.StrokeMiter = miter; });
+            output = Cached((input, color, thickness, join, cap, miter), () => SkiaPaint_R.With(input, p => { p.Style = SKPaintStyle.Stroke; p.Color = color.ToSK(); p.StrokeWidth = thickness; p.StrokeJoin = join; p.StrokeCap = cap; p.StrokeMiter = miter; }));
             return this;
         }
     }
 
-    public sealed class SetShader_HaUZB0OOWJZP67JvPLHLQI : Node<SetShader_HaUZB0OOWJZP67JvPLHLQI>
+    public sealed class SetShader_HaUZB0OOWJZP67JvPLHLQI : PaintNode<SetShader_HaUZB0OOWJZP67JvPLHLQI, SkiaPaint_R>
     {
         public SetShader_HaUZB0OOWJZP67JvPLHLQI Update(SkiaPaint_R input, SKShader shader, out SkiaPaint_R output)
         {
-            output = SkiaPaint_R.With(input, p => p.Shader = shader);
+            output = Cached((input, shader), () => SkiaPaint_R.With(input, p => p.Shader = shader));
             return this;
         }
     }
 
-    public sealed class DropShadow_JPSDFyhw2edQJMfB46nSz2 : Node<DropShadow_JPSDFyhw2edQJMfB46nSz2>
+    public sealed class DropShadow_JPSDFyhw2edQJMfB46nSz2 : PaintNode<DropShadow_JPSDFyhw2edQJMfB46nSz2, SkiaPaint_R>
     {
         public DropShadow_JPSDFyhw2edQJMfB46nSz2 Update(SkiaPaint_R input, Vector2 offset, Vector2 blur, Color4 color, bool shadowOnly, out SkiaPaint_R output)
         {
-            output = SkiaPaint_R.With(input, p => p.ImageFilter = shadowOnly
+            output = Cached((input, offset, blur, color, shadowOnly), () => SkiaPaint_R.With(input, p => p.ImageFilter = shadowOnly
                 ? SKImageFilter.CreateDropShadowOnly(offset.X, offset.Y, blur.X, blur.Y, color.ToSK())
-                : SKImageFilter.CreateDropShadow(offset.X, offset.Y, blur.X, blur.Y, color.ToSK()));
+                : SKImageFilter.CreateDropShadow(offset.X, offset.Y, blur.X, blur.Y, color.ToSK())));
             return this;
         }
     }
@@ -74,13 +74,16 @@ namespace _VL_Skia_.Graphics.Skia.Paint
 
 namespace _VL_Skia_.Graphics.Skia.Paint.Shaders
 {
-    public sealed class LinearGradient_V3CJqBhcxesM3sTgreJOlz : Node<LinearGradient_V3CJqBhcxesM3sTgreJOlz>
+    public sealed class LinearGradient_V3CJqBhcxesM3sTgreJOlz : PaintNode<LinearGradient_V3CJqBhcxesM3sTgreJOlz, SKShader>
     {
         public LinearGradient_V3CJqBhcxesM3sTgreJOlz Update(Vector2 start, Vector2 end, Spread<Color4> colors, Spread<float> positions, Matrix localMatrix, SKShaderTileMode tileMode, out SKShader shader)
         {
-            var c = (colors ?? Spread<Color4>.Empty).Select(x => x.ToSK()).ToArray();
-            var p = positions is { Count: > 0 } && positions.Count == c.Length ? positions.ToArray() : null;
-            shader = c.Length == 0 ? SKShader.CreateEmpty() : SKShader.CreateLinearGradient(new SKPoint(start.X, start.Y), new SKPoint(end.X, end.Y), c, p, tileMode);
+            shader = Cached((start, end, colors, positions, localMatrix, tileMode), () =>
+            {
+                var c = (colors ?? Spread<Color4>.Empty).Select(x => x.ToSK()).ToArray();
+                var p = positions is { Count: > 0 } && positions.Count == c.Length ? positions.ToArray() : null;
+                return c.Length == 0 ? SKShader.CreateEmpty() : SKShader.CreateLinearGradient(new SKPoint(start.X, start.Y), new SKPoint(end.X, end.Y), c, p, tileMode);
+            });
             return this;
         }
     }
@@ -88,12 +91,12 @@ namespace _VL_Skia_.Graphics.Skia.Paint.Shaders
 
 namespace _VL_Skia_.Graphics.Skia.Text
 {
-    public sealed class FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN : Node<FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN>
+    public sealed class FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN : PaintNode<FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN, SkiaPaint_R>
     {
         public FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN Update(SkiaPaint_R input, VL.Lib.Text.FontList family, SKTypefaceStyle style, float size, Color4 color, float lineSpacing,
             SKTextAlign align, VerticalTextAlignment verticalAlignment, bool antialias, out SkiaPaint_R output)
         {
-            output = SkiaPaint_R.With(input, p => { p.TextSize = size; p.Color = color.ToSK(); p.TextAlign = align; p.IsAntialias = antialias; p.Typeface = SKTypeface.FromFamilyName(family?.Value, style); });
+            output = Cached((input, family, style, size, color, lineSpacing, align, verticalAlignment, antialias), () => SkiaPaint_R.With(input, p => { p.TextSize = size; p.Color = color.ToSK(); p.TextAlign = align; p.IsAntialias = antialias; p.Typeface = SKTypeface.FromFamilyName(family?.Value, style); }));
             return this;
         }
     }
@@ -102,6 +105,19 @@ namespace _VL_Skia_.Graphics.Skia.Text
 namespace VL.Skia
 {
     public enum VerticalTextAlignment { Top, Center, Bottom }
+
+    /// <summary>Base of the paint nodes: makes a new output only when the inputs change.</summary>
+    public abstract class PaintNode<TSelf, TOutput> : Node<TSelf> where TSelf : PaintNode<TSelf, TOutput>, new()
+    {
+        object inputs;
+        TOutput output;
+
+        protected TOutput Cached(object inputs, Func<TOutput> make)
+        {
+            if (this.inputs is null || !this.inputs.Equals(inputs)) { this.inputs = inputs; output = make(); }
+            return output;
+        }
+    }
 
     static class SkiaConversions
     {
