@@ -34,7 +34,8 @@ namespace VL.AppServices
 
         public static T Restore<T>(object state, NodeContext context) => state is T t ? t : default;
 
-        public static T SetAndReturn<TMonad, T>(TMonad monad, T value) where TMonad : IMonadicValue<T> => (T)monad.SetValue(value);
+        /// <summary>Sets the value of a monadic value (a shader variable, a channel) and returns the monad holding it.</summary>
+        public static TMonad SetAndReturn<TMonad, T>(TMonad monad, T value) where TMonad : IMonadicValue<T> => (TMonad)monad.SetValue(value);
 
         public static TMonad CreateMonadicValue<TMonad, T>(NodeContext context)
         {
