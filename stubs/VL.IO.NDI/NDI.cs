@@ -63,7 +63,7 @@ namespace _VL_IO_NDI_.IO.NDI
 
         public NDIReceiver_Reactive_VKr5nH6nXhtLBHyFr69NNo Update(Source source, string name, bool throwOnError, bool debug,
             NewTek.NDIlib.recv_bandwidth_e bandwidth, NewTek.NDIlib.recv_color_format_e colorFormat, bool allowVideoFields, bool enabled,
-            out Receiver receiverOut, out IVideoSource videoStream, out IVideoSource audioStream, out string error)
+            out Receiver receiverOut, out IVideoSource videoStream, out System.IObservable<float[]> audioStream, out string error)
         {
             if (!enabled || source == null)
                 receiver = null;
