@@ -72,10 +72,7 @@ namespace Stride.Rendering
         public override string ToString() => Primitive;
     }
 
-    public class Model
-    {
-        public List<Mesh> Meshes { get; } = new List<Mesh>();
-    }
+    public class Model { }
 
     [System.Flags]
     public enum RenderGroupMask : uint { None = 0, All = 0xFFFFFFFF }
@@ -93,7 +90,6 @@ namespace Stride.Games
     {
         public string Title { get; set; }
         public RectangleF Bounds { get; set; }
-        public bool Visible { get; set; }
         public bool IsFullscreen { get; set; }
         public bool AllowUserResizing { get; set; }
         public bool IsBorderLess { get; set; }

@@ -121,7 +121,6 @@ namespace _VL_Stride_Engine_.Stride
             bool editModeEnabled, string effectName, Spread<_VL_Stride_Engine_.Stride.Rendering.IAdditionalSceneRenderer_I> additionalRenderers, bool enabled, out GameWindow output)
         {
             window.Title = title;
-            window.Visible = enabled;
             output = window;
             return this;
         }

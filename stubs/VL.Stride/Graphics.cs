@@ -12,7 +12,6 @@ namespace Stride.Graphics
         R8G8B8A8_UNorm = 28,
         R8G8B8A8_UNorm_SRgb = 29,
         D24_UNorm_S8_UInt = 45,
-        B8G8R8A8_UNorm = 87,
     }
 
     /// <summary>A texture: its size and format, and the file it was made from if any.</summary>
