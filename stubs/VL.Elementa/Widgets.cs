@@ -1,7 +1,6 @@
 // Stand-in for the VL.Elementa widgets (_VL_Elementa_Widget_*). A widget keeps the value it was given or last set;
 // with no pointer input nobody changes it, and a bang is false unless it is set.
 using System;
-using System.Linq;
 using Stride.Core.Mathematics;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Collections;
