@@ -30,7 +30,12 @@ namespace _VL_Elementa_Core_.Elementa.Component
 
 namespace Elementa
 {
-    public enum StyleProperties { Background_Enabled, Background_Color, Background_Padding, Background_Stroke_Enabled, Background_Stroke_Color, Foreground_Enabled, Foreground_Color, Foreground_Highlight_Color, Foreground_Padding, Foreground_Stroke_Enabled, Foreground_Stroke_Color, Text_Size }
+    public enum StyleProperties
+    {
+        Background_Enabled, Background_Paint, Background_Color, Background_Padding, Background_Stroke_Enabled, Background_Stroke_Paint, Background_Stroke_Color,
+        Foreground_Enabled, Foreground_Paint, Foreground_Color, Foreground_Highlight_Color, Foreground_Padding, Foreground_Stroke_Enabled, Foreground_Stroke_Paint, Foreground_Stroke_Color,
+        Text_Enabled, Text_FamilyName, Text_Style, Text_Size, Text_Color, Text_Line_Spacing, Text_Horizontal_Alignment, Text_Vertical_Alignment, Text_Padding,
+    }
     public enum Orientation { Horizontal, Vertical }
     public enum AxisConstraint { None, Horizontal, Vertical }
 

@@ -7,14 +7,16 @@ using _VL_Elementa_Component_Style_.Elementa.Component.Style;
 using _VL_Elementa_Component_Style_.Elementa.Component.Style.Presets.Wireframe;
 using _VL_Elementa_Component_Style_.Elementa.Component.Utils;
 using StyleProperties = global::Elementa.StyleProperties;
+using IElementum_I = _VL_Elementa_Core_.Elementa.Core.IElementum_I;
 
 namespace _VL_Elementa_Component_Style_.Tests
 {
     public class StyleSheetTests
     {
         static readonly NodeContext Context = NodeContext.CurrentRoot;
+        static readonly IElementum_I Element = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
 
-        static object Background(StyleSheet_R sheet) => sheet.GetProperties(null)[StyleProperties.Background_Color];
+        static object Background(StyleSheet_R sheet) => sheet.GetProperties(Element)[StyleProperties.Background_Color];
 
         [Fact]
         public void ColdDark_builds_a_sheet_with_its_deep_shadow_background()
@@ -59,7 +61,7 @@ namespace _VL_Elementa_Component_Style_.Tests
             BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.Create(Context).Update(null, true, null, red, Spread<float>.Empty, false, null, red, out var rule);
             LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(Context).SetStyleRules(Spread<StyleRule_Spectral_R>.Create(new[] { rule })).GetComponent(out var component);
 
-            Assert.Equal(red, sheet.GetProperties(null, new[] { component })[StyleProperties.Background_Color]);
+            Assert.Equal(red, sheet.GetProperties(Element, new[] { component })[StyleProperties.Background_Color]);
             Assert.Equal(ColdDark.DeepShadowColor, Background(sheet));
         }
 
