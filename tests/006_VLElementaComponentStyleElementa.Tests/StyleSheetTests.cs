@@ -66,6 +66,13 @@ namespace _VL_Elementa_Component_Style_.Tests
         }
 
         [Fact]
+        public void State_rules_leave_an_element_in_no_state_with_the_base_look()
+        {
+            ColdDark.Create(Context).Update(out var sheet);
+            Assert.Equal(ColdDark.SelectColor, sheet.GetProperties(Element)[StyleProperties.Foreground_Color]);
+        }
+
+        [Fact]
         public void DefaultStyleSheet_builds_again_only_when_an_input_changes()
         {
             var node = DefaultStyleSheet_R.Create(Context);
