@@ -3,3 +3,8 @@ namespace _VL_CoreLib_
 {
     public sealed class LMFQrbYrtQvO4pn4vSywS3Initializer : VL.Core.CompilerServices.PatchedAssemblyInitializer<LMFQrbYrtQvO4pn4vSywS3Initializer> { }
 }
+
+namespace _VL_CoreLib_Windows_
+{
+    public sealed class HylXxkKPeF0O6LWz4fSQKoInitializer : VL.Core.CompilerServices.PatchedAssemblyInitializer<HylXxkKPeF0O6LWz4fSQKoInitializer> { }
+}
