@@ -33,6 +33,8 @@ namespace VL.AppServices.CompilerServices.CustomRegion
 
         public IReadOnlyList<object> InputValues { get; private set; } = Array.Empty<object>();
         public IReadOnlyList<object> IncomingLinkValues { get; private set; } = Array.Empty<object>();
+        /// <summary>The outputs of the inner patch, as the node that runs the region last set them.</summary>
+        public IReadOnlyList<object> OutputValues { get; set; } = Array.Empty<object>();
         public RegionPatchCreator PatchCreator { get; set; }
         public RegionPatchUpdator PatchUpdator { get; set; }
         public RegionPatchDisposer PatchDisposer { get; set; }
@@ -45,7 +47,8 @@ namespace VL.AppServices.CompilerServices.CustomRegion
 
         public void EndChanges() { }
 
-        public void AddInput(string name, Type type, int index, bool isAccumulator) => inputs.Add((name, type));
+        public void AddInput(string name, Type type, int index, bool isAccumulator = false) => inputs.Add((name, type));
+        public void AddOutput(string name, Type type, int index) { }
         public void AddIncomingLink(Type type, int index) => incomingLinks.Add(type);
         public void SetInputValues(object[] values) => InputValues = values ?? Array.Empty<object>();
         public void SetIncomingLinkValues(object[] values) => IncomingLinkValues = values ?? Array.Empty<object>();
