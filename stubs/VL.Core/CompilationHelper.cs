@@ -14,7 +14,7 @@ namespace VL.AppServices
     public static class CompilationHelper
     {
         /// <summary>The value under the key when there is one, else the field's own value.</summary>
-        public static T GetValueOrExisting<T>(IReadOnlyDictionary<string, object> values, string key, ref T existing)
+        public static T GetValueOrExisting<T>(this IReadOnlyDictionary<string, object> values, string key, ref T existing)
             => values is not null && values.TryGetValue(key, out var value) && value is T t ? t : existing;
 
         /// <summary>Disposes a node that a class holds, keeping an exception from ending the caller.</summary>

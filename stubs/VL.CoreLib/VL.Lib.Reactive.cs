@@ -18,10 +18,13 @@ namespace VL.Lib.Reactive
     }
 
     /// <summary>A value that can be set and watched: every set is pushed to the subscribers.</summary>
-    public interface IChannel<T> : IChannel, IObservable<T>
+    public interface IChannel<T> : IChannel, IObservable<T>, VL.AppServices.IMonadicValue<T>
     {
         T Value { get; set; }
         void SetValueAndAuthor(T value, string author);
+
+        /// <summary>A new channel holding the default of T, as a monadic value of a patch is made.</summary>
+        static IChannel<T> Create(VL.Core.NodeContext context) => new Channel<T>(null, default);
     }
 
     public sealed class Channel<T> : IChannel<T>
@@ -61,6 +64,12 @@ namespace VL.Lib.Reactive
         }
 
         public IDisposable Subscribe(IObserver<T> observer) => subject.Subscribe(observer);
+
+        object VL.AppServices.IMonadicValue<T>.SetValue(T value)
+        {
+            Value = value;
+            return this;
+        }
     }
 
     /// <summary>Runs a step for each item of an observable, with a state per subscription, and pushes the results.
