@@ -68,7 +68,7 @@ namespace _CoreLibBasics_.Control
         /// sent (or, without Keep Last, on frames that bring no new value). On Data tells a new value arrived.</summary>
         public static void Receive_Global<T>(NodeContext Node_Context, string Channel_Name_In, T Default_In, bool Keep_Last_In, out T Value_Out, out bool On_Data_Out)
         {
-            var receiver = string.Join("/", (Node_Context?.Path ?? System.Collections.Immutable.ImmutableStack<UniqueId>.Empty).Select(id => id.PersistentId));
+            var receiver = string.Join("/", (Node_Context?.Path ?? global::System.Collections.Immutable.ImmutableStack<UniqueId>.Empty).Select(id => id.PersistentId));
             var received = GlobalChannels.Of(Node_Context?.AppHost).TryReceive(receiver, Channel_Name_In, out var value, out On_Data_Out);
             Value_Out = Default_In;
             if (!received || !(Keep_Last_In || On_Data_Out)) return;

@@ -121,7 +121,7 @@ namespace _CoreLibBasics_.Primitive.IntPtr
 {
     public static partial class _Operations_
     {
-        public static void FromInt64(long Input_In, out System.IntPtr Output_Out) => Output_Out = new System.IntPtr(Input_In);
+        public static void FromInt64(long Input_In, out global::System.IntPtr Output_Out) => Output_Out = new global::System.IntPtr(Input_In);
     }
 }
 
@@ -171,7 +171,7 @@ namespace _CoreLibBasics_.Primitive.Float32
         /// <summary>The whole part (rounded down) and what is left of it.</summary>
         public static void Frac(float Input_In, out int Whole_Part_Out, out float Fractional_Part_Out)
         {
-            var whole = System.Math.Floor(Input_In);
+            var whole = global::System.Math.Floor(Input_In);
             Whole_Part_Out = (int)whole;
             Fractional_Part_Out = (float)(Input_In - whole);
         }

@@ -58,7 +58,7 @@ namespace _CoreLibBasics_.Animation.FrameBased
         public IIR_LowPass_R<T> Update<AdM>(T Input_In, float Alpha_In, bool Reset_In, out T Output_Out) where AdM : struct, IAdaptiveLerp<T>
         {
             if (!started || Reset_In) output = Input_In;
-            else default(AdM).Lerp(Input_In, output, System.Math.Clamp(Alpha_In, 0f, 1f), out output);
+            else default(AdM).Lerp(Input_In, output, global::System.Math.Clamp(Alpha_In, 0f, 1f), out output);
             started = true;
             Output_Out = output;
             return this;
