@@ -14,7 +14,7 @@ namespace VL.AppServices
     public static class CompilationHelper
     {
         /// <summary>The value under the key when there is one, else the field's own value.</summary>
-        public static T GetValueOrExisting<T>(this IReadOnlyDictionary<string, object> values, string key, ref T existing)
+        public static T GetValueOrExisting<T>(IReadOnlyDictionary<string, object> values, string key, ref T existing)
             => values is not null && values.TryGetValue(key, out var value) && value is T t ? t : existing;
 
         /// <summary>Disposes a node that a class holds, keeping an exception from ending the caller.</summary>
@@ -51,6 +51,13 @@ namespace VL.AppServices
         /// <summary>Creates a node by its name and category through the node factories the host knows.</summary>
         public static IVLNode CreateNodeById(NodeContext context, string name, string category)
             => NodeFactoryRegistry.Create(context, name, category);
+    }
+
+    /// <summary>GetValueOrExisting as an extension of the values, as parts of the code call it.</summary>
+    public static class CompilationHelperExtensions
+    {
+        public static T GetValueOrExisting<T>(this IReadOnlyDictionary<string, object> values, string key, ref T existing)
+            => CompilationHelper.GetValueOrExisting(values, key, ref existing);
     }
 
     /// <summary>Parses the default values the generated code holds as strings.</summary>
@@ -166,7 +173,7 @@ namespace VL.Core.CompilerServices
 
         public static Spread<object> CreateSpreadOfObjects(object[] items) => Spread<object>.Create(items);
 
-        public static T ValueOrDefault<T>(IReadOnlyList<T> list, int index) => list is not null && index >= 0 && index < list.Count ? list[index] : default;
+        public static T ValueOrDefault<T>(this IReadOnlyList<T> list, int index) => list is not null && index >= 0 && index < list.Count ? list[index] : default;
     }
 }
 

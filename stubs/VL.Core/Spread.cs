@@ -17,7 +17,7 @@ namespace VL.Lib.Collections
 
         internal Spread(ImmutableArray<T> items) { this.items = items.IsDefault ? ImmutableArray<T>.Empty : items; }
 
-        public static Spread<T> Create(IEnumerable<T> items) => items is Spread<T> s ? s : new Spread<T>(items?.ToImmutableArray() ?? ImmutableArray<T>.Empty);
+        public static Spread<T> Create(IEnumerable<T> items = null) => items is Spread<T> s ? s : new Spread<T>(items?.ToImmutableArray() ?? ImmutableArray<T>.Empty);
         public static Spread<T> CreateDefault() => Empty;
 
         public int Count => items.Length;

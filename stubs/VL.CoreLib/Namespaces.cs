@@ -1,5 +1,44 @@
 // Stand-in for CoreLib namespaces that the parts open with a using directive but take no type from
-// (VL.CoreLib, VL.Lib.IO.Net, VL.Lib.IO.Notifications): an empty holder makes each namespace exist.
+// (VL.CoreLib, VL.Lib.IO.Net, VL.Lib.IO.Notifications, VL.Lib.Animation.*, VL.Lib.Basics.*, VL.Lib.Collections.*,
+// VL.Lib.Control ..., _CoreLibBasics_.*, _VL_Collections_.*): an empty holder makes each namespace exist.
 namespace VL.CoreLib { internal static class Namespace { } }
 namespace VL.Lib.IO.Net { internal static class Namespace { } }
 namespace VL.Lib.IO.Notifications { internal static class Namespace { } }
+namespace VL.Lib.IO.UDP { internal static class Namespace { } }
+namespace VL.Lib.Animation.FrameBased { internal static class Namespace { } }
+namespace VL.Lib.Animation.Timeline { internal static class Namespace { } }
+namespace VL.Lib.Animation.Triggering { internal static class Namespace { } }
+namespace VL.Lib.Animation.Tweening { internal static class Namespace { } }
+namespace VL.Lib.Animation.Utils { internal static class Namespace { } }
+namespace VL.Lib.Basics.Asserts { internal static class Namespace { } }
+namespace VL.Lib.Basics.Collections { internal static class Namespace { } }
+namespace VL.Lib.Basics.Computing { internal static class Namespace { } }
+namespace VL.Lib.Basics.Directories { internal static class Namespace { } }
+namespace VL.Lib.Basics.Fonts { internal static class Namespace { } }
+namespace VL.Lib.Basics.Interaction { internal static class Namespace { } }
+namespace VL.Lib.Basics.Mathematics { internal static class Namespace { } }
+namespace VL.Lib.Basics.Parsing { internal static class Namespace { } }
+namespace VL.Lib.Basics.Performance { internal static class Namespace { } }
+namespace VL.Lib.Basics.Settings { internal static class Namespace { } }
+namespace VL.Lib.Basics.Timing { internal static class Namespace { } }
+namespace VL.Lib.Basics.Utils { internal static class Namespace { } }
+namespace VL.Lib.Collections.Bindings { internal static class Namespace { } }
+namespace VL.Lib.Collections.Observable { internal static class Namespace { } }
+namespace VL.Lib.Collections.Pooled { internal static class Namespace { } }
+namespace VL.Lib.Collections.ReadOnlyTensors { internal static class Namespace { } }
+namespace VL.Lib.Collections.TimeSeries { internal static class Namespace { } }
+namespace VL.Lib.Collections.TransparencySort { internal static class Namespace { } }
+namespace VL.Lib.Control.HID { internal static class Namespace { } }
+namespace VL.Lib.Devices { internal static class Namespace { } }
+namespace VL.Lib.Process { internal static class Namespace { } }
+namespace VL.Lib.Reflection { internal static class Namespace { } }
+namespace VL.Lib.Win32 { internal static class Namespace { } }
+namespace VL.Lib.Mathematics { public static class RMath { } }
+namespace _CoreLibBasics_.Graphics { internal static class Namespace { } }
+namespace _CoreLibBasics_.Stateful { internal static class Namespace { } }
+namespace _CoreLibBasics_.Primitive.Int { internal static class Namespace { } }
+namespace _CoreLibBasics_.Primitive.Float.Operations { internal static class Namespace { } }
+namespace _CoreLibBasics_._2D.Point { internal static class Namespace { } }
+namespace _VL_Collections_.Collections.Spread.Enumerators { internal static class Namespace { } }
+namespace _VL_Collections_.Collections.Spread.Lists { internal static class Namespace { } }
+namespace _VL_Collections_.Collections.Stream { internal static class Namespace { } }
