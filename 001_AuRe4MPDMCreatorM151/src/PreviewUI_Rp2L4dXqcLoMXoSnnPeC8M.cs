@@ -31,10 +31,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_
         /// <summary>
         /// <para>Class PreviewUI</para>
         /// </summary>
-        [System.Serializable]
-        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 5u, DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "Rp9R1cOduUjBDrZrlQoE0D", Name = "PreviewUI")]
-        [VL.Core.CompilerServices.NameAttribute("PreviewUI")]
-        [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.ObjectThatTracksSomething)]
         public sealed partial class PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M : VL.Core.PatchedObject<PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M>, System.IDisposable
         {
             /// <summary>

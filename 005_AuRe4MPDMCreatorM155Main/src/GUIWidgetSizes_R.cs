@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using VL.Lib.Basics.Resources;
 using VL.Core;
 
-namespace _AuRe4MPDMCreatorM1_5_5_.Main
+namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {
 	/// <summary>
 	/// The class is immutable in use: every setter hands back either this instance or an updated

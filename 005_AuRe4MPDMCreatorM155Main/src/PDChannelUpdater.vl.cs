@@ -4,11 +4,12 @@ using System.Runtime.CompilerServices;
 using VL.AppServices.CompilerServices.Intrinsics;
 using VL.Core;
 using VL.Lib.Collections;
+using _AuRe4MPDMCreatorM1_5_5_ = _AuRe4MPDMCreatorM1_5_1_;
 
 #pragma warning disable 0169, 0219, 0414 // Disable "The field '{0}' is never used", "The variable '{0}' is assigned but its value is never used", "The field '{0}' is assigned but its value never used"
 #pragma warning disable 1591 // Disable "Missing XML comment for publicly visible type or member ..." for generated code
 
-namespace _AuRe4MPDMCreatorM1_5_5_.Main
+namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {
     [VL.Core.CompilerServices.NameAttribute("PDChannelUpdater")]
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]

@@ -8,7 +8,7 @@ using VL.Core.CompilerServices;
 #pragma warning disable CS8618
 #pragma warning disable 1591
 
-namespace _AuRe4MPDMCreatorM1_5_5_.Main
+namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {
     [System.Serializable]
     [global::VL.AppServices.CompilerServices.Element(TracingId = 10898, DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "KtBPcPrMFDFNXhy88GZXZi", Name = "ScreenCreator")]

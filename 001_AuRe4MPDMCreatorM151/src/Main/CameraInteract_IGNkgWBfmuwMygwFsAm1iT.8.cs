@@ -6,10 +6,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {
     #pragma warning disable CS0219, CS1591
 
-    [System.Serializable]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 6237u, DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "IGNkgWBfmuwMygwFsAm1iT", Name = "CameraInteract")]
-    [VL.Core.CompilerServices.NameAttribute("CameraInteract")]
-    [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Activatable)]
     public sealed partial class CameraInteract_IGNkgWBfmuwMygwFsAm1iT : VL.Core.PatchedObject<CameraInteract_IGNkgWBfmuwMygwFsAm1iT>, System.IDisposable
     {
         /// <summary>

@@ -3,10 +3,6 @@
 
 namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {
-    [global::System.SerializableAttribute]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 13087u, DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "AeZN32o9W1DOMGW5PqqPmm", Name = "ContentParameters")]
-    [VL.Core.CompilerServices.NameAttribute("ContentParameters")]
-    [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
     public sealed partial class ContentParameters_AeZN32o9W1DOMGW5PqqPmm : VL.Core.PatchedObject<ContentParameters_AeZN32o9W1DOMGW5PqqPmm>, global::System.IDisposable
     {
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]

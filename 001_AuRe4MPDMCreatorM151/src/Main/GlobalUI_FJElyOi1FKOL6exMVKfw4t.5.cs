@@ -12,10 +12,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
     #pragma warning disable 219, 162
     
     
-    [System.Serializable()]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId=1785U, DocumentId="KuwrnNSDZh4NdA5IkEXoRC", PersistentId="FJElyOi1FKOL6exMVKfw4t", Name="GlobalUI")]
-    [VL.Core.CompilerServices.NameAttribute("GlobalUI")]
-    [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
     public sealed partial class GlobalUI_FJElyOi1FKOL6exMVKfw4t : VL.Core.PatchedObject<GlobalUI_FJElyOi1FKOL6exMVKfw4t>, IDisposable
     {
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]

@@ -4,10 +4,6 @@ using System.Collections.Generic;
 #nullable enable
 namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {
-    [global::System.Serializable]
-    [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 1785u, DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "FJElyOi1FKOL6exMVKfw4t", Name = "GlobalUI")]
-    [global::VL.Core.CompilerServices.NameAttribute("GlobalUI")]
-    [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Internal)]
     public sealed partial class GlobalUI_FJElyOi1FKOL6exMVKfw4t : global::VL.Core.PatchedObject<global::_AuRe4MPDMCreatorM1_5_1_.Main.GlobalUI_FJElyOi1FKOL6exMVKfw4t>, global::System.IDisposable
     {
         

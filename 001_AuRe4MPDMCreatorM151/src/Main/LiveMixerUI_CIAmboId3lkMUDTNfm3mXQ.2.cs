@@ -2,10 +2,6 @@
 #nullable enable
 namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {
-    [global::System.Serializable]
-    [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 15368U, DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "CIGdbzJx9rjVQBCOzx7tRT", Name = "LiveMixerUI")]
-    [global::VL.Core.CompilerServices.NameAttribute("LiveMixerUI")]
-    [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)8)]
     public sealed partial class LiveMixerUI_CIAmboId3lkMUDTNfm3mXQ : global::VL.Core.PatchedObject<LiveMixerUI_CIAmboId3lkMUDTNfm3mXQ>, global::System.IDisposable
     {
         [global::VL.Core.CompilerServices.CreateNewAttribute]

@@ -5,10 +5,6 @@
 namespace _AuRe4MPDMCreatorM1_5_1_.Main {
     
     
-    [System.SerializableAttribute()]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId=((ulong)(15368U)), DocumentId="KuwrnNSDZh4NdA5IkEXoRC", PersistentId="CIAmboId3lkMUDTNfm3mXQ", Name="LiveMixerUI")]
-    [VL.Core.CompilerServices.NameAttribute("LiveMixerUI")]
-    [VL.Core.CompilerServices.SmellAttribute(((VL.Core.SymbolSmell)(8)))]
     public sealed partial class LiveMixerUI_CIAmboId3lkMUDTNfm3mXQ : VL.Core.PatchedObject<LiveMixerUI_CIAmboId3lkMUDTNfm3mXQ>, System.IDisposable {
         
         [VL.Core.CompilerServices.SmellAttribute(((VL.Core.SymbolSmell)(8)))]

@@ -1,9 +1,5 @@
 namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {
-    [System.Serializable]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 15368u, DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "CIAmboId3lkMUDTNfm3mXQ", Name = "LiveMixerUI")]
-    [VL.Core.CompilerServices.NameAttribute("LiveMixerUI")]
-    [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
     public sealed partial class LiveMixerUI_CIAmboId3lkMUDTNfm3mXQ : VL.Core.PatchedObject<LiveMixerUI_CIAmboId3lkMUDTNfm3mXQ>, System.IDisposable
     {
         /// <summary>

@@ -12,7 +12,7 @@ using VL.AppServices;
 namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {
     
-    public sealed partial class MidiAssignerInput : PatchedObject<MidiAssignerInput>, IDisposable
+    public sealed partial class MidiAssignerInput_PeW7UWRLMKtNgOTTrgiYLj : PatchedObject<MidiAssignerInput_PeW7UWRLMKtNgOTTrgiYLj>, IDisposable
     	{
     		/// <summary>
     		/// Copy constructor: every field is assigned from the other instance by plain
@@ -21,7 +21,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
     		/// shared object through one instance is visible through the other; only reassigning a
     		/// field separates them.
     		/// </summary>
-    		public MidiAssignerInput(MidiAssignerInput other) : base(other)
+    		public MidiAssignerInput_PeW7UWRLMKtNgOTTrgiYLj(MidiAssignerInput_PeW7UWRLMKtNgOTTrgiYLj other) : base(other)
     		{
     			// The slot fields are copied first, then the named state fields, then the pin,
     			// loop and internal fields. This constructor, the parameter list of the __WITH__

@@ -21,6 +21,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
         [VL.Core.CompilerServices.IdAttribute("GMOQ1RYDM2MMwPejpfun7H")]
         public sealed class IDC_GMOQ1RYDM2MMwPejpfun7H : VL.Core.VLObject, System.IDisposable
         {
+            public void Dispose() { }
         }
+        public void Dispose() { }
     }
 }

@@ -8,6 +8,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
     using VL.Core;
     using VL.Core.CompilerServices;
     using VL.Core.Import;
+    using SmellAttribute = VL.Core.CompilerServices.SmellAttribute;
     using VL.Lib.Animation;
     using VL.Lib.Basics.Imaging;
     using VL.Lib.Basics.Video;

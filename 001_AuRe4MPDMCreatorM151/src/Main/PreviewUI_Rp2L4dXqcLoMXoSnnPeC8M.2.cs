@@ -48,10 +48,6 @@ using VL.Stride.Rendering.SceneExtensions;
 
 namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {
-    [Serializable]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 5u, DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "Rp2L4dXqcLoMXoSnnPeC8M", Name = "PreviewUI")]
-    [VL.Core.CompilerServices.NameAttribute("PreviewUI")]
-    [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
     public sealed partial class PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M : PatchedObject<PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M>, IDisposable
     {
         /// <summary>

@@ -37,10 +37,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
 	#pragma warning disable 219 // Disable "assigned but never used" warning
 	#endregion Usings
 	
-	[Serializable]
-	[VL.AppServices.CompilerServices.Element(Name = "SliceParamUI", TracingId = 8342u, DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "BWDvb6gBNx4OjajfRMorlJ")]
-	[VL.Core.CompilerServices.Smell(VL.Core.SymbolSmell.Internal)]
-	[VL.Core.CompilerServices.Name("SliceParamUI")]
 	public sealed partial class SliceParamUI_BWDvb6gBNx4OjajfRMorlJ : VL.Core.PatchedObject<SliceParamUI_BWDvb6gBNx4OjajfRMorlJ>, IDisposable
 	{
 	}

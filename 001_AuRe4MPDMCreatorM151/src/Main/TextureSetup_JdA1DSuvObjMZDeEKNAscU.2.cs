@@ -45,10 +45,6 @@ using λ1Usercode.Main_RXVsamlaGgeLffJsEXasAx;
 
 namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {
-    [Serializable]
-    [global::VL.AppServices.CompilerServices.Element(TracingId = 18776u, DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "JdS1FJvpPqcOYKhNQAFecA", Name = "TextureSetup")]
-    [Name("TextureSetup")]
-    [Smell(SymbolSmell.Namespace)]
     public sealed partial class TextureSetup_JdA1DSuvObjMZDeEKNAscU : global::VL.Core.PatchedObject<TextureSetup_JdA1DSuvObjMZDeEKNAscU>, global::System.IDisposable
     {
         [CreateNew]

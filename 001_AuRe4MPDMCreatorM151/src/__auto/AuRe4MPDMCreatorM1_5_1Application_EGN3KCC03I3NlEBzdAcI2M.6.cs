@@ -1,10 +1,5 @@
 namespace _AuRe4MPDMCreatorM1_5_1_.__auto
 {
-        [System.Serializable]
-        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 31698u, DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "EGN3KCC03I3NlEBzdAcI2M", Name = "AlneRel-PD-Creator-1.5.1Application")]
-        [VL.Core.CompilerServices.NameAttribute("AlneRel-PD-Creator-1.5.1Application")]
-        [VL.Core.CompilerServices.CategoryAttribute("Main")]
-        [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
         public sealed partial class AuRe4MPDMCreatorM1_5_1Application_EGN3KCC03I3NlEBzdAcI2M : VL.Core.PatchedObject<global::_AuRe4MPDMCreatorM1_5_1_.__auto.AuRe4MPDMCreatorM1_5_1Application_EGN3KCC03I3NlEBzdAcI2M>, System.IDisposable
         {
             /// <summary>

@@ -11,7 +11,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
   [VL.Core.CompilerServices.NameAttribute("AlneRel-PD-Creator-1.5.1Application")]
   [VL.Core.CompilerServices.CategoryAttribute("Main")]
   [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
-  public sealed class AuRe4MPDMCreatorM1_5_1Application_EGN3KCC03I3NlEBzdAcI2M: VL.Core.PatchedObject<AuRe4MPDMCreatorM1_5_1Application_EGN3KCC03I3NlEBzdAcI2M>, System.IDisposable
+  public sealed partial class AuRe4MPDMCreatorM1_5_1Application_EGN3KCC03I3NlEBzdAcI2M: VL.Core.PatchedObject<AuRe4MPDMCreatorM1_5_1Application_EGN3KCC03I3NlEBzdAcI2M>, System.IDisposable
   {
     /// <summary>
     /// This is thread-static, so each thread sees its own value and a construction on one thread is

@@ -1,6 +1,6 @@
 #pragma warning disable 0219, 1591, 1573
 
-namespace _AuRe4MPDMCreatorM1_5_5_
+namespace _AuRe4MPDMCreatorM1_5_1_
 {
 	namespace Main
 	{

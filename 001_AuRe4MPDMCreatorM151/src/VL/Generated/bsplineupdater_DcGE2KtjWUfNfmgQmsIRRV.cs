@@ -1,6 +1,4 @@
-namespace VL.Generated
-{
-    using static VL.Core.Import;
+    using VL.Core.Import;
     using registry = VL.Core.CompilerServices.Registry;
     
     namespace _AuRe4MPDMCreatorM1_5_1_
@@ -208,4 +206,3 @@ namespace VL.Generated
             }
         }
     }
-}

@@ -1,4 +1,4 @@
-namespace _LorroZa4MPDMCreatorM1_5_1_.Main
+namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {
     #region PatchRegistration
     using System;

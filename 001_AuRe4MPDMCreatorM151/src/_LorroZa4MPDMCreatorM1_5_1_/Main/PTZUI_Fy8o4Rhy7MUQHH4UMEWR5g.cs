@@ -34,15 +34,11 @@ using VL.UI.Core.Styling;
 using Elementa;
 
 #pragma warning disable
-namespace _LorroZa4MPDMCreatorM1_5_1_.Main
+namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {
     /// <summary>
     /// PatchedObject for PTZUI
     /// </summary>
-    [Serializable]
-    [NameAttribute("PTZUI")]
-    [ElementAttribute(Name = "PTZUI", PersistentId = "Fy8o4Rhy7MUQHH4UMEWR5g", DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", TracingId = 19557)]
-    [SmellAttribute(SymbolSmell.Internal)]
     public sealed partial class PTZUI_Fy8o4Rhy7MUQHH4UMEWR5g : PatchedObject<PTZUI_Fy8o4Rhy7MUQHH4UMEWR5g>, IDisposable
     {
         /// <summary>

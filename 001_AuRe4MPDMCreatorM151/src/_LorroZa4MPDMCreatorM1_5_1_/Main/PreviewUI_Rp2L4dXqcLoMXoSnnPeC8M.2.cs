@@ -6,12 +6,8 @@ using VL.AppServices.CompilerServices;
 using VL.Lib.Basics.Resources;
 
 #nullable enable
-namespace _LorroZa4MPDMCreatorM1_5_1_.Main
+namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {
-    [Serializable]
-    [Element(TracingId = 5u, DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "Rp2L4dXqcLoMXoSnnPeC8M", Name = "PreviewUI")]
-    [Name("PreviewUI")]
-    [Smell(SymbolSmell.Hidden)]
     
     public sealed partial class PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M : PatchedObject<PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M>, IDisposable
     {

@@ -1,9 +1,9 @@
 #pragma warning disable 1591
 
-namespace _LorroZa4MPDMCreatorM1_5_1_.Main
+namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {
     #region PreviewUI
-    public sealed partial class PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M : global::VL.Core.PatchedObject<global::_LorroZa4MPDMCreatorM1_5_1_.Main.PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M>, global::System.IDisposable
+    public sealed partial class PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M : global::VL.Core.PatchedObject<global::_AuRe4MPDMCreatorM1_5_1_.Main.PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M>, global::System.IDisposable
     {
         /// <summary>
         /// Per-frame step of the preview patch. Builds every node's output for this frame, then
@@ -15,7 +15,7 @@ namespace _LorroZa4MPDMCreatorM1_5_1_.Main
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "NbbAbUbz5AOLNLV99ZYEix", Name = "Update")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Hidden)]
-        public global::_LorroZa4MPDMCreatorM1_5_1_.Main.PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M Update(
+        public global::_AuRe4MPDMCreatorM1_5_1_.Main.PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M Update(
             global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Color4> GradientColors_In, 
             int EditMode_In, 
             global::VL.Lib.Collections.Spread<global::Stride.Graphics.Texture> Texture_In, 
@@ -580,7 +580,7 @@ namespace _LorroZa4MPDMCreatorM1_5_1_.Main
                 {
                     // A new instance copies this one and takes the new state, so earlier instances
                     // stay unchanged.
-                    result = new global::_LorroZa4MPDMCreatorM1_5_1_.Main.PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M(this);
+                    result = new global::_AuRe4MPDMCreatorM1_5_1_.Main.PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M(this);
                     Store(result);
                 }
             }
@@ -592,7 +592,7 @@ namespace _LorroZa4MPDMCreatorM1_5_1_.Main
             
             // Writes every value computed this frame into the target. Under a mutable context the
             // target is this same object.
-            void Store(global::_LorroZa4MPDMCreatorM1_5_1_.Main.PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M target)
+            void Store(global::_AuRe4MPDMCreatorM1_5_1_.Main.PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M target)
             {
                 target.GradientColors = GradientColors_In;
                 target.EditMode = EditMode_In;

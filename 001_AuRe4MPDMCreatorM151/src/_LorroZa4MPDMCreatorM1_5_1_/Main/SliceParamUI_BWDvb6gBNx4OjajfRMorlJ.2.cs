@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace _LorroZa4MPDMCreatorM1_5_1_.Main
+namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {
     using System;
     using System.Collections.Generic;

@@ -11,7 +11,7 @@ using Reactive = VL.Core.Reactive;
 
 #pragma warning disable 109
 
-namespace _LorroZa4MPDMCreatorM1_5_1_.Main
+namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {
     [Serializable]
     [global::VL.Core.CompilerServices.NameAttribute("textureGridSelector2")]
