@@ -3,5 +3,5 @@ namespace VL.Lib.Mathematics
 {
     public enum RectangleAnchor { TopLeft, Top, TopRight, Left, Center, Right, BottomLeft, Bottom, BottomRight }
 
-    public enum SizeMode { Size, Width, Height }
+    public enum SizeMode { Size, Width, Height, FitIn }
 }
