@@ -40,8 +40,6 @@ using VL.Serialization;
 using Stride.Audio;
 using System.Diagnostics.Tracing;
 using VL.Lib.Reactive;
-using λ0Usercode.Main_8LNz1unCj6lNXYY6WSq1n0;
-using λ1Usercode.Main_RXVsamlaGgeLffJsEXasAx;
 
 namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {

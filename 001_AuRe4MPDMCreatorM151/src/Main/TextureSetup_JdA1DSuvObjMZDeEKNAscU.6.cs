@@ -18,18 +18,9 @@ using _CoreLibBasics_.Control;
 using _VL_Elementa_Widget_LayerElementum_.Elementa.Widget;
 using _VL_Elementa_Component_Hoverable_.Elementa.Component;
 using _VL_Elementa_Layout_Group_.Elementa.Layout;
-using _VL_Elementa_Component_Style_1.Elementa.Component;
-using _VL_Elementa_Component_Style_2.Elementa.Component;
-using _VL_Elementa_Component_Style_3.Elementa.Component;
-using _VL_Elementa_Component_Style_4.Elementa.Component;
-using _VL_Elementa_Component_Style_5.Elementa.Component.Utils;
-using _VL_Elementa_Component_Style_6.Elementa.Component.Utils;
-using _VL_Elementa_Component_Style_7.Elementa.Component.Utils;
-using _VL_Elementa_Component_Style_8.Elementa.Component;
 using _VL_Elementa_Widget_LayerElementum_1.Elementa.Widget;
 using _VL_Elementa_Widget_Integer_.Elementa.Widget;
 using _VL_Elementa_Widget_Toggle_.Elementa.Widget;
-using _VL_Elementa_Component_Style_9.Elementa.Component;
 using _VL_Elementa_Widget_LayerElementum_2.Elementa.Widget;
 using _VL_Elementa_Widget_Scroll_Layer_.Elementa.Widget.Scroll.Layer;
 using _CoreLibBasics_1.Control;
@@ -54,7 +45,6 @@ using _VL_Core_Commands_2.Core.Commands;
 using _VL_Core_Commands_3.Core.Commands;
 using _VL_Core_Commands_4.Core.Commands;
 using _VL_Core_Commands_5.Core.Commands;
-using _Sanford_Multimedia_Midi_.Sanford.Multimedia.Midi;
 using _VL_Core_Commands_6.Core.Commands;
 using _VL_Core_Commands_7.Core.Commands;
 using _VL_Core_Commands_8.Core.Commands;
@@ -68,10 +58,6 @@ using System.Windows.Forms.Design;
 using _VL_IO_Midi_.IO.Midi;
 using _VL_Core_Commands_11.Core.Commands;
 using _VL_Core_Commands_12.Core.Commands;
-using _AuRe4MPDMCreatorM1_0_0_._Main_.Operations;
-using _AuRe4MPDMCreatorM1_0_0_._Main_1.Operations;
-using _AuRe4MPDMCreatorM1_0_0_._Main_2.Operations;
-using _PDAnalyzerForm_YueBowGzSPaFRSkBAS_MyVvm__.PDAnalyzerForm;
 
 namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {
