@@ -21,8 +21,6 @@ namespace VL.Core
     /// <summary>Where a node lives: its path of ids, and whether its state is immutable.</summary>
     public sealed class NodeContext
     {
-        static readonly ThreadLocal<NodeContext> current = new ThreadLocal<NodeContext>();
-
         public NodeContext(AppHost appHost, ImmutableStack<UniqueId> path, bool isImmutable)
         {
             AppHost = appHost;
@@ -35,8 +33,8 @@ namespace VL.Core
         public bool IsImmutable { get; }
         public UniqueId DefinitionId { get; private init; }
 
-        /// <summary>The root context of the current host (created on first use).</summary>
-        public static NodeContext CurrentRoot => current.Value ??= Create(AppHost.Current);
+        /// <summary>The root context of the current host.</summary>
+        public static NodeContext CurrentRoot => AppHost.Current.NodeContext;
 
         public static NodeContext Create(AppHost host) => new NodeContext(host, ImmutableStack<UniqueId>.Empty, false);
 
