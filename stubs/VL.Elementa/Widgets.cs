@@ -43,7 +43,7 @@ namespace _VL_Elementa_Widget_Bang_.Elementa.Widget
 
 namespace _VL_Elementa_Widget_Press_.Elementa.Widget
 {
-    public sealed class Press_FzL4zWmh22LNd7rUotrxdY : Widget<Press_FzL4zWmh22LNd7rUotrxdY>
+    public sealed class Press_FzL4zWmh22LNd7rUotrxdY : ValueWidget<Press_FzL4zWmh22LNd7rUotrxdY, bool>
     {
         public string DisplayText { get; private set; }
         public Press_FzL4zWmh22LNd7rUotrxdY SetDisplayText(string text) { DisplayText = text; return this; }
@@ -151,7 +151,7 @@ namespace _VL_Elementa_Widget_SaveDialog_.Elementa.Widget
 
 namespace _VL_Elementa_Widget_Textfield_.Elementa.Widget
 {
-    public sealed class TextField_IRGgOZCyNdaN5WikIvn2DO : Widget<TextField_IRGgOZCyNdaN5WikIvn2DO> { }
+    public sealed class TextField_IRGgOZCyNdaN5WikIvn2DO : ValueWidget<TextField_IRGgOZCyNdaN5WikIvn2DO, string> { }
 }
 
 namespace _VL_Elementa_Widget_Vector2D_.Elementa.Widget
