@@ -330,7 +330,10 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                         if (groupIndex >= 0)
                         {
                             var members = groupIndex == 0 ? __slot_FB0WwQeaySbLJfiypc3PRG : groupIndex == 1 ? __slot_OgZcx8H0x91NuRZNyZ1Ymt : __slot_KLrsTbHznWdLMyrChSSbxL;
-                            _VL_Collections_.Collections.Spread._Operations_.IndexOf<string>(members, parameter, out pickedMembers[groupIndex]);
+                            int member;
+                            _VL_Collections_.Collections.Spread._Operations_.IndexOf<string>(members, parameter, out member);
+                            if (member >= 0)
+                                pickedMembers[groupIndex] = member;
                         }
                     }
                     assignment.Value = value;
