@@ -1265,7 +1265,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                         autoFocusActive, false, onOffActive, powerOff,
                         heldPreset, presetRecall, saveActive, false, presetSpeedModel,
                         false, false, 0, false,
-                        exposureModeModel, flickerModel, shutterModel, irisModel, brightnessModel, brightPosModel, gainLimitModel, sharpnessModel, saturationModel,
+                        exposureModeModel, 0, shutterModel, irisModel, brightnessModel, brightPosModel, gainLimitModel, sharpnessModel, saturationModel,
                         backLightActive, false, flipVTActive, flipHZActive, false,
                         address, ptzPort, enabledActive, ref senderOpen);
 
