@@ -126,5 +126,11 @@ namespace _VL_Reactive_.Reactive
             default(AdM).CreateDefault(out var initial);
             return new Channel_OABFs2RUweQPCBnk4KbgaM<T>(initial);
         }
+
+        public Channel_OABFs2RUweQPCBnk4KbgaM<T> Update(out IChannel<T> Output_Out)
+        {
+            Output_Out = Channel;
+            return this;
+        }
     }
 }
