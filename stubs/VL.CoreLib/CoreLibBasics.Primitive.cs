@@ -15,7 +15,7 @@ namespace _CoreLibBasics_.Primitive
 
     public static partial class _Operations_
     {
-        /// <summary>The default of T: its own CreateDefault() where it has one, "" for text, else default(T).</summary>
+        /// <summary>The default of T: its own CreateDefault() or Default where it has one, "" for text, else default(T).</summary>
         public static void CreateDefault_Generic<T>(out T Output_Out) => Output_Out = Defaults<T>.Create();
 
         static class Defaults<T>
@@ -27,6 +27,8 @@ namespace _CoreLibBasics_.Primitive
                 if (typeof(T) == typeof(string)) return () => (T)(object)"";
                 var method = typeof(T).GetMethod("CreateDefault", Type.EmptyTypes);
                 if (method is not null && method.IsStatic && method.ReturnType == typeof(T)) return () => (T)method.Invoke(null, null);
+                var field = typeof(T).GetField("Default", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static);
+                if (field is not null && field.FieldType == typeof(T)) return () => (T)field.GetValue(null);
                 return () => default;
             }
         }

@@ -29,7 +29,7 @@ namespace _CoreLibBasics_.System
             if (!Apply_In) return;
             if (Process_Id_In == Environment.ProcessId) Environment.Exit(0);
             try { Process.GetProcessById(Process_Id_In).Kill(); }
-            catch (ArgumentException) { }
+            catch (Exception e) when (e is ArgumentException || e is InvalidOperationException) { }
         }
     }
 }
