@@ -56,7 +56,11 @@ namespace _CoreLibBasics_.Control
         T value;
 
         public static FrameDelay_VYPkCl1PIexL9IROxeL6ju<T> Create(NodeContext Node_Context, T Initial_In) => new FrameDelay_VYPkCl1PIexL9IROxeL6ju<T> { value = Initial_In };
-        public static FrameDelay_VYPkCl1PIexL9IROxeL6ju<T> CreateDefault() => new FrameDelay_VYPkCl1PIexL9IROxeL6ju<T>();
+        public static FrameDelay_VYPkCl1PIexL9IROxeL6ju<T> CreateDefault()
+        {
+            Primitive._Operations_.CreateDefault_Generic(out T initial);
+            return new FrameDelay_VYPkCl1PIexL9IROxeL6ju<T> { value = initial };
+        }
 
         public FrameDelay_VYPkCl1PIexL9IROxeL6ju<T> GetValue(out T Output_Out)
         {
@@ -77,7 +81,11 @@ namespace _CoreLibBasics_.Control
         T value;
 
         public static SPH_RESwCzqU3iTMc4Ig82Av03<T> Create(NodeContext Node_Context, T Initial_In) => new SPH_RESwCzqU3iTMc4Ig82Av03<T> { value = Initial_In };
-        public static SPH_RESwCzqU3iTMc4Ig82Av03<T> CreateDefault() => new SPH_RESwCzqU3iTMc4Ig82Av03<T>();
+        public static SPH_RESwCzqU3iTMc4Ig82Av03<T> CreateDefault()
+        {
+            Primitive._Operations_.CreateDefault_Generic(out T initial);
+            return new SPH_RESwCzqU3iTMc4Ig82Av03<T> { value = initial };
+        }
 
         public SPH_RESwCzqU3iTMc4Ig82Av03<T> SetValue(T Input_In, bool Sample_In)
         {
