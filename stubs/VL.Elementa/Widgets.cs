@@ -61,12 +61,15 @@ namespace _VL_Elementa_Widget_Slider_.Elementa.Widget
 
 namespace _VL_Elementa_Widget_Slider2D_.Elementa.Widget
 {
-    public sealed class Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 : Widget<Slider2D_DUyJCpQFPyzNDsSVAFZ2g3>
+    /// <summary>Its value stays within its minimum and maximum.</summary>
+    public sealed class Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 : ValueWidget<Slider2D_DUyJCpQFPyzNDsSVAFZ2g3, Vector2>
     {
         public Vector2 Min { get; private set; }
         public Vector2 Max { get; private set; } = Vector2.One;
         public Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 SetMin(Vector2 min) { Min = min; return this; }
         public Slider2D_DUyJCpQFPyzNDsSVAFZ2g3 SetMax(Vector2 max) { Max = max; return this; }
+
+        protected override Vector2 Constrain(Vector2 value) => Vector2.Clamp(value, Min, Max);
     }
 }
 
@@ -131,7 +134,15 @@ namespace _VL_Elementa_Widget_RadioGroup_.Elementa.Widget
 
 namespace _VL_Elementa_Widget_Dropdown_.Elementa.Widget
 {
-    public sealed class Dropdown_FYxb6jIhFIkQds4Htg9s7p<T> : Widget<Dropdown_FYxb6jIhFIkQds4Htg9s7p<T>> { }
+    /// <summary>Its value is the entry it was given or holds; the labels name the entries.</summary>
+    public sealed class Dropdown_FYxb6jIhFIkQds4Htg9s7p<T> : ValueWidget<Dropdown_FYxb6jIhFIkQds4Htg9s7p<T>, T>
+    {
+        public Spread<T> Entries { get; private set; } = Spread<T>.Empty;
+        public Spread<string> Labels { get; private set; } = Spread<string>.Empty;
+
+        public Dropdown_FYxb6jIhFIkQds4Htg9s7p<T> SetEntries(Spread<T> entries) { Entries = entries ?? Spread<T>.Empty; return this; }
+        public Dropdown_FYxb6jIhFIkQds4Htg9s7p<T> SetLabels(Spread<string> labels) { Labels = labels ?? Spread<string>.Empty; return this; }
+    }
 }
 
 namespace _VL_Elementa_Widget_PathDialog_.Elementa.Widget
@@ -156,8 +167,29 @@ namespace _VL_Elementa_Widget_Textfield_.Elementa.Widget
 
 namespace _VL_Elementa_Widget_Vector2D_.Elementa.Widget
 {
-    public sealed class Vector2D_LAuSb90K9JcQME8scNSS2P : Widget<Vector2D_LAuSb90K9JcQME8scNSS2P> { }
-    public sealed class Vector2D_Spectral_C : Widget<Vector2D_Spectral_C> { }
+    public sealed class Vector2D_LAuSb90K9JcQME8scNSS2P : ValueWidget<Vector2D_LAuSb90K9JcQME8scNSS2P, Vector2>
+    {
+        readonly Vector2D_Spectral_C widget = new Vector2D_Spectral_C();
+
+        public Vector2D_LAuSb90K9JcQME8scNSS2P GetWidget(out Vector2D_Spectral_C widget)
+        {
+            GetValue(out var value);
+            widget = this.widget.Of(Bounds, value);
+            return this;
+        }
+    }
+
+    /// <summary>The Vector2D element: where it lies and the value it shows.</summary>
+    public sealed class Vector2D_Spectral_C : Widget<Vector2D_Spectral_C>
+    {
+        public Vector2 Value { get; private set; }
+
+        internal Vector2D_Spectral_C Of(RectangleF bounds, Vector2 value)
+        {
+            Value = value;
+            return SetPositionSize(bounds.TopLeft, new Vector2(bounds.Width, bounds.Height), RectangleAnchor.TopLeft);
+        }
+    }
 }
 
 namespace _VL_Elementa_Widget_Panel_.Elementa.Widget
