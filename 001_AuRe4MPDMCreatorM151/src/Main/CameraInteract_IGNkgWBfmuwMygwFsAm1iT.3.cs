@@ -42,7 +42,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
 			VL.Core.NodeContext nodeContext = base.__GetContext__();
 			bool isMesh = IsMesh;
 			bool anyKeyHovered = AnyKeyHovered;
-			Spread<Spread<Vector2>> quads = BelneVoQuads;
+			Spread<Spread<Vector2>> quads = AuReaQuads;
 			bool leftPressed = Left_Pressed;
 			Vector2 camTranslate = CamTranslate;
 			float zoom = Zoom;
@@ -1283,7 +1283,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
 				&& scaleAmount == __slot_CxckTqDmGHCMN9nCp4on4Q
 				&& Same(scaledQuad, __cp_Gx3XVXrx9FVM6sI57NywcJ)
 				&& UpdateModifs_In == __slot_NgWelADACwoPcaTpm9fiMj
-				&& Same(quadsOut, BelneVoQuads)
+				&& Same(quadsOut, AuReaQuads)
 				&& Same(panEdge, __p_SrVD3PhSfL8On28HJuvhKT)
 				&& Same(panToggle, __p_AW4jhQ6qOMRLkLTf37XtqN)
 				&& Same(panKeyNode, __p_UjIl4vwDPjOPo5WvMEIHvT)
@@ -1420,7 +1420,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
 				result.__slot_CxckTqDmGHCMN9nCp4on4Q = scaleAmount;
 				result.__cp_Gx3XVXrx9FVM6sI57NywcJ = scaledQuad;
 				result.__slot_NgWelADACwoPcaTpm9fiMj = UpdateModifs_In;
-				result.BelneVoQuads = quadsOut;
+				result.AuReaQuads = quadsOut;
 				result.__p_SrVD3PhSfL8On28HJuvhKT = panEdge;
 				result.__p_AW4jhQ6qOMRLkLTf37XtqN = panToggle;
 				result.__p_UjIl4vwDPjOPo5WvMEIHvT = panKeyNode;

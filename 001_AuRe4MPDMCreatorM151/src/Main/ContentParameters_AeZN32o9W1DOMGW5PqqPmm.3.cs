@@ -23,74 +23,74 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             // toggle-positioned overlay, publishes the selected sender, the second list's index
             // and the button states, and returns the updated instance or a patched copy.
             var nodeContext = this.__GetContext__();
-            var groupPositionOpen = this.__slot_ETUliiQqfaTNHv19PMLcX1;
-            var groupPositionClosed = this.__slot_VAYmrx7z4j2OSrOBKDMuzL;
-            var groupSize = this.__slot_M5eWlYzCjy9QFlGHTLv1C0;
+            var groupPositionOpen = __slot_ETUliiQqfaTNHv19PMLcX1;
+            var groupPositionClosed = __slot_VAYmrx7z4j2OSrOBKDMuzL;
+            var groupSize = __slot_M5eWlYzCjy9QFlGHTLv1C0;
             var selector1 = this.Selector;
-            var gridIndex1 = this.__slot_MdHTVKDEc2wPWNW7fONP0C;
-            var activeChannel1 = this.__slot_NmmiB1UTPX3QJ2m7ulIpeU;
-            var activeDefault1 = this.__slot_LM03oN6cnY2OJwXrBH5jsl;
-            var textureChannel1 = this.__slot_RKcHe1OQKN2OJ8C2hDyHZC;
+            var gridIndex1 = __slot_MdHTVKDEc2wPWNW7fONP0C;
+            var activeChannel1 = __slot_NmmiB1UTPX3QJ2m7ulIpeU;
+            var activeDefault1 = __slot_LM03oN6cnY2OJwXrBH5jsl;
+            var textureChannel1 = __slot_RKcHe1OQKN2OJ8C2hDyHZC;
             var textures1 = this.Texture;
             var enableInteraction1 = this.EnableInteraction;
-            var offset1 = this.__slot_HIsBsViZOsyNMB5QtufQgm;
+            var offset1 = __slot_HIsBsViZOsyNMB5QtufQgm;
             var selector = this.Selector;
-            var offset3 = this.__slot_Sw880uzNhbwMgNrOy2k0rt;
-            var offset2 = this.__slot_OCjO0DIGEV5MexsPYmfJPx;
-            var offset4 = this.__slot_AwyRHXhRTppNlX0jqt9fpr;
-            var textureChannel0 = this.__slot_Q6hNln1LRhqLx9bXzm7S3y;
+            var offset3 = __slot_Sw880uzNhbwMgNrOy2k0rt;
+            var offset2 = __slot_OCjO0DIGEV5MexsPYmfJPx;
+            var offset4 = __slot_AwyRHXhRTppNlX0jqt9fpr;
+            var textureChannel0 = __slot_Q6hNln1LRhqLx9bXzm7S3y;
             var textures0 = this.Texture;
-            var activeChannel0 = this.__slot_LAE5eHKg8nfOIaUc6asF5W;
-            var activeDefault0 = this.__slot_SdjSCz4Ex50My2Qipf6AVI;
-            var parameter0 = this.__slot_EhwQCSOVSa8N3GsftvdjWY;
+            var activeChannel0 = __slot_LAE5eHKg8nfOIaUc6asF5W;
+            var activeDefault0 = __slot_SdjSCz4Ex50My2Qipf6AVI;
+            var parameter0 = __slot_EhwQCSOVSa8N3GsftvdjWY;
             var enableInteraction0 = this.EnableInteraction;
-            var offset0 = this.__slot_SdryIOlFqJKMH5aazKoDEW;
+            var offset0 = __slot_SdryIOlFqJKMH5aazKoDEW;
             var selector2 = this.Selector;
-            var gridIndex2 = this.__slot_BitbfdkmiQuNfIVAIpxDzO;
-            var textureChannel2 = this.__slot_DF36jzO6TGTM1Wo6bFNFHG;
+            var gridIndex2 = __slot_BitbfdkmiQuNfIVAIpxDzO;
+            var textureChannel2 = __slot_DF36jzO6TGTM1Wo6bFNFHG;
             var textures2 = this.Texture;
-            var activeChannel2 = this.__slot_KkP3Qarx2tcN8Xa9Ps5HrB;
-            var activeDefault2 = this.__slot_QiJaNU65b62N0SbaKiw6yg;
+            var activeChannel2 = __slot_KkP3Qarx2tcN8Xa9Ps5HrB;
+            var activeDefault2 = __slot_QiJaNU65b62N0SbaKiw6yg;
             var enableInteraction2 = this.EnableInteraction;
-            var extraTextureChannelA = this.__slot_GPJmUYKYogNMUsFeBSzJYG;
-            var extraTextureChannelB = this.__slot_FhwBsGUXPDCLXBzVx8Q2uq;
+            var extraTextureChannelA = __slot_GPJmUYKYogNMUsFeBSzJYG;
+            var extraTextureChannelB = __slot_FhwBsGUXPDCLXBzVx8Q2uq;
             var extraTexturesA = this.Texture;
             var extraTexturesB = this.Texture;
-            var colorsChannel = this.__slot_JcP3Dq3BuAiNuL4LUf0J6A;
+            var colorsChannel = __slot_JcP3Dq3BuAiNuL4LUf0J6A;
             var gradients = this.Grads;
-            var baseColor = this.__slot_K9EThdfdb4kL8eYidou85w;
+            var baseColor = __slot_K9EThdfdb4kL8eYidou85w;
             var selector3 = this.Selector;
-            var gridIndex3 = this.__slot_CasGyYEHthMPk2zoAbJ4q1;
-            var textureChannel3 = this.__slot_NeGpLUn6gBrNEiFZm0sA47;
+            var gridIndex3 = __slot_CasGyYEHthMPk2zoAbJ4q1;
+            var textureChannel3 = __slot_NeGpLUn6gBrNEiFZm0sA47;
             var textures3 = this.Texture;
-            var activeChannel3 = this.__slot_M2z6I8WRfGFNVciejzBu9L;
-            var activeDefault3 = this.__slot_J2TEfPob5DhQKOFM70cHYs;
+            var activeChannel3 = __slot_M2z6I8WRfGFNVciejzBu9L;
+            var activeDefault3 = __slot_J2TEfPob5DhQKOFM70cHYs;
             var enableInteraction3 = this.EnableInteraction;
             var selector4 = this.Selector;
-            var gridIndex4 = this.__slot_FJ77wKZLXGFM3N5C4JyIWG;
-            var textureChannel4 = this.__slot_Ax17b9hDutNLB7kp8nvXGb;
+            var gridIndex4 = __slot_FJ77wKZLXGFM3N5C4JyIWG;
+            var textureChannel4 = __slot_Ax17b9hDutNLB7kp8nvXGb;
             var textures4 = this.Texture;
-            var activeChannel4 = this.__slot_NwJhU03fypfPVQ544dRpz5;
-            var activeDefault4 = this.__slot_GovbixLrRkVO8agg9Ul8RP;
+            var activeChannel4 = __slot_NwJhU03fypfPVQ544dRpz5;
+            var activeDefault4 = __slot_GovbixLrRkVO8agg9Ul8RP;
             var enableInteraction4 = this.EnableInteraction;
             var extraElementA = this.__slot_URIeh3LiisaMgf235dBABB;
             var extraElementB = this.__slot_EUSzdC2tyQmOyNyXtl7i8C;
-            var sendersChannel = this.__slot_CKvWtQt7mKRL3kskeJ1Q3k;
+            var sendersChannel = __slot_CKvWtQt7mKRL3kskeJ1Q3k;
             var senders = this.Spreadsender;
-            var sendersActiveChannel = this.__slot_VDQvFn3uTRDMhVs9eSeMJq;
-            var sendersActiveDefault = this.__slot_OcdG5cLsWYTM8hh8mSJuVx;
-            var sendersChannelB = this.__slot_K92g5EEbClgOCCqsPS0hDw;
+            var sendersActiveChannel = __slot_VDQvFn3uTRDMhVs9eSeMJq;
+            var sendersActiveDefault = __slot_OcdG5cLsWYTM8hh8mSJuVx;
+            var sendersChannelB = __slot_K92g5EEbClgOCCqsPS0hDw;
             var sendersB = this.Spreadsender;
-            var listSizeB = this.__slot_EllCfHTs3TmPwhKm74KnQJ;
-            var listMinSize = this.__slot_RKPxEpV9PNcL21Zy8w0nZ0;
-            var countChannel = this.__slot_OXBqquqDGQBP7HzU5LcufF;
-            var listSizeA = this.__slot_QtFasOfHOtyOg6rpYR9mwB;
-            var selectedSenderChannel = this.__slot_I2GYM8GpDnvOFCMN4YmOOf;
-            var bangsChannel = this.__slot_GP0evJpZ8xYOu8Bx8VCK5m;
+            var listSizeB = __slot_EllCfHTs3TmPwhKm74KnQJ;
+            var listMinSize = __slot_RKPxEpV9PNcL21Zy8w0nZ0;
+            var countChannel = __slot_OXBqquqDGQBP7HzU5LcufF;
+            var listSizeA = __slot_QtFasOfHOtyOg6rpYR9mwB;
+            var selectedSenderChannel = __slot_I2GYM8GpDnvOFCMN4YmOOf;
+            var bangsChannel = __slot_GP0evJpZ8xYOu8Bx8VCK5m;
             var savedParam = this.SavedParam;
             var radioParam = this.SavedParam;
             var selector0 = this.Selector;
-            var gridIndex0 = this.__slot_K4QHRZriTTbNJV61xcukkB;
+            var gridIndex0 = __slot_K4QHRZriTTbNJV61xcukkB;
 
             var textureContext0 = nodeContext.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "QsT67HPabMyOuqKMUltv5b");
             var hashTextures0 = true;
@@ -132,7 +132,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             // one slot.
             var panelY0 = 2.18f;
             _CoreLibBasics_._2D.Vector2._Operations_.@Vector_Join(panelX0, panelY0, out Stride.Core.Mathematics.Vector2 panelPosition0);
-            panel0 = panel0.SetPositionSize(panelPosition0, this.__v_O33oDmKYUQ5P7rR9Ecr5K9, this.__v_HGV6XlVRMJCPQeAS820iHl);
+            panel0 = panel0.SetPositionSize(panelPosition0, __v_O33oDmKYUQ5P7rR9Ecr5K9, __v_HGV6XlVRMJCPQeAS820iHl);
             panel0 = panel0.Update();
             _VL_Elementa_Core_.Elementa.Core.IElementum_I panelElement0 = panel0;
 
@@ -181,9 +181,9 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             _CoreLibBasics_.Control._Operations_.@Switch<float, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(isSelectedIndex1, xValues1, out float panelX1);
             var panelY1 = 2.18f;
             _CoreLibBasics_._2D.Vector2._Operations_.@Vector_Join(panelX1, panelY1, out Stride.Core.Mathematics.Vector2 panelPosition1);
-            panel1 = panel1.SetPositionSize(panelPosition1, this.__v_ErKweT9ixnuMyPDmXjppXy, this.__v_BAWJuRnZWSNPcTmsxlITLA);
+            panel1 = panel1.SetPositionSize(panelPosition1, __v_ErKweT9ixnuMyPDmXjppXy, __v_BAWJuRnZWSNPcTmsxlITLA);
             panel1 = panel1.Update();
-            var axisConstraint = this.__v_QBI94I9UBncMibBcAVdip8;
+            var axisConstraint = __v_QBI94I9UBncMibBcAVdip8;
             // The axis constraint is set after Update, so it goes out with this panel's element in
             // the current frame, but it is not part of the positioning call above.
             panel1 = panel1.SetAxisConstraint(axisConstraint);
@@ -230,7 +230,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             _CoreLibBasics_.Control._Operations_.@Switch<float, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(isSelectedIndex2, xValues2, out float panelX2);
             var panelY2 = 2.18f;
             _CoreLibBasics_._2D.Vector2._Operations_.@Vector_Join(panelX2, panelY2, out Stride.Core.Mathematics.Vector2 panelPosition2);
-            panel2 = panel2.SetPositionSize(panelPosition2, this.__v_RLj5jXO6cBlMnAVp2f3Uwk, this.__v_NTTg3KJPjEsQB5JNhy28Aq);
+            panel2 = panel2.SetPositionSize(panelPosition2, __v_RLj5jXO6cBlMnAVp2f3Uwk, __v_NTTg3KJPjEsQB5JNhy28Aq);
             panel2 = panel2.Update();
             _VL_Elementa_Core_.Elementa.Core.IElementum_I panelElement2 = panel2;
 
@@ -261,7 +261,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             _CoreLibBasics_.Control._Operations_.@Switch<float, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(isSelectedIndex3, xValues3, out float panelX3);
             var panelY3 = 2.18f;
             _CoreLibBasics_._2D.Vector2._Operations_.@Vector_Join(panelX3, panelY3, out Stride.Core.Mathematics.Vector2 panelPosition3);
-            panel3 = panel3.SetPositionSize(panelPosition3, this.__v_OGJlaFLXS0RNuBiCM7xlBf, this.__v_RwUuAq5YGXQLvT5aZynSUB);
+            panel3 = panel3.SetPositionSize(panelPosition3, __v_OGJlaFLXS0RNuBiCM7xlBf, __v_RwUuAq5YGXQLvT5aZynSUB);
             panel3 = panel3.Update();
             _VL_Elementa_Core_.Elementa.Core.IElementum_I panelElement3 = panel3;
 
@@ -292,13 +292,13 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             _CoreLibBasics_.Control._Operations_.@Switch<float, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(isSelectedIndex4, xValues4, out float panelX4);
             var panelY4 = 2.18f;
             _CoreLibBasics_._2D.Vector2._Operations_.@Vector_Join(panelX4, panelY4, out Stride.Core.Mathematics.Vector2 panelPosition4);
-            panel4 = panel4.SetPositionSize(panelPosition4, this.__v_OF92syH6nyoLYMCMBv1SLg, this.__v_KSUTsqrQIDFOj6MnNr8xb5);
+            panel4 = panel4.SetPositionSize(panelPosition4, __v_OF92syH6nyoLYMCMBv1SLg, __v_KSUTsqrQIDFOj6MnNr8xb5);
             panel4 = panel4.Update();
             _VL_Elementa_Core_.Elementa.Core.IElementum_I panelElement4 = panel4;
 
             var background = this.__p_KESUOzQ3ZSlOjXisj76wZO;
-            var backgroundPosition = this.__v_N9VLekRElymMaRUhJa5M3v;
-            var backgroundAnchor = this.__v_Rw106eHmXcqNZUvXb3VkDd;
+            var backgroundPosition = __v_N9VLekRElymMaRUhJa5M3v;
+            var backgroundAnchor = __v_Rw106eHmXcqNZUvXb3VkDd;
             // The background takes the same size as the overlay group, so both change together
             // when groupSize changes.
             background = background.SetPositionSize(backgroundPosition, groupSize, backgroundAnchor);
@@ -307,18 +307,18 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4> receivedColors;
             bool colorsRead;
             global::_CoreLibBasics_.Control._Operations_.@Receive_Global<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4>>(colorsContext, colorsChannel, gradients, hashColors, out receivedColors, out colorsRead);
-            var defaultColor = this.__v_TnMLqQRLpIDQHzH7e2fKXw;
+            var defaultColor = __v_TnMLqQRLpIDQHzH7e2fKXw;
             // Entry 2 of the received gradient colours is the accent. When the spread supplies
             // nothing, GetSlice returns defaultColor.
             var colorIndex = 2;
             _VL_Collections_.Collections.Spread._Operations_.@GetSlice<Stride.Core.Mathematics.Color4>(receivedColors, defaultColor, colorIndex, out Stride.Core.Mathematics.Color4 accentColor);
             var foregroundSetters = this.__p_FVWjuWCHnOZMo2vWevbyLK;
-            var foregroundValidation = this.__v_V6K6ZRpVDE5LfKnk4jF7bl;
+            var foregroundValidation = __v_V6K6ZRpVDE5LfKnk4jF7bl;
             var foregroundEnabled = true;
-            var foregroundPaint = this.__v_VhTFuDXhIQ7LiGxPTsalfT;
-            var foregroundValues = this.__v_EKPNdOP1914LUkslG4QrKO;
+            var foregroundPaint = __v_VhTFuDXhIQ7LiGxPTsalfT;
+            var foregroundValues = __v_EKPNdOP1914LUkslG4QrKO;
             var foregroundPaintEnabled = true;
-            var foregroundPaintB = this.__v_ChFFZtIgSWIMc2CgXnpuxh;
+            var foregroundPaintB = __v_ChFFZtIgSWIMc2CgXnpuxh;
             // The accent colour is passed twice, once for each paint slot, and the base colour is
             // passed once.
             foregroundSetters = foregroundSetters.Update(foregroundValidation, foregroundEnabled, foregroundPaint, baseColor, accentColor, foregroundValues, foregroundPaintEnabled, foregroundPaintB, accentColor, out _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R foregroundRule);
@@ -446,10 +446,10 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             // The overlay and the background share groupSize, which keeps the background exactly
             // covering the group.
             var overlaySize = groupSize;
-            var overlayAnchor = this.__v_NMJoanVvzUwMRHaPl3VZbs;
+            var overlayAnchor = __v_NMJoanVvzUwMRHaPl3VZbs;
             overlayGroup = overlayGroup.SetPositionSize(groupPosition, overlaySize, overlayAnchor);
             var showHelper = false;
-            var helperColor = this.__v_DuaDDFE1dfdMoTVCWEqmO9;
+            var helperColor = __v_DuaDDFE1dfdMoTVCWEqmO9;
             var helperFlag = true;
             overlayGroup = overlayGroup.SetHelper(showHelper, helperColor, helperFlag);
             overlayGroup = overlayGroup.GetElementum(out _VL_Elementa_Core_.Elementa.Core.IElementum_I overlayElement);
@@ -500,12 +500,12 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             global::_CoreLibBasics_.Control._Operations_.@Receive_Global<VL.Lib.Collections.Spread<Stride.Graphics.Texture>>(extraTextureContextB, extraTextureChannelB, extraTexturesB, hashExtraTexturesB, out receivedExtraTexturesB, out extraTexturesReadB);
 
             var backgroundSetters = this.__p_Cd1Y9LF9tywNJvsjuwKmOW;
-            var backgroundValidation = this.__v_M12eup3NkeINLYOY1Xzn4L;
+            var backgroundValidation = __v_M12eup3NkeINLYOY1Xzn4L;
             var backgroundEnabled = true;
-            var backgroundPaint = this.__v_HlMANDvsAPuMoFf72uREzU;
-            var backgroundValues = this.__v_IfGcna4oH7pNLmG5fILn3B;
+            var backgroundPaint = __v_HlMANDvsAPuMoFf72uREzU;
+            var backgroundValues = __v_IfGcna4oH7pNLmG5fILn3B;
             var backgroundPaintEnabled = false;
-            var backgroundPaintB = this.__v_VsJ9cCDO3m1Qc4Nnl8RX1U;
+            var backgroundPaintB = __v_VsJ9cCDO3m1Qc4Nnl8RX1U;
             backgroundSetters = backgroundSetters.Update(backgroundValidation, backgroundEnabled, backgroundPaint, baseColor, backgroundValues, backgroundPaintEnabled, backgroundPaintB, baseColor, out _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R backgroundRule);
 
             var countSender = this.__p_FzNunsmuZTaM13h9FihoWt;

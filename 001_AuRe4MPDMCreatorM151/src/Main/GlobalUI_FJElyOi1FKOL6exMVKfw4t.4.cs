@@ -8,7 +8,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {
     public sealed partial class GlobalUI_FJElyOi1FKOL6exMVKfw4t : VL.Core.PatchedObject<GlobalUI_FJElyOi1FKOL6exMVKfw4t>, System.IDisposable
     {
-        [CompilerServices.Smell(SymbolSmell.Hidden)]
+        [VL.Core.CompilerServices.Smell(SymbolSmell.Hidden)]
         public GlobalUI_FJElyOi1FKOL6exMVKfw4t __Create__(NodeContext Node_Context)
         {
             var context = Node_Context;

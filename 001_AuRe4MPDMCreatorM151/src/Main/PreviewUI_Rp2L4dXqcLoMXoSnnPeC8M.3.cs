@@ -80,11 +80,11 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             @__cp_Agdlri4jeisOKROxTAssaR = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Core.Mathematics.Int2>();
             @__p_Rsc3ydhAniHOLGPp1abRWF = global::_VL_Stride_Engine_.Stride.SceneTexture_RGBu8fwahWlPxApKEZ7jTp.CreateDefault();
             @__p_ASi5nt62EjnM1gNPVKNDpU = global::_VL_Stride_Engine_.Stride.Models.Quad_M15GFwAGzzKLhF0kIiqNNQ.CreateDefault();
-            @__p_LPtaNFMrufAPcPIRia2yMx = global::QuadParameterdecons_Feo6nC7NRuUO9uUoijZV86.CreateDefault();
+            @__p_LPtaNFMrufAPcPIRia2yMx = QuadParameterdecons_Feo6nC7NRuUO9uUoijZV86.CreateDefault();
             // These are two separate FrameDelay<bool> instances, and each keeps its own delayed
             // value. Merging them into one would mix the two signals.
             @__p_CN4FCuEJc8WQEb0JI3DlKu = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.CreateDefault();
-            @__p_EHFvbXOs1TBMJcjgXQq5ld = global::CameraInteract_IGNkgWBfmuwMygwFsAm1iT.CreateDefault();
+            @__p_EHFvbXOs1TBMJcjgXQq5ld = CameraInteract_IGNkgWBfmuwMygwFsAm1iT.CreateDefault();
             @__p_UEjPnnPpZUCLflN35GnOsO = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.CreateDefault();
             
             @__loop_JlpjweLtBFKMfK7Uptf4GS = default;
@@ -115,7 +115,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             @__p_CbTIjKxiJTFLu0ZzUZLty8 = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<float>.CreateDefault();
             @__p_D1UEh9dS4zsMBvhxY9zj8T = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::Stride.Core.Mathematics.Vector2>.CreateDefault();
             @__p_OJxnH9Ga0iJPFE84mCptCB = global::_VL_Stride_Engine_.Stride.Cameras.OrthoCamera_C96tHOnkaQ3PrfJYDlcPwh.CreateDefault();
-            @__p_Vq29JRtqyNyLKBrOHUMdud = global::bsplinemanager_VpPFRvQbB2vO0S2UfmM9OV.CreateDefault();
+            @__p_Vq29JRtqyNyLKBrOHUMdud = bsplinemanager_VpPFRvQbB2vO0S2UfmM9OV.CreateDefault();
             // This is the only __p_ field left at default instead of being created. Dispose still
             // passes it on like the others.
             @__p_L7zcH3nbc7TP4MKzQ636vM = default;

@@ -167,27 +167,27 @@ public sealed partial class SliceParamUI_BWDvb6gBNx4OjajfRMorlJ : PatchedObject<
         SetStylePropertyValue_Enum_R<Color4> colorSetter = __p_DkBMuYGRUnrLBhAUXeHvCz;
         // Each setter pairs one style property with one value, and the editor list below collects
         // them in order.
-        colorSetter = SetStylePropertyValue_Enum_R<Color4>.Create<global::__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "DkBMuYGRUnrLBhAUXeHvCz"));
+        colorSetter = SetStylePropertyValue_Enum_R<Color4>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "DkBMuYGRUnrLBhAUXeHvCz"));
         var colorProperty = __v_NkexYTHzERiQRvgqIRer8B;
         colorSetter = colorSetter.Update(colorProperty, slider2DColor);
         Property_I colorEditor = colorSetter;
         SetStylePropertyValue_Enum_R<bool> firstFlagSetter = __p_Utrq3hClY27NPkvRrBDwQ7;
-        firstFlagSetter = SetStylePropertyValue_Enum_R<bool>.Create<global::__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Uteh9kGlI70FCjmOhHTtH4"));
+        firstFlagSetter = SetStylePropertyValue_Enum_R<bool>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Uteh9kGlI70FCjmOhHTtH4"));
         var firstFlagProperty = __v_H0H0YBLKwZ0Pp3TO3431RV;
         firstFlagSetter = firstFlagSetter.Update(firstFlagProperty, firstStyleFlag);
         Property_I firstFlagEditor = firstFlagSetter;
         SetStylePropertyValue_Enum_R<bool> secondFlagSetter = __p_OAr4rPg0NDTPCk5rKXRhxp;
-        secondFlagSetter = SetStylePropertyValue_Enum_R<bool>.Create<global::__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "OAu6mMa0OYTGJs0yKSUsut"));
+        secondFlagSetter = SetStylePropertyValue_Enum_R<bool>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "OAu6mMa0OYTGJs0yKSUsut"));
         var secondFlagProperty = __v_BtbS0dphi5ROWjcrvPMHOP;
         secondFlagSetter = secondFlagSetter.Update(secondFlagProperty, secondStyleFlag);
         Property_I secondFlagEditor = secondFlagSetter;
         SetStylePropertyValue_Enum_R<bool> thirdFlagSetter = __p_QKBeRub7QsDLnIBdQPOxUU;
-        thirdFlagSetter = SetStylePropertyValue_Enum_R<bool>.Create<global::__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "QKAmZwy8WsTGjERfNZTeOM"));
+        thirdFlagSetter = SetStylePropertyValue_Enum_R<bool>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "QKAmZwy8WsTGjERfNZTeOM"));
         var thirdFlagProperty = __v_IdRxo8tn5ojLwbO64RLG3f;
         thirdFlagSetter = thirdFlagSetter.Update(thirdFlagProperty, thirdStyleFlag);
         Property_I thirdFlagEditor = thirdFlagSetter;
         SetStylePropertyValue_Enum_R<Color4> secondColorSetter = __p_JPx4c0Vm8XjNRQKPA7n6Un;
-        secondColorSetter = SetStylePropertyValue_Enum_R<Color4>.Create<global::__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "JPv1x5Fn0EtRTNNLR5a4Yk"));
+        secondColorSetter = SetStylePropertyValue_Enum_R<Color4>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "JPv1x5Fn0EtRTNNLR5a4Yk"));
         var secondColorProperty = __v_UOQrMdrj9LwLzfvNYjApRi;
         // This is the same slider2DColor used by the first setter, but it goes to a different
         // property. Changing one colour input therefore changes both properties.
@@ -228,7 +228,7 @@ public sealed partial class SliceParamUI_BWDvb6gBNx4OjajfRMorlJ : PatchedObject<
         StyleRule_ABklNaEqNnrP3nDokg6gkL sliderRule = __p_CdeftWtkgMrMoVFA9l4ZuA;
         sliderRule = StyleRule_ABklNaEqNnrP3nDokg6gkL.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "CdlmfRctvIgLzMJI0s4WbU"));
         SetStylePropertyValue_Enum_R<Color4> sliderColorSetter = __p_A8yxbCd7unkOiAXa1eVsfE;
-        sliderColorSetter = SetStylePropertyValue_Enum_R<Color4>.Create<global::__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "A8tbvNs0xnkWdHZz8nKnfA"));
+        sliderColorSetter = SetStylePropertyValue_Enum_R<Color4>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "A8tbvNs0xnkWdHZz8nKnfA"));
         var sliderColorProperty = __v_ISdBkWbHtmmLYsR1FdP0Fu;
         sliderColorSetter = sliderColorSetter.Update(sliderColorProperty, sliderColor);
         Property_I sliderColorEditor = sliderColorSetter;
@@ -405,7 +405,7 @@ public sealed partial class SliceParamUI_BWDvb6gBNx4OjajfRMorlJ : PatchedObject<
         StyleRule_ABklNaEqNnrP3nDokg6gkL modeRule = __p_JkLumUHm2RUMaEn3WprODS;
         modeRule = StyleRule_ABklNaEqNnrP3nDokg6gkL.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "JkFevTSu7DEYgJz7ZemHEG"));
         SetStylePropertyValue_Enum_R<float> modeValueSetter = __p_Rvnn7DdUKMoNbrDB1jCePI;
-        modeValueSetter = SetStylePropertyValue_Enum_R<float>.Create<global::__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Rvul2AvJSXxKhcDX7hCeVA"));
+        modeValueSetter = SetStylePropertyValue_Enum_R<float>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Rvul2AvJSXxKhcDX7hCeVA"));
         var modeValueProperty = __v_DvcxkuHa8QfP19lgASAEOw;
         modeValueSetter = modeValueSetter.Update(modeValueProperty, modeStyleValue);
         Property_I modeValueEditor = modeValueSetter;
@@ -608,29 +608,29 @@ public sealed partial class SliceParamUI_BWDvb6gBNx4OjajfRMorlJ : PatchedObject<
         // evaluation. Whatever depends on them therefore runs once at start-up without any user
         // edit.
         bool firstChangedOnFirstFrame = true;
-        firstChanged = Changed_A8JGbead2bxNdnPybiEqVS<int>.Create<global::__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(firstChangedContext, firstChangedOnFirstFrame);
+        firstChanged = Changed_A8JGbead2bxNdnPybiEqVS<int>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(firstChangedContext, firstChangedOnFirstFrame);
         Changed_A8JGbead2bxNdnPybiEqVS<int> secondChanged = __p_QHwp4ZWRQcHQcW1g0Jy03w;
         var secondChangedContext = Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "QHyh9CGHVtBOlO8p0Av82k");
         bool secondChangedOnFirstFrame = true;
-        secondChanged = Changed_A8JGbead2bxNdnPybiEqVS<int>.Create<global::__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(secondChangedContext, secondChangedOnFirstFrame);
+        secondChanged = Changed_A8JGbead2bxNdnPybiEqVS<int>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(secondChangedContext, secondChangedOnFirstFrame);
         Delay_IdvSxYASvkgOhJLGiNGDdg<bool> firstDelay = __p_Nd3IslUqt2qP9oBWMRiSeF;
         var firstDelayContext = Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Nd9YinZgc3lX6tUECCoIcN");
         // Each delay gets its own default clock, so the three delays count time independently of
         // each other.
         IClock firstClock = ClockOps.CreateDefault();
-        firstDelay = Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.Create<global::__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(firstDelayContext, firstClock);
+        firstDelay = Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(firstDelayContext, firstClock);
         Delay_IdvSxYASvkgOhJLGiNGDdg<bool> secondDelay = __p_B5n508HjcKWNvnQHjF6y7i;
         var secondDelayContext = Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "B5r345HkiOYIntXEbH1e5i");
         IClock secondClock = ClockOps.CreateDefault();
-        secondDelay = Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.Create<global::__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(secondDelayContext, secondClock);
+        secondDelay = Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(secondDelayContext, secondClock);
         Changed_A8JGbead2bxNdnPybiEqVS<int> thirdChanged = __p_BJA56babHTjPIbixHqH2AI;
         var thirdChangedContext = Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "BJG25ujkLZjCEozkXcQ7CC");
         bool thirdChangedOnFirstFrame = true;
-        thirdChanged = Changed_A8JGbead2bxNdnPybiEqVS<int>.Create<global::__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(thirdChangedContext, thirdChangedOnFirstFrame);
+        thirdChanged = Changed_A8JGbead2bxNdnPybiEqVS<int>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(thirdChangedContext, thirdChangedOnFirstFrame);
         Delay_IdvSxYASvkgOhJLGiNGDdg<bool> thirdDelay = __p_OyvjohG52etM487xaNWPYs;
         var thirdDelayContext = Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "OyzzynC81gaD314irMKTGa");
         IClock thirdClock = ClockOps.CreateDefault();
-        thirdDelay = Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.Create<global::__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(thirdDelayContext, thirdClock);
+        thirdDelay = Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(thirdDelayContext, thirdClock);
         OnOpen_FuW9Q3o4A1QLNwSJwTBGFz onOpen = __p_SIuzfM0FWpoQUREMTTLfSo;
         onOpen = OnOpen_FuW9Q3o4A1QLNwSJwTBGFz.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "SIgthA5VDhqFDYYLKCImUl"));
         SliceParamUI_BWDvb6gBNx4OjajfRMorlJ instance = this;

@@ -17,35 +17,35 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
            RuntimeHelpers.EnsureSufficientExecutionStack();
            // All configured slot values are read into locals before any widget is built, so every
            // widget below sees the same values for this build.
-           var firstTextPosition = this.__slot_DYfaQi18QP5OSKsrCviPqz;
-           var secondTextPosition = this.__slot_JwZlPNynVWUOVbCV1XBgU5;
-           var firstText = this.__slot_PVpYdSE7eJzNK4uQ2XFj1s;
-           var appendedLine = this.__slot_JXLm8qFQCbePLvGOHJ33vB;
-           var footerTextPosition = this.__slot_QBgycU0VAqEMcIXcqPYTkp;
-           var pathLabelPosition = this.__slot_NGPWkgqx720MYipoFJFldm;
-           var secondaryColor = this.__slot_CeZlm31n1ucPgahFE7qbCU;
-           var primaryColor = this.__slot_Qm6oJeDPCIaLznyDcC96g3;
-           var bangPosition = this.__slot_GRpfbsH13L7PAp9Emv4Wde;
-           var listTextPosition = this.__slot_LN194jEIaDCNbNCXEMDWFR;
-           var secondText = this.__slot_IcgnQ6AsPRRMHQzO3R40xL;
-           var pathLabelText = this.__slot_H4FzjTDHepRN254MQ3uncG;
-           var pathDialogPosition = this.__slot_MrvOQ42ifayN1XhqJbCyVU;
-           var pathDialogSize = this.__slot_RgxZBoJlvJyNoFP9mZ5ugG;
-           var firstTogglePosition = this.__slot_CtEIXyIQSOcM1anL5sZlZf;
-           var secondTogglePosition = this.__slot_LdBN3I8VNwWMTFZbP2yyzD;
-           var firstToggleText = this.__slot_SrhIZd2znd6LBWtURaLvcT;
-           var secondToggleText = this.__slot_T16DJ6bvHBzNPFbNJoXA9h;
-           var firstIntegerPosition = this.__slot_TA6ylRHqHgnODmTimlqHJv;
-           var secondIntegerPosition = this.__slot_UQcJo6YXjLKND7PTeqz3zd;
-           var secondIntegerSize = this.__slot_I6p1v0pNQ6ZMxmFftuQOnx;
-           var firstIntegerMin = this.__slot_Vrm2SYucmApNHsaUnwbCX5;
-           var firstIntegerMax = this.__slot_QR3vLjxcF6YP5i9mnJ3NzG;
-           var firstIntegerDefault = this.__slot_ArArwC2xIleNodBPCujKbd;
-           var secondIntegerDefault = this.__slot_L16Uod3NXe9LFww4d7WpAu;
-           var secondIntegerMin = this.__slot_KiWZP2rQi6ENJpLahTml3k;
-           var secondIntegerMax = this.__slot_Vva83rxeD4oPMS0GFCFGns;
-           var bangText = this.__slot_Kt3HajsXJzkQThtArHU0PK;
-           var footerText = this.__slot_GZf7PyqdUZ0QJODhjcSeFm;
+           var firstTextPosition = __slot_DYfaQi18QP5OSKsrCviPqz;
+           var secondTextPosition = __slot_JwZlPNynVWUOVbCV1XBgU5;
+           var firstText = __slot_PVpYdSE7eJzNK4uQ2XFj1s;
+           var appendedLine = __slot_JXLm8qFQCbePLvGOHJ33vB;
+           var footerTextPosition = __slot_QBgycU0VAqEMcIXcqPYTkp;
+           var pathLabelPosition = __slot_NGPWkgqx720MYipoFJFldm;
+           var secondaryColor = __slot_CeZlm31n1ucPgahFE7qbCU;
+           var primaryColor = __slot_Qm6oJeDPCIaLznyDcC96g3;
+           var bangPosition = __slot_GRpfbsH13L7PAp9Emv4Wde;
+           var listTextPosition = __slot_LN194jEIaDCNbNCXEMDWFR;
+           var secondText = __slot_IcgnQ6AsPRRMHQzO3R40xL;
+           var pathLabelText = __slot_H4FzjTDHepRN254MQ3uncG;
+           var pathDialogPosition = __slot_MrvOQ42ifayN1XhqJbCyVU;
+           var pathDialogSize = __slot_RgxZBoJlvJyNoFP9mZ5ugG;
+           var firstTogglePosition = __slot_CtEIXyIQSOcM1anL5sZlZf;
+           var secondTogglePosition = __slot_LdBN3I8VNwWMTFZbP2yyzD;
+           var firstToggleText = __slot_SrhIZd2znd6LBWtURaLvcT;
+           var secondToggleText = __slot_T16DJ6bvHBzNPFbNJoXA9h;
+           var firstIntegerPosition = __slot_TA6ylRHqHgnODmTimlqHJv;
+           var secondIntegerPosition = __slot_UQcJo6YXjLKND7PTeqz3zd;
+           var secondIntegerSize = __slot_I6p1v0pNQ6ZMxmFftuQOnx;
+           var firstIntegerMin = __slot_Vrm2SYucmApNHsaUnwbCX5;
+           var firstIntegerMax = __slot_QR3vLjxcF6YP5i9mnJ3NzG;
+           var firstIntegerDefault = __slot_ArArwC2xIleNodBPCujKbd;
+           var secondIntegerDefault = __slot_L16Uod3NXe9LFww4d7WpAu;
+           var secondIntegerMin = __slot_KiWZP2rQi6ENJpLahTml3k;
+           var secondIntegerMax = __slot_Vva83rxeD4oPMS0GFCFGns;
+           var bangText = __slot_Kt3HajsXJzkQThtArHU0PK;
+           var footerText = __slot_GZf7PyqdUZ0QJODhjcSeFm;
            // The background rectangle is a fixed 5.66 by 4.23 in layout units, joined into a
            // single Vector2 at line 53 and kept in a slot at line 316.
            var rectangleWidth = (float)5.66;
@@ -57,18 +57,18 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
            // Each sub-context pairs the shared first id with the id in the name of the field that
            // stores the node at the end. Keep those ids matching when adding or renaming nodes.
            textSetters = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "D6fXLd4P6VbKXztrAf5Y4m"));
-           var textValidation = this.__v_Gzdef4lSC0sO52Q04c89PI;
+           var textValidation = __v_Gzdef4lSC0sO52Q04c89PI;
            var textEnabled = true;
-           var textFonts = this.__v_OKd4qI2Y7JUPEjHUAUbqJS;
-           var textTypefaceStyle = this.__v_HOzhvWwQz70NQdTxAIyDXj;
+           var textFonts = __v_OKd4qI2Y7JUPEjHUAUbqJS;
+           var textTypefaceStyle = __v_HOzhvWwQz70NQdTxAIyDXj;
            // The body text and list text both use a size of 0.09. The factor differs: 1.5 here and
            // 2.21 for the list at line 171.
            var textSize = (float)0.09;
-           var textColor = this.__v_MuP2HXvPF5NOp3ffeHFlTV;
+           var textColor = __v_MuP2HXvPF5NOp3ffeHFlTV;
            var textFactor = (float)1.5;
-           var textAlign = this.__v_URfgmZS63gBLS39TyObVog;
-           var textVerticalAlign = this.__v_VpOEVXnOkibLEks7DZPvWa;
-           var textValues = this.__v_BgkXIyxhSsMN3VSyFUvQfI;
+           var textAlign = __v_URfgmZS63gBLS39TyObVog;
+           var textVerticalAlign = __v_VpOEVXnOkibLEks7DZPvWa;
+           var textValues = __v_BgkXIyxhSsMN3VSyFUvQfI;
            global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R textStyleRule;
            textSetters = textSetters.Update(textValidation, textEnabled, textFonts, textTypefaceStyle, textSize, textColor, textFactor, textAlign, textVerticalAlign, textValues, out textStyleRule);
            // This copy of the text style rule is taken before any later code can touch
@@ -77,19 +77,19 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
            var textStyleRuleCopy = textStyleRule;
            var rectangle = this.__p_LVLanzwgDYRMqzCu6PYgxX;
            rectangle = global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "LVDvxqciOKPQuqKb4QEskB"));
-           var rectanglePosition = this.__v_Co5ysWPWG4iQW8qPrgilPO;
-           var rectangleAnchor = this.__v_UCd5OEBUz8HNvXNOPDJL0d;
+           var rectanglePosition = __v_Co5ysWPWG4iQW8qPrgilPO;
+           var rectangleAnchor = __v_UCd5OEBUz8HNvXNOPDJL0d;
            rectangle = rectangle.SetPositionSize(rectanglePosition, rectangleSize, rectangleAnchor);
            var rectangleStyle = this.__p_SKvMG705m2JMECyngRoDsm;
            rectangleStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "SKhOZ647x3MNSGjmtChFrk"));
            var foregroundSetters = this.__p_G0UIMoL8Bi7Oku1IyJl7Zh;
            foregroundSetters = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "G0EVWwQ1Mj8Gim5EhXr7Qj"));
-           var foregroundValidation = this.__v_M7cCjAb1DjALENwrPTQKc4;
+           var foregroundValidation = __v_M7cCjAb1DjALENwrPTQKc4;
            var foregroundEnabled = true;
-           var foregroundPaint = this.__v_EeiSgWXg3b5N7wNO34963l;
-           var foregroundValues = this.__v_Vu3xTHMDkTZM4PbcLvvGi1;
+           var foregroundPaint = __v_EeiSgWXg3b5N7wNO34963l;
+           var foregroundValues = __v_Vu3xTHMDkTZM4PbcLvvGi1;
            var foregroundFlag = true;
-           var foregroundSecondPaint = this.__v_NbGROOG9OFpOXljqzDcP80;
+           var foregroundSecondPaint = __v_NbGROOG9OFpOXljqzDcP80;
            global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R foregroundStyleRule;
            // secondaryColor is passed twice, once beside primaryColor and once after the second
            // paint, so one slot drives both colour arguments of the foreground rule.
@@ -118,8 +118,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
            rectangle = rectangle.SetExternalComponents(externalComponents);
            var firstTextWidget = this.__p_HaDRKAAJklIM8JaAyUAft5;
            firstTextWidget = global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "HaILUDFAfmMG7CcAgKXhe3"));
-           var firstTextSize = this.__v_KspU0sEpkeBMiTAausGlKh;
-           var firstTextAnchor = this.__v_GLMAyPboYL0MZZRw8tPmR7;
+           var firstTextSize = __v_KspU0sEpkeBMiTAausGlKh;
+           var firstTextAnchor = __v_GLMAyPboYL0MZZRw8tPmR7;
            firstTextWidget = firstTextWidget.SetPositionSize(firstTextPosition, firstTextSize, firstTextAnchor);
            // The same false flag is passed to every text widget in this method; keep them matching
            // if one changes.
@@ -131,8 +131,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
            firstTextWidget = firstTextWidget.GetWidget(out firstTextElement);
            var secondTextWidget = this.__p_FBTntMLThKCNVvhIcHkAXg;
            secondTextWidget = global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "FBTntMLThKCNVvhIcHkAXg"));
-           var secondTextSize = this.__v_SFIGmCTEmy8OrikzaNSz2E;
-           var secondTextAnchor = this.__v_TnFABl3A33HNtVBzFhTS8X;
+           var secondTextSize = __v_SFIGmCTEmy8OrikzaNSz2E;
+           var secondTextAnchor = __v_TnFABl3A33HNtVBzFhTS8X;
            secondTextWidget = secondTextWidget.SetPositionSize(secondTextPosition, secondTextSize, secondTextAnchor);
            bool secondTextFlag = false;
            secondTextWidget = secondTextWidget.SetTextAttributes(secondText, secondTextFlag);
@@ -160,7 +160,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
               for (int i = 0; i < indexSpan.Length; i++)
               {
                  var index = indexSpan[i];
-                 var prefix = this.__slot_RD6mLy2hVx7NohESDLal9M;
+                 var prefix = __slot_RD6mLy2hVx7NohESDLal9M;
                  string indexText;
                  // The int is boxed to object before conversion, so the digits come from the
                  // default ToString of the int.
@@ -190,8 +190,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
            _CoreLibBasics_.Primitive.String._Operations_.Join(newLine, linesToJoin, out listText);
            var listTextWidget = this.__p_DoVcNKSgE19LGrKy59dXY1;
            listTextWidget = global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "DoLgBRCtI99MIhMg82pTA6"));
-           var listTextSize = this.__v_DKyHNiEXGI8NdZLCChaMCu;
-           var listTextAnchor = this.__v_MOa8tHynbv3PIsgyKR8v3t;
+           var listTextSize = __v_DKyHNiEXGI8NdZLCChaMCu;
+           var listTextAnchor = __v_MOa8tHynbv3PIsgyKR8v3t;
            listTextWidget = listTextWidget.SetPositionSize(listTextPosition, listTextSize, listTextAnchor);
            bool listTextFlag = false;
            listTextWidget = listTextWidget.SetTextAttributes(listText, listTextFlag);
@@ -199,16 +199,16 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
            listStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "RhUm0UC0A6KE98qAUDbyk2"));
            var listTextSetters = this.__p_RbaftkokTiaLQ2Er9PFJlA;
            listTextSetters = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "RbxfzmivDupCX8Ic7HVDgL"));
-           var listValidation = this.__v_OI5JN7Apv3aNysdv8IPxEB;
+           var listValidation = __v_OI5JN7Apv3aNysdv8IPxEB;
            var listEnabled = true;
-           var listFonts = this.__v_PpFpN7rGABlL1qMUw5hFaN;
-           var listTypefaceStyle = this.__v_RSk1OOsDOt6Nh9ghiFkQ4m;
+           var listFonts = __v_PpFpN7rGABlL1qMUw5hFaN;
+           var listTypefaceStyle = __v_RSk1OOsDOt6Nh9ghiFkQ4m;
            var listTextHeight = (float)0.09;
-           var listTextColor = this.__v_SOZBf0SHcuMOq5TIy9I5Ys;
+           var listTextColor = __v_SOZBf0SHcuMOq5TIy9I5Ys;
            var listTextFactor = (float)2.21;
-           var listTextAlign = this.__v_LnM0kpLrEMWN37Q3WUqquI;
-           var listVerticalAlign = this.__v_Bfo1Ax3GQWXQRn6lZhCNWO;
-           var listValues = this.__v_NXuU4F3GG8LL7Xcpy7B3rm;
+           var listTextAlign = __v_LnM0kpLrEMWN37Q3WUqquI;
+           var listVerticalAlign = __v_Bfo1Ax3GQWXQRn6lZhCNWO;
+           var listValues = __v_NXuU4F3GG8LL7Xcpy7B3rm;
            global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R listStyleRule;
            listTextSetters = listTextSetters.Update(listValidation, listEnabled, listFonts, listTypefaceStyle, listTextHeight, listTextColor, listTextFactor, listTextAlign, listVerticalAlign, listValues, out listStyleRule);
            var listRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>((VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>)null, 1);
@@ -221,8 +221,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
            listTextWidget = listTextWidget.GetWidget(out listTextElement);
            var bang = this.__p_SeMdiAWxsPjQJi3eF184Me;
            bang = global::_VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "SeMzzHXntPdSTk0sQ744Gx"));
-           var bangSize = this.__v_OCQzdZiwlSfNZmH4ZAOiUT;
-           var bangAnchor = this.__v_FPy0WUL4UhEOxPGvRmWiYg;
+           var bangSize = __v_OCQzdZiwlSfNZmH4ZAOiUT;
+           var bangAnchor = __v_FPy0WUL4UhEOxPGvRmWiYg;
            bang = bang.SetPositionSize(bangPosition, bangSize, bangAnchor);
            // The display text is set before GetOutput, so the element read out already carries
            // bangText.
@@ -231,8 +231,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
            bang = bang.GetOutput(out bangElement);
            var footerTextWidget = this.__p_KMVInojJQSFN67Bq1tlmUx;
            footerTextWidget = global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "KMBFsbvETGQO19An0lgfUg"));
-           var footerTextSize = this.__v_CBWXhxzSVsOPKAYqXV292R;
-           var footerTextAnchor = this.__v_Mh9t9DegwNmQYv1d2yFP7I;
+           var footerTextSize = __v_CBWXhxzSVsOPKAYqXV292R;
+           var footerTextAnchor = __v_Mh9t9DegwNmQYv1d2yFP7I;
            footerTextWidget = footerTextWidget.SetPositionSize(footerTextPosition, footerTextSize, footerTextAnchor);
            bool footerTextFlag = false;
            footerTextWidget = footerTextWidget.SetTextAttributes(footerText, footerTextFlag);
@@ -240,8 +240,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
            footerTextWidget = footerTextWidget.GetWidget(out footerTextElement);
            var firstInteger = this.__p_NTU0N59JzHbP1A7ruosYJi;
            firstInteger = global::_VL_Elementa_Widget_Integer_.Elementa.Widget.Integer_EjIkE1xeryFNpPRLLpOA6T.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "NTX3B07CzDyL5W6roytINd"));
-           var firstIntegerSize = this.__v_KlsszX1hVPsPKDFsHmesq3;
-           var firstIntegerAnchor = this.__v_CjbMbrShB5FOwGpyFWpNy4;
+           var firstIntegerSize = __v_KlsszX1hVPsPKDFsHmesq3;
+           var firstIntegerAnchor = __v_CjbMbrShB5FOwGpyFWpNy4;
            firstInteger = firstInteger.SetPositionSize(firstIntegerPosition, firstIntegerSize, firstIntegerAnchor);
            // The default is set before min and max. Reordering these calls can change which bound
            // the default is checked against.
@@ -256,7 +256,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
            secondInteger = global::_VL_Elementa_Widget_Integer_.Elementa.Widget.Integer_EjIkE1xeryFNpPRLLpOA6T.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "K3sMBhCo9puDnxyt8rivQ4"));
            // Unlike the first integer, whose size comes from a __v field, the second integer's
            // size comes from the slot read at line 41.
-           var secondIntegerAnchor = this.__v_MAvEx3joAQVNI47vjw1H2y;
+           var secondIntegerAnchor = __v_MAvEx3joAQVNI47vjw1H2y;
            secondInteger = secondInteger.SetPositionSize(secondIntegerPosition, secondIntegerSize, secondIntegerAnchor);
            secondInteger = secondInteger.SetDefault(secondIntegerDefault);
            secondInteger = secondInteger.SetMin(secondIntegerMin);
@@ -265,8 +265,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
            secondInteger = secondInteger.GetWidget(out secondIntegerElement);
            var pathLabelWidget = this.__p_CeDMEbB3AR4OOcJJUZFDFF;
            pathLabelWidget = global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "CeIGAxN7HR8LDsTLAVDAFN"));
-           var pathLabelSize = this.__v_VlREOizbxtHLk2CFh53htz;
-           var pathLabelAnchor = this.__v_U6xmoeJkotOM5fro3lE6Jt;
+           var pathLabelSize = __v_VlREOizbxtHLk2CFh53htz;
+           var pathLabelAnchor = __v_U6xmoeJkotOM5fro3lE6Jt;
            pathLabelWidget = pathLabelWidget.SetPositionSize(pathLabelPosition, pathLabelSize, pathLabelAnchor);
            bool pathLabelFlag = false;
            pathLabelWidget = pathLabelWidget.SetTextAttributes(pathLabelText, pathLabelFlag);
@@ -276,14 +276,14 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
            // The path chooser is only positioned and sized here, and its element is stored at line
            // 345.
            pathDialog = global::_VL_Elementa_Widget_PathDialog_.Elementa.Widget.PathDialog_OOzuo9zQlCtM4QzFUfgTJt.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "IZJxmRGwrNqFRZjuZ5UCe4"));
-           var pathDialogAnchor = this.__v_P8z64aKsfTuQTA9y1vSfvz;
+           var pathDialogAnchor = __v_P8z64aKsfTuQTA9y1vSfvz;
            pathDialog = pathDialog.SetPositionSize(pathDialogPosition, pathDialogSize, pathDialogAnchor);
            global::_VL_Elementa_Core_.Elementa.Core.IElementum_I pathDialogElement;
            pathDialog = pathDialog.GetWidget(out pathDialogElement);
            var firstToggle = this.__p_GRUPxYO0GhqMvONsHAM1gQ;
            firstToggle = global::_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "GRGMoUH5FeoWtTVgIAH8tH"));
-           var firstToggleSize = this.__v_F58SljyUk7GNrZaqA0pV7J;
-           var firstToggleAnchor = this.__v_N2hOcCQ7qHHLFuegH0nTtY;
+           var firstToggleSize = __v_F58SljyUk7GNrZaqA0pV7J;
+           var firstToggleAnchor = __v_N2hOcCQ7qHHLFuegH0nTtY;
            firstToggle = firstToggle.SetPositionSize(firstTogglePosition, firstToggleSize, firstToggleAnchor);
            // The toggle's label is applied before GetOutput so the output element includes it.
            firstToggle = firstToggle.SetDisplayText(firstToggleText);
@@ -291,8 +291,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
            firstToggle = firstToggle.GetOutput(out firstToggleElement);
            var secondToggle = this.__p_N8jQjaP8MCNPsqZLGCSerr;
            secondToggle = global::_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "N8qFtuP6EUZYgiJXNAUukc"));
-           var secondToggleSize = this.__v_CkBvtzmFXeOPieMvQaHKlv;
-           var secondToggleAnchor = this.__v_Fqb0tCjPvolPg8iUqGPVr4;
+           var secondToggleSize = __v_CkBvtzmFXeOPieMvQaHKlv;
+           var secondToggleAnchor = __v_Fqb0tCjPvolPg8iUqGPVr4;
            secondToggle = secondToggle.SetPositionSize(secondTogglePosition, secondToggleSize, secondToggleAnchor);
            secondToggle = secondToggle.SetDisplayText(secondToggleText);
            global::_VL_Elementa_Core_.Elementa.Core.IElementum_I secondToggleElement;
@@ -301,17 +301,17 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
            panelStyle = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "MDLz8RUotaBKKhMctgri2s"));
            var backgroundSetters = this.__p_SEANCjRiXJlP4AEQzgwlfu;
            backgroundSetters = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "SEXMCqJzQDoV0CBCagccgs"));
-           var backgroundValidation = this.__v_Qo7JIWWXh3LQaFs2ZXWOtK;
+           var backgroundValidation = __v_Qo7JIWWXh3LQaFs2ZXWOtK;
            var backgroundEnabled = true;
-           var backgroundPaint = this.__v_Deeh52TH33nNWTYF9vH4VT;
-           var backgroundValues = this.__v_IKqtGH5DCfeMVOzVexG3nO;
+           var backgroundPaint = __v_Deeh52TH33nNWTYF9vH4VT;
+           var backgroundValues = __v_IKqtGH5DCfeMVOzVexG3nO;
            var backgroundFlag = false;
-           var backgroundSecondPaint = this.__v_ASB823dcTSONdqqwXXCFIs;
+           var backgroundSecondPaint = __v_ASB823dcTSONdqqwXXCFIs;
            global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R backgroundStyleRule;
            // primaryColor fills both colour arguments here, so the background and the foreground's
            // first colour share one value. Changing that slot recolours both.
            backgroundSetters = backgroundSetters.Update(backgroundValidation, backgroundEnabled, backgroundPaint, primaryColor, backgroundValues, backgroundFlag, backgroundSecondPaint, primaryColor, out backgroundStyleRule);
-           var baseStyleRule = this.__v_Ex38KQFYvznMnDP9Zqo3Mq;
+           var baseStyleRule = __v_Ex38KQFYvznMnDP9Zqo3Mq;
            // The panel rules are added in a fixed order: base rule, text rule, foreground rule,
            // background rule. The capacity of 4 matches the four Add calls, so change both
            // together.

@@ -44,7 +44,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main {
             var ch = __p_IjNVUGxitPvNYtHlnJWcR3;
             // The frame difference of a Vector2 needs a previous frame. Until one exists, its
             // output depends on the helper's own start value.
-            ch = global::_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<global::Stride.Core.Mathematics.Vector2>.Create<global::__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(c.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "IjRPYTjegGmFBtVkqKCeK5"));
+            ch = global::_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<global::Stride.Core.Mathematics.Vector2>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(c.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "IjRPYTjegGmFBtVkqKCeK5"));
             var ci = __p_Q1rOObHm553OYWBehhYZ57;
             ci = global::_VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V.Create(c.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Q1qWGvYe388GXYSttfJC96"));
             var cm = this;
@@ -174,7 +174,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main {
             __cp_M5GyYKolI6APjRXKRAFWfB = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<System.Boolean>>();
             __p_GQ1FrJnLbTFNKFS73Kme7Q = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Boolean>.CreateDefault();
             __p_FJwjm1BrFAbM9E6oiQhxGi = global::_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Int32>.CreateDefault();
-            __p_IjNVUGxitPvNYtHlnJWcR3 = global::_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<global::Stride.Core.Mathematics.Vector2>.CreateDefault<global::__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>();
+            __p_IjNVUGxitPvNYtHlnJWcR3 = global::_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<global::Stride.Core.Mathematics.Vector2>.CreateDefault<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>();
             __p_GobZP600NalMZqaHRHhy7g = global::_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Int32>.CreateDefault();
             __p_HlJC9FtRV57QWpQowBQW4e = global::_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.CreateDefault();
             __p_BxITJuVsjXzMaIUaAx9bqy = global::_CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz.CreateDefault();

@@ -274,7 +274,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                         var __patch_out0_ = Text_Out;
                         if (__GetContext__().IsImmutable)
                         {
-                            global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool>, System.ValueTuple<string>> __c11;
+                            __IVjejZYbm3YOmzFgSxOXFx __c11;
                             // The slot is copied only when the cache or the text actually changed.
                             // Otherwise the same instance is kept, so unchanged frames make no
                             // allocation.

@@ -1049,7 +1049,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             }
         }
 
-        [global::VL.AppServices.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)8)]
+        [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)8)]
         public textureGridSelector2_EbkfHN9GizgMGYScDylvA4 __Create__ ( global::VL.Core.NodeContext Node_Context )
         {
             NodeContext fallback;
