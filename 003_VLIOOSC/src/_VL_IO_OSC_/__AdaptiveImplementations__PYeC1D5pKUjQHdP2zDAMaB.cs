@@ -30,7 +30,7 @@ namespace _VL_IO_OSC_;
 /// operation and copies its result to the out parameter, so this struct holds no state. Adding a
 /// value type means adding both its interface here and the matching member below.
 /// </summary>
-public struct __AdaptiveImplementations__PYeC1D5pKUjQHdP2zDAMaB : 
+public partial struct __AdaptiveImplementations__PYeC1D5pKUjQHdP2zDAMaB : 
     IAdaptiveCreateDefault<Socket>,
     IAdaptiveCreateDefault<VL.Lib.IO.Socket.Datagram>,
     IAdaptiveCreateDefault<OSCMessage_R>,
