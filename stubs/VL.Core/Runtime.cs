@@ -6,7 +6,7 @@ using System.Threading;
 
 namespace VL.Core
 {
-    public enum SymbolSmell { Default, Internal, Hidden, Generated, Obsolete, Experimental, Advanced, IncompleteCode, External, Node, Constructor, CodeThatMightCrash, Caching, Operation, FriendlyConstructor, Element, Activatable, Hyper, CreatesObject, Disposable, Namespace, ObjectThatTracksSomething, Utility }
+    public enum SymbolSmell { Default, Internal, Hidden, Generated, Obsolete, Experimental, Advanced, IncompleteCode, External, Node, Constructor, CodeThatMightCrash, Caching, Operation, FriendlyConstructor, Element, Activatable, Hyper, CreatesObject, Disposable, Namespace, ObjectThatTracksSomething, Utility, None, PatchedNodeAppearanceStateful }
 
     public interface IVLObject
     {

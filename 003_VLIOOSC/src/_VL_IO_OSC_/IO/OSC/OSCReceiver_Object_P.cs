@@ -7,7 +7,7 @@ namespace _VL_IO_OSC_.IO.OSC
     [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(DocumentId="PYeC1D5pKUjQHdP2zDAMaB", PersistentId="AKuDPC5rAJYTOdT2evoBuc", Name="OSCReceiver (Object)")]
     [VL.Core.CompilerServices.NameAttribute("OSCReceiver (Object)")]
-    [VL.Core.Import.SmellAttribute((VL.Core.Import.SymbolSmell)(8))]
+    [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell)(8))]
     public sealed class OSCReceiver_Object_P<T2, T> : VL.Core.PatchedObject<_VL_IO_OSC_.IO.OSC.OSCReceiver_Object_P<T2, T>>, System.IDisposable
     
     where T2 : System.Collections.Generic.IEnumerable<OSCMessage_R>     where T : class, VL.Core.IVLObject    {
@@ -21,7 +21,7 @@ namespace _VL_IO_OSC_.IO.OSC
         [VL.Core.CompilerServices.CreateNewAttribute]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId="PYeC1D5pKUjQHdP2zDAMaB", PersistentId="R0n1DSuM79SLpYB36DtFF8", Name="Create")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
-        [VL.Core.Import.SmellAttribute((VL.Core.Import.SymbolSmell)(8))]
+        [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell)(8))]
         [return: VL.Core.Import.PinAttribute(IsState=true)]
         public static _VL_IO_OSC_.IO.OSC.OSCReceiver_Object_P<T2, T> Create<AdM>([VL.Core.Import.PinAttribute(Name="Node Context", Visibility=(VL.Model.PinVisibility)(2))] VL.Core.NodeContext Node_Context)
         
@@ -34,7 +34,7 @@ namespace _VL_IO_OSC_.IO.OSC
         [VL.Core.CompilerServices.CreateDefaultAttribute]
         [VL.AppServices.CompilerServices.ElementAttribute(Name="CreateDefault")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
-        [VL.Core.Import.SmellAttribute((VL.Core.Import.SymbolSmell)(8))]
+        [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell)(8))]
         [return: VL.Core.Import.PinAttribute(IsState=true)]
         public static _VL_IO_OSC_.IO.OSC.OSCReceiver_Object_P<T2, T> CreateDefault()
         {
@@ -60,7 +60,7 @@ namespace _VL_IO_OSC_.IO.OSC
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId="PYeC1D5pKUjQHdP2zDAMaB", PersistentId="COQtID4YQRMPhQnjeHwztK", Name="Update")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
-        [VL.Core.Import.SmellAttribute((VL.Core.Import.SymbolSmell)(8))]
+        [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell)(8))]
         [return: VL.Core.Import.PinAttribute(IsState=true)]
         public _VL_IO_OSC_.IO.OSC.OSCReceiver_Object_P<T2, T> Update([VL.Core.Import.PinAttribute(Name="Input")] System.IObservable<T2> Input_In, [VL.Core.Import.PinAttribute(Name="Base Address")] string Base_Address_In, [VL.Core.Import.PinAttribute(Name="Object In")] T Object_In_In, [VL.Core.Import.PinAttribute(Name="Object Out")] out  T Object_Out_Out, [VL.Core.Import.PinAttribute(Name="On Data")] out  bool On_Data_Out)
         {
@@ -279,7 +279,7 @@ namespace _VL_IO_OSC_.IO.OSC
         }
         
         
-        [VL.Core.Import.SmellAttribute((VL.Core.Import.SymbolSmell)(8))]
+        [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell)(8))]
         [return: VL.Core.Import.PinAttribute(IsState=true)]
         public _VL_IO_OSC_.IO.OSC.OSCReceiver_Object_P<T2, T> __Create__<AdM>([VL.Core.Import.PinAttribute(Name="Node Context", Visibility=(VL.Model.PinVisibility)(2))] VL.Core.NodeContext Node_Context)
         where AdM : struct, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T>,       global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<bool>        
@@ -306,7 +306,7 @@ namespace _VL_IO_OSC_.IO.OSC
             return cj;
         }
         
-        [VL.Core.Import.SmellAttribute((VL.Core.Import.SymbolSmell)(8))]
+        [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell)(8))]
         [return: VL.Core.Import.PinAttribute(IsState=true)]
         public _VL_IO_OSC_.IO.OSC.OSCReceiver_Object_P<T2, T> __CreateDefault__()
         {
