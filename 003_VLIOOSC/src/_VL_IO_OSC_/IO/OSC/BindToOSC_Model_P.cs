@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using VL.Core;
 using VL.Core.Import;
 using VL.Core.CompilerServices;
@@ -62,7 +61,7 @@ namespace _VL_IO_OSC_.IO.OSC
         [return: Pin(IsState = true)]
         public BindToOSC_Model_P Update([Pin(Name = "Input")] OSC_C Input_In, [Pin(Name = "Channel")] IChannel Channel_In, [Pin(Name = "Model")] ResolvedBindingModel_R Model_In)
         {
-            var type = Channel_In?.GetType().GetInterfaces().FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IChannel<>))?.GetGenericArguments()[0];
+            var type = Channel_In?.ClrTypeOfValues;
             var binding = __p_OrLKJNAMexiLQXY5JdOsrT;
             if (type != __slot_HP9zRVufWWcvNhA8JLcn4S)
             {

@@ -38,7 +38,7 @@ namespace _VL_IO_OSC_.IO.OSC
         public LifetimeManager __loop_HXIKhVGqng1PRiuVLs8rlO;
 
         [CreateNewAttribute()]
-        [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "PYeC1D5pKUjQHdP2zDAMaB", PersistentId = "GhkRZ5RDyD1LAZxiBwUI7u", Name = "Create"), global::VL.Core.CompilerServices.ShowCategoryAttribute(isShown: true), global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)24)]
+        [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "PYeC1D5pKUjQHdP2zDAMaB", PersistentId = "GhkRZ5RDyD1LAZxiBwUI7u", Name = "Create"), global::VL.Core.CompilerServices.ShowCategoryAttribute(true), global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)24)]
         [return: VL.Core.Import.PinAttribute(IsState = true)]
         public static   SendBytes_P Create([VL.Core.Import.PinAttribute(Name = "Node Context", Visibility = (VL.Model.PinVisibility)(2))] NodeContext Node_Context)
         {
@@ -49,7 +49,7 @@ namespace _VL_IO_OSC_.IO.OSC
         }
         
         [CreateDefaultAttribute()]
-        [global::VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault"), global::VL.Core.CompilerServices.ShowCategoryAttribute(isShown: true), global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)24)]
+        [global::VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault"), global::VL.Core.CompilerServices.ShowCategoryAttribute(true), global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)24)]
         [return: VL.Core.Import.PinAttribute(IsState = true)]
         public static   SendBytes_P CreateDefault()
         {
@@ -77,7 +77,7 @@ namespace _VL_IO_OSC_.IO.OSC
         }
         
         // Fields: PinGroup Input_In, Pin Sender, Pin Input, Pin Remote Addresses, Pin Remote Address, Pin Remote Ports, Pin Remote Port
-        [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "PYeC1D5pKUjQHdP2zDAMaB", PersistentId = "MZaHmMyVbYOPFAYo4DykJb", Name = "Update"), global::VL.Core.CompilerServices.ShowCategoryAttribute(isShown: true), global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)24)]
+        [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "PYeC1D5pKUjQHdP2zDAMaB", PersistentId = "MZaHmMyVbYOPFAYo4DykJb", Name = "Update"), global::VL.Core.CompilerServices.ShowCategoryAttribute(true), global::VL.Core.Import.SmellAttribute((global::VL.Core.SymbolSmell)24)]
         [return: VL.Core.Import.PinAttribute(IsState = true)]
         public    SendBytes_P Update([VL.Core.Import.PinAttribute(Name = "Sender")] VL.Lib.Reactive.IChannel<Datagram> Sender_In, [VL.Core.Import.PinAttribute(Name = "Input")] global::System.Collections.Generic.IEnumerable<byte> Input_In, [VL.Core.Import.PinAttribute(Name = "Remote Addresses")] Spread<string> Remote_Addresses_In, [VL.Core.Import.PinAttribute(Name = "Remote Address")] string Remote_Address_In, [VL.Core.Import.PinAttribute(Name = "Remote Ports")] Spread<int> Remote_Ports_In, [VL.Core.Import.PinAttribute(Name = "Remote Port")] int Remote_Port_In)
         {
