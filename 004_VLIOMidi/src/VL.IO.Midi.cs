@@ -7,7 +7,7 @@ namespace _VL_IO_Midi_
     /// to the generic Max, Min and Clamp_UnitRange calls, any operation those generic routines use
     /// must stay implemented here, or those calls no longer compile.
     /// </summary>
-    public struct __AdaptiveImplementations__JzJFIntts4AMlaOlsmHyRh : 
+    public partial struct __AdaptiveImplementations__JzJFIntts4AMlaOlsmHyRh : 
         _CoreLibBasics_.Math.IAdaptiveMax<byte>, 
         _CoreLibBasics_.Math.IAdaptiveOperatorGreater<byte>, 
         _CoreLibBasics_.Math.IAdaptiveMin<byte>, 
