@@ -19,7 +19,7 @@ namespace VL.Core.CompilerServices
     [AttributeUsage(AttributeTargets.All)]
     public sealed class IdAttribute : Attribute { public IdAttribute(string id) { Id = id; } public string Id { get; } }
     [AttributeUsage(AttributeTargets.All)]
-    public sealed class AdaptiveTypeAttribute : Attribute { public AdaptiveTypeAttribute(string name = null) { } }
+    public sealed class AdaptiveTypeAttribute : Attribute { public AdaptiveTypeAttribute(string name = null) { } public AdaptiveTypeAttribute(Type implementation) { Implementation = implementation; } public Type Implementation { get; } }
     [AttributeUsage(AttributeTargets.All)]
     public sealed class PrivateImplAttribute : Attribute { }
 }

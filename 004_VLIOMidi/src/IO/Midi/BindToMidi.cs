@@ -5,7 +5,7 @@ using VL.AppServices.CompilerServices;
 using VL.AppServices.CompilerServices.Intrinsics;
 using _CoreLibBasics_.Primitive;
 using CustomRegion = VL.AppServices.CompilerServices.CustomRegion.CustomRegion;
-using BindingCache = VL.AppServices.CompilerServices.Intrinsics.CacheManager<(MIDI_C Input, VL.Lib.Reactive.IChannel Channel, VL.Core.Reactive.BindingType InputDirection, VL.Core.Optional<int> Midi_Channel, VL.Core.Optional<VL.Lib.IO.Midi.ChannelMessageType> Midi_Message_Type, VL.Core.Optional<int> Midi_Data1, VL.Core.Optional<VL.Core.Reactive.BindingType> Direction), (bool IsValid, ResolvedBindingModel_R Resolved)>;
+using BindingCache = VL.AppServices.CompilerServices.Intrinsics.CacheManager<(_VL_IO_Midi_.IO.Midi.MIDI_C Input, VL.Lib.Reactive.IChannel Channel, VL.Core.Reactive.BindingType InputDirection, VL.Core.Optional<int> Midi_Channel, VL.Core.Optional<VL.Lib.IO.Midi.ChannelMessageType> Midi_Message_Type, VL.Core.Optional<int> Midi_Data1, VL.Core.Optional<VL.Core.Reactive.BindingType> Direction), (bool IsValid, _VL_IO_Midi_.IO.Midi.ResolvedBindingModel_R Resolved)>;
 using VL.Lib.Collections;
 using VL.Lib.Primitive;
 using System;
