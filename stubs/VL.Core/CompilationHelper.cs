@@ -53,6 +53,13 @@ namespace VL.AppServices
             => NodeFactoryRegistry.Create(context, name, category);
     }
 
+    /// <summary>GetValueOrExisting as an extension of the values, as parts of the code call it.</summary>
+    public static class CompilationHelperExtensions
+    {
+        public static T GetValueOrExisting<T>(this IReadOnlyDictionary<string, object> values, string key, ref T existing)
+            => CompilationHelper.GetValueOrExisting(values, key, ref existing);
+    }
+
     /// <summary>Parses the default values the generated code holds as strings.</summary>
     public static class ValueParser
     {
@@ -166,7 +173,7 @@ namespace VL.Core.CompilerServices
 
         public static Spread<object> CreateSpreadOfObjects(object[] items) => Spread<object>.Create(items);
 
-        public static T ValueOrDefault<T>(IReadOnlyList<T> list, int index) => list is not null && index >= 0 && index < list.Count ? list[index] : default;
+        public static T ValueOrDefault<T>(this IReadOnlyList<T> list, int index) => list is not null && index >= 0 && index < list.Count ? list[index] : default;
     }
 }
 
