@@ -1,9 +1,10 @@
 // Stand-in for CoreLib namespaces that the parts open with a using directive but take no type from
-// (VL.CoreLib, VL.Lib.IO.Net, VL.Lib.IO.Notifications, VL.Lib.Animation.*, VL.Lib.Basics.*, VL.Lib.Collections.*,
+// (VL.CoreLib, VL.Lib.IO.Net, VL.Lib.IO.Notifications, VL.Lib.IO.OSC, VL.Lib.Animation.*, VL.Lib.Basics.*, VL.Lib.Collections.*,
 // VL.Lib.Control ..., _CoreLibBasics_.*, _VL_Collections_.*): an empty holder makes each namespace exist.
 namespace VL.CoreLib { internal static class Namespace { } }
 namespace VL.Lib.IO.Net { internal static class Namespace { } }
 namespace VL.Lib.IO.Notifications { internal static class Namespace { } }
+namespace VL.Lib.IO.OSC { internal static class Namespace { } }
 namespace VL.Lib.IO.UDP { internal static class Namespace { } }
 namespace VL.Lib.Animation.FrameBased { internal static class Namespace { } }
 namespace VL.Lib.Animation.Timeline { internal static class Namespace { } }
