@@ -41,7 +41,9 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
         IAdaptiveOperatorLess<float>,
         IAdaptiveOperatorGreater<float>,
         IAdaptiveOperatorMinus<Vector2>,
-        IAdaptiveLerp<Vector2>
+        IAdaptiveLerp<Vector2>,
+        _VL_IO_OSC_.IO.OSC.IAdaptiveDataToArgs<string>,
+        _VL_IO_OSC_.IO.OSC.IAdaptiveDataToArgs<VL.Lib.Collections.Spread<string>>
     {
         public void CreateDefault(out bool Output_Out) => _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output_Out);
         public void CreateDefault(out int Output_Out) => _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output_Out);
@@ -74,5 +76,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
         public void OperatorGreater(float Input_In, float Input_2_In, out bool Result_Out) => Result_Out = Input_In > Input_2_In;
         public void OperatorMinus(Vector2 Input_In, Vector2 Input_2_In, out Vector2 Output_Out) => Output_Out = Input_In - Input_2_In;
         public void Lerp(Vector2 Input_In, Vector2 Input_2_In, float Scalar_In, out Vector2 Output_Out) => Output_Out = Vector2.Lerp(Input_In, Input_2_In, Scalar_In);
+        // The OSC receivers of textureReceiver read their argument lists of text one string after the other.
+        public void DataToArgs(string TypeTags_In, VL.Lib.Collections.Spread<byte> Data_In, int TypeTag_Index_In, int Byte_Index_In, out string Args_Out, out int Next_TypeTag_Index_Out, out int Next_Byte_Index_Out) => _VL_IO_OSC_.IO.OSC._Operations_.DataToArgs(Data_In, Byte_Index_In, TypeTags_In, TypeTag_Index_In, out Args_Out, out Next_Byte_Index_Out, out Next_TypeTag_Index_Out);
+        public void DataToArgs(string TypeTags_In, VL.Lib.Collections.Spread<byte> Data_In, int TypeTag_Index_In, int Byte_Index_In, out VL.Lib.Collections.Spread<string> Args_Out, out int Next_TypeTag_Index_Out, out int Next_Byte_Index_Out) => _VL_IO_OSC_.IO.OSC._Operations_.DataToArgs<string, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Data_In, TypeTags_In, Byte_Index_In, TypeTag_Index_In, out Args_Out, out Next_TypeTag_Index_Out, out Next_Byte_Index_Out);
     }
 }
