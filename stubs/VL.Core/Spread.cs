@@ -64,7 +64,8 @@ namespace VL.Lib.Collections
 
 namespace VL.Lib.Collections.Spread.SpreadGenerators
 {
-    public enum LinearSpreadAlignment { Centered, Left, Right, Block }
+    // The patches save the alignment under its names LeftJustified and RightJustified; Left and Right name the same values.
+    public enum LinearSpreadAlignment { Centered, LeftJustified, RightJustified, Block, Left = LeftJustified, Right = RightJustified }
 }
 
 namespace VL.Core.Utils
