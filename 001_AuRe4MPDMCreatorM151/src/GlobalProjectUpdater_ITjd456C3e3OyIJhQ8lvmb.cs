@@ -12,7 +12,6 @@ using Utils = VL.Lib.Animation.Utils;
 using VL.Core;
 using VL.Core.Commands;
 using VL.Core.CompilerServices;
-using VL.Core.Operations;
 using VL.Core.Import;
 using VL.Lib.Mathematics;
 using VL.Skia;

@@ -4,12 +4,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
     using System.Runtime.CompilerServices;
     using VL.Core;
     using VL.Core.CompilerServices;
-    using VL.Rendering;
     using VL.Skia;
-    using VL.UI.GUI;
-    using VL.UI.GUI.Core;
-    using VL.UI.GUI.Core.Api;
-    using VL.UI.GUI.Core.Elements;
     #pragma warning disable 109
     
     /// <summary>

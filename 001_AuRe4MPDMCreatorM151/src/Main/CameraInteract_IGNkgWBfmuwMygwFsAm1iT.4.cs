@@ -10,8 +10,6 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
 using VL.Core.Import;
-using VL.Core.Operations;
-using VL.Core.PropertySchema;
 using VL.Lib.IO.Notifications;
 using VL.Core.Utils;
 using System.Numerics;

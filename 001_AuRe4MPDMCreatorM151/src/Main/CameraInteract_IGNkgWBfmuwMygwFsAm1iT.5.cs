@@ -22,11 +22,8 @@ using VL.Lib.Collections;
 using VL.Lib.Collections.TransparencySort;
 using VL.Lib.Control;
 using Expression = System.Linq.Expressions.Expression;
-using Group = VL.Lib.Basics.Resources.Group;
-using Strings = VL.Core.Import.Strings;
 using VL.Model;
 using VL.Core.Commands;
-using VL.Core.Graph;
 using VL.Lang;
 namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {

@@ -6,8 +6,6 @@ using VL.Lib.Basics.Resources;
 using VL.Core;
 using VL.Lang;
 using VL.Lib.Basics.Video;
-using VL.UI.Core;
-using VL.UI.Core.Graph;
 using _AuRe4MPDMCreatorM1_5_1_;
 using Device = Stride.Graphics.GraphicsDevice;
 

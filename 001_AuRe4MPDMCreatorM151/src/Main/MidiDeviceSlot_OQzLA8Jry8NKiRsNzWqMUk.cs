@@ -6,7 +6,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
     using VL.Core.CompilerServices;
     using VL.Lib.Devices;
     using VL.Lib.IO.Midi;
-    using VL.Lib.Science.Quantities;
     #pragma warning disable 109
     
     /// <summary>

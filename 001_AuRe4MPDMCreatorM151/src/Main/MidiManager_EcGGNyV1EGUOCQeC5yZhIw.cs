@@ -18,7 +18,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
     using global::VL.Core;
     using global::VL.Core.CompilerServices;
     using global::VL.Core.Diagnostics;
-    using global::VL.Core.EngineServices;
     using global::VL.Core.Reactive;
     using global::VL.Lib.Basics.Resources;
     using global::VL.Lib.Collections;

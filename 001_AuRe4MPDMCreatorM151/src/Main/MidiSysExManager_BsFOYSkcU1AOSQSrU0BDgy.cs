@@ -5,7 +5,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
 	using VL.AppServices;
 	using VL.Core;
 	using VL.Core.CompilerServices;
-	using VL.Core.Reflection;
 	using VL.Lib.Basics.Imaging;
 	using VL.Lib.Basics.Resources;
 	using VL.Lib.Collections;
@@ -17,7 +16,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
 	using Color4 = Stride.Core.Mathematics.Color4;
 	using Matrix = Stride.Core.Mathematics.Matrix;
 	using Plane = Stride.Core.Mathematics.Plane;
-	using Triangle = Stride.Core.Mathematics.Triangle;
 	using Ray = Stride.Core.Mathematics.Ray;
 #nullable enable
 	

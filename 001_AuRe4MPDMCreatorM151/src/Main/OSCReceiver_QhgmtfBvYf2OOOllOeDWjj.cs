@@ -4,7 +4,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
     using System.Runtime.CompilerServices;
     using VL.Core;
     using VL.Core.CompilerServices;
-    using VL.IO.OSC;
     #pragma warning disable 109
     
     /// <summary>

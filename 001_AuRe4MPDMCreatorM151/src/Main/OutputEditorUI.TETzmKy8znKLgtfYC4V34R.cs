@@ -21,7 +21,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
     using VL.Lib.Reflection;
     using VL.Core.Commands;
     using VL.Lib.Mathematics;
-    using VL.UI.Core;
     using SkiaSharp;
     using VL.Skia.Egl;
     using VL.Skia;

@@ -2,8 +2,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {
     using System;
     using VL.Lib.IO.Net;
-    using VL.Lib.Sockets;
-    using VL.IO.OSC;
     using VL.PTZ;
     using VL.Core;
     using VL.Core.CompilerServices;
@@ -14,21 +12,16 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
     using VL.Lib.Basics.Video;
     using VL.Lib.Collections;
     using VL.Lib.Collections.ReadOnlyTensors;
-    using VL.Lib.Mac;
     using VL.Lib.Process;
     using VL.Lib.Win32;
     using _CoreLibBasics_._2D;
     using _CoreLibBasics_.Control;
     using _CoreLibBasics_.Graphics;
-    using _VL_Animation_Key_.Animation.Key;
-    using _VL_Backward_.Backward;
     using _VL_Collections_.Collections;
     using _VL_Collections_.Collections.Spread;
     using _VL_Collections_.Collections.Spread.Enumerators;
     using _VL_Collections_.Collections.Spread.Lists;
     using _VL_Collections_.Collections.Stream;
-    using _VL_Core_.Core;
-    using _VL_Core_.Core.Logging;
     using _VL_Elementa_Component_Style_.Elementa.Component;
     using _VL_Elementa_Component_Style_.Elementa.Component.Property;
     using _VL_Elementa_Component_Style_.Elementa.Component.Utils;

@@ -35,13 +35,11 @@ using VL.Core.Reactive;
 using VL.Lib.Animation;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
-using Timer =  VL.Lib.Animation.Timing.Timer;
 #pragma warning disable CS0169, CS0649
 
 #pragma warning disable CS0109 // Disable warning about redundant 'new' keyword
 using System.Runtime.CompilerServices;
 using VL.Core.Import;
-using VL.Lib.Commands;
 using VL.Lib.Reactive;
 using VL.Stride.Rendering.SceneExtensions;
 #pragma warning disable 1998 // async without await

@@ -3,7 +3,6 @@ using VL.AppServices;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Animation;
-using VL.UI.Core;
 
 namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {

@@ -6,7 +6,6 @@ using Stride.Core.Mathematics;
 
 using VL.Lib.IO.Notifications;
 using VL.Lib.Collections;
-using VL.Lib.Animations;
 using VL.Lib.Basics.Fonts;
 using VL.Lib.Basics.Imaging;
 using VL.AppServices;

@@ -1,7 +1,6 @@
 namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {
     using RectangleAnchor = global::VL.Lib.Mathematics.RectangleAnchor;
-    using ColorAlpha = global::VL.Lib.Mathematics.ColorAlpha;
     using Vector2 = global::Stride.Core.Mathematics.Vector2;
     using Vector3 = global::Stride.Core.Mathematics.Vector3;
     using Vector4 = global::Stride.Core.Mathematics.Vector4;
@@ -12,7 +11,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
     using GraphicsDevice = global::Stride.Graphics.GraphicsDevice;
     using PixelFormat = global::Stride.Graphics.PixelFormat;
     using SizeMode = global::VL.Lib.Mathematics.SizeMode;
-    using RGBAColor = global::VL.Lib.Mathematics.RGBAColor;
 
     public sealed partial class SliceParamUI_BWDvb6gBNx4OjajfRMorlJ : global::VL.Core.PatchedObject<SliceParamUI_BWDvb6gBNx4OjajfRMorlJ>, global::System.IDisposable
     {

@@ -17,7 +17,6 @@ using VL.Core.Import;
 using VL.Core.CompilerServices;
 using VL.Lang;
 using VL.Lang.PublicAPI;
-using VL.App;
 using VL.AppServices;
 using CmdPinGroup = VL.Lib.IO.Xbox360Controller.CmdPinGroup;
 

@@ -1,13 +1,8 @@
-using CoreLibBasics;
-using CoreLibBasics.Control;
 using VL.Core;
 using VL.Model;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Lib.Reactive;
-using CoreLibBasics;
-using CoreLibBasics.Control;
-using CoreLibBasics.Graph;
 using VL.Core;
 using _CoreLibBasics_._2D.Vector2;
 using _VL_Collections_.Collections.Spread;

@@ -18,7 +18,6 @@ using VL.Lib.Collections;
 using VL.Lib.Reactive;
 using VL.Lib.Mathematics;
 using VL.Lib.Text;
-using VL.Lib.Language;
 using System.Collections.Immutable;
 
 [Serializable]

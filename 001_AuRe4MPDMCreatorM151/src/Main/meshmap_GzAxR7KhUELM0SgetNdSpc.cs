@@ -5,7 +5,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main {
     using System.Runtime.CompilerServices;
     using VL.Lib.Basics.Resources;
     using VL.Core;
-    using VL.Core.Operations;
     using VL.Core.Diagnostics;
     using VL.Core.CompilerServices;
     using VL.Lib.IO;

@@ -16,7 +16,6 @@ using VL.Core.CompilerServices;
 using VL.Lib.Basics.Imaging;
 using VL.Model;
 using VL.Stride;
-using FieldAttributes = VL.Core.CompilerServices.FieldAttributes;
 using VLObject = VL.Core.IVLObject;
 #pragma warning disable CS0168, CS0219, CS1998
 namespace _AuRe4MPDMCreatorM1_5_1_.Main

@@ -4,7 +4,6 @@ using System;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Basics.Imaging;
-using Op = VL.Core.Operations;
 
 namespace _AuRe4MPDMCreatorM1_5_1_.__auto
 {

@@ -1,5 +1,4 @@
     using VL.Core.Import;
-    using registry = VL.Core.CompilerServices.Registry;
     
     namespace _AuRe4MPDMCreatorM1_5_1_
     {

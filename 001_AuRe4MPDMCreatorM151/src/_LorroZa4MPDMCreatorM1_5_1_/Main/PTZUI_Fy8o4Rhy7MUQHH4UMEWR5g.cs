@@ -10,14 +10,10 @@ using VL.Lib.Reactive;
 using VL.Lib.Control;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Basics.Imaging;
-using VL.UI.Core.Styling;
-using VL.UI.Core;
 using VL.Core.Diagnostics;
 using System.Drawing;
 using VL.Core.Commands;
 using VL.Skia;
-using VL.App;
-using VL.Core.Skia;
 using VL.Lib.Basics.Video;
 using global::System;
 using global::System.Collections.Generic;
@@ -29,8 +25,6 @@ using global::SkiaSharp;
 using global::Stride.Core.Mathematics;
 using VL.Lib.Collections;
 using VL.Lib.Reactive;
-using VL.UI.Core;
-using VL.UI.Core.Styling;
 using Elementa;
 
 #pragma warning disable

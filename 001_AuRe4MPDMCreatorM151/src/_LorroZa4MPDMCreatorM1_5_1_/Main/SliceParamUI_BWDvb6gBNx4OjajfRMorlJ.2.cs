@@ -19,7 +19,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
     using _VL_Stride_Graphics_.Stride.Graphics;
     using _VL_Elementa_Widget_Bang_.Elementa.Widget;
     using _VL_Stride_Rendering_.Stride.Textures;
-    using CoreLibBasics.TextureFX;
     
     using _VL_Elementa_Widget_Value_.Elementa.Widget;
     using _CoreLibBasics_.Stateful;
@@ -29,7 +28,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
     using _VL_Collections_.Collections.Spread;
     using _VL_Elementa_Widget_RadioGroup_.Elementa.Widget;
     using _CoreLibBasics_.Control;
-    using PD_Creator.Spline_Mapper;
     using VL.Lib.Basics.Resources;
     using VL.Stride.Rendering;
     public sealed partial class SliceParamUI_BWDvb6gBNx4OjajfRMorlJ : global::VL.Core.PatchedObject<SliceParamUI_BWDvb6gBNx4OjajfRMorlJ>, System.IDisposable
