@@ -3,3 +3,6 @@ namespace _VL_Elementa_
 {
     public sealed class RFpVcPNN2izOKCgwQWWU6QInitializer : VL.Core.CompilerServices.PatchedAssemblyInitializer<RFpVcPNN2izOKCgwQWWU6QInitializer> { }
 }
+
+// The Stride serializer factory of the VL.Elementa assembly, which 001's serializer registration lists.
+public sealed class VL_Elementa_vlSerializerFactory { }

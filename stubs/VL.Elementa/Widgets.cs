@@ -197,6 +197,9 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget
     /// <summary>A panel: an element that holds one other element.</summary>
     public sealed class Panel_C : Widget<Panel_C>
     {
+        /// <summary>A panel made with a name, as ContentParameters and TextureSetup make theirs; the name changes nothing here.</summary>
+        public static Panel_C Create(VL.Core.NodeContext Node_Context, string Name_In) => new Panel_C();
+
         public IElementum_I Input { get; private set; }
         public global::Elementa.AxisConstraint AxisConstraint { get; private set; }
 

@@ -16,3 +16,6 @@ namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations
         public void Dispose() { }
     }
 }
+
+// The Stride serializer factory of the music utilities assembly, which 001's serializer registration lists.
+public sealed class VL_MiDi_Music_Utils_vlSerializerFactory { }

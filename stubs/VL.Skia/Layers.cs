@@ -13,6 +13,9 @@ namespace VL.Skia
 {
     public interface ILayer { }
 
+    /// <summary>What a type that draws itself into a Skia renderer implements; 001's Background names it and draws nothing.</summary>
+    public interface IRenderDraw { }
+
     /// <summary>What a drawing node hands on: its bounds, its paint and its sub layers.</summary>
     public sealed record DrawingLayer(RectangleF Bounds, SkiaPaint_R Paint, IReadOnlyList<ILayer> Layers) : ILayer
     {
@@ -40,6 +43,9 @@ namespace _VL_Skia_.Graphics.Skia.Layer
 
 namespace _VL_Skia_.Graphics.Skia.Layers
 {
+    /// <summary>The Polygon layer node, as 001's PadButtonUp holds it: made by Create or CreateDefault and disposed.</summary>
+    public sealed class Polygon_OpmdO5gZr3xLcHs8bYnFf1 : Node<Polygon_OpmdO5gZr3xLcHs8bYnFf1> { }
+
     public sealed class Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh : Node<Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh>
     {
         public Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh Update(Vector2 position, Vector2 size, RectangleAnchor anchor, SkiaPaint_R paint, bool enabled, out ILayer output)

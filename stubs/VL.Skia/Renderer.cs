@@ -30,6 +30,14 @@ namespace _VL_Skia_.Graphics.Skia
     {
         readonly VL.Skia.SkiaRenderer form = new VL.Skia.SkiaRenderer();
 
+        /// <summary>A renderer whose form starts at the given bounds; the three options change nothing here.</summary>
+        public static Renderer_OJ1oTnNZv8VQL8P2l3hkH7 Create(System.Drawing.Rectangle Bounds_In, bool Option_In, bool Option_2_In, NodeContext Node_Context, bool Option_3_In)
+        {
+            var renderer = new Renderer_OJ1oTnNZv8VQL8P2l3hkH7();
+            renderer.form.Bounds = new RectangleF(Bounds_In.X, Bounds_In.Y, Bounds_In.Width, Bounds_In.Height);
+            return renderer;
+        }
+
         public Renderer_OJ1oTnNZv8VQL8P2l3hkH7 GetForm(out VL.Skia.SkiaRenderer form)
         {
             form = this.form;

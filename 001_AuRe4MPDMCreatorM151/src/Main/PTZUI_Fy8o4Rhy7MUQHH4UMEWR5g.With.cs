@@ -5,13 +5,11 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
     using System;
     using System.Drawing;
     using System.Runtime.CompilerServices;
-    using VL.App;
     using VL.AppServices.CompilerServices;
     using VL.Core;
     using VL.Core.Commands;
     using VL.Core.CompilerServices;
     using VL.Core.Diagnostics;
-    using VL.Core.Skia;
     using VL.Lib.Basics.Imaging;
     using VL.Lib.Basics.Resources;
     using VL.Lib.Basics.Video;
@@ -19,8 +17,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
     using VL.Lib.Control;
     using VL.Lib.Reactive;
     using VL.Skia;
-    using VL.UI.Core;
-    using VL.UI.Core.Styling;
 
     public sealed partial class PTZUI_Fy8o4Rhy7MUQHH4UMEWR5g
     {
