@@ -60,11 +60,18 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
         }
 
         [Fact]
-        public void Every_camera_control_name_of_the_names_list_is_a_field_of_the_PTZ_controls_record()
+        public void Every_camera_control_path_PDChannelPTZ_builds_from_the_names_list_resolves_in_the_model()
         {
             PDNamesList_R.Create(Context).Split(out var names);
-            var controls = PDPTZControls_R.CreateDefault();
-            Assert.All(names[3], name => Assert.NotNull(controls.ReadProperty(name)));
+            var model = PDModel_R.CreateDefault();
+            foreach (var name in names[3])
+            {
+                // The path PDChannelPTZ builds: "PDLiveMixer.PTZControls" + camera + "." + control.
+                object node = model;
+                foreach (var key in ("PDLiveMixer.PTZControls16." + name).Split('.'))
+                    node = ((IVLObject)node).ReadProperty(key);
+                Assert.IsType<int>(node);
+            }
         }
 
         [Fact]
