@@ -88,7 +88,8 @@ namespace VL.AppServices
 
         static object FromElement(Type type, XElement element)
         {
-            if (IsSpread(type, out var item))
+            // A spread is its Item elements, or, as an item of a spread of spreads, its values as text ("0, 0, 0").
+            if (IsSpread(type, out var item) && (element.HasElements || string.IsNullOrWhiteSpace(element.Value)))
             {
                 var items = element.Elements().Select(e => FromElement(item, e)).ToArray();
                 var array = Array.CreateInstance(item, items.Length);
