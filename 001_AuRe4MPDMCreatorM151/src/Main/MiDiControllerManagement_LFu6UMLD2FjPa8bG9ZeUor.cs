@@ -189,6 +189,12 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             // its load trigger on the next call. A pulse that lasts a single call still arrives,
             // one call late.
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(midiControlsOut, loadStateDefault, loadStateIndex, out loadState);
+            // Slot 0 is the save trigger, fed to the reader/saver on the next call like slot 1.
+            bool saveState;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<bool>(midiControlsOut, loadStateDefault, 0, out saveState);
+            // What gets saved: the assigner's rows with what they learned, and the global
+            // parameters as they were loaded.
+            var toSave = System.Tuple.Create(assignerInput.MidiAssignements, globalParameters);
             VL.Lib.Collections.IDynamicEnumDefinition inDeviceDefinition;
             // The device lists come from the dynamic enum definition of the static device slot,
             // not from its current value. The list is the same whichever device is selected.
@@ -282,6 +288,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto>.Default.Equals(sendGlobalParams, this.__p_JaEWwORBQDGOBY2gOLmoab)
                     && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>.Default.Equals(loadedParametersSlot, this.__slot_FKTrws64vwENUljNh9vrp3)
                     && loadState == this.Load
+                    && saveState == this.Save
+                    && System.Collections.Generic.EqualityComparer<System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>>.Default.Equals(toSave, this.MidiAssignements)
                     && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(inDeviceNames, this.__cp_SW95B6EpYzbNnFamISTzsm)
                     && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(inDeviceNames, this.DevicesList)
                     && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(outDeviceNames, this.__cp_AYMmuGnz01EMDYcMDT6qJh)
@@ -320,6 +328,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     next.__p_JaEWwORBQDGOBY2gOLmoab = sendGlobalParams;
                     next.__slot_FKTrws64vwENUljNh9vrp3 = loadedParametersSlot;
                     next.Load = loadState;
+                    next.Save = saveState;
+                    next.MidiAssignements = toSave;
                     next.__cp_SW95B6EpYzbNnFamISTzsm = inDeviceNames;
                     next.DevicesList = inDeviceNames;
                     next.__cp_AYMmuGnz01EMDYcMDT6qJh = outDeviceNames;
@@ -357,6 +367,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                 this.__p_JaEWwORBQDGOBY2gOLmoab = sendGlobalParams;
                 this.__slot_FKTrws64vwENUljNh9vrp3 = loadedParametersSlot;
                 this.Load = loadState;
+                this.Save = saveState;
+                this.MidiAssignements = toSave;
                 this.__cp_SW95B6EpYzbNnFamISTzsm = inDeviceNames;
                 this.DevicesList = inDeviceNames;
                 this.__cp_AYMmuGnz01EMDYcMDT6qJh = outDeviceNames;

@@ -275,6 +275,17 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
             {
                 paramReaderSaver = paramReaderSaver.LoadProject();
             }
+            // MIDI control reads the controller file that the texture setup publishes, and takes
+            // the project's save and load bangs as its save, load and load-project triggers. The
+            // model channel it hands out is the one the live mixer reads.
+            _CoreLibBasics_.Control._Operations_.Receive_Global<string>(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "V4td6vwJtkHMGFPZcZMHJM"), _AuRe4MPDMCreatorM1_5_1_.Main.TextureSetup_JdA1DSuvObjMZDeEKNAscU.__slot_V4td6vwJtkHMGFPZcZMHJM, "", true, out var midiPath, out var _);
+            var midiControllerManagement = __p_LFu6UMLD2FjPa8bG9ZeUor;
+            midiControllerManagement = midiControllerManagement.Update(VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>.Empty, 0, 0, VL.Lib.Collections.Spread<bool>.Create(new[] { saveProjectBang, loadProject, loadProject }), midiPath, 0, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>.Empty, out var _, out var _, out var _, out var _, out var _, out var model);
+            // The game pad runs while the texture setup's XBOX toggle is on.
+            _CoreLibBasics_.Control._Operations_.Receive_Global<bool>(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "OT6H45NCxBsORij8aJoFlg"), _AuRe4MPDMCreatorM1_5_1_.Main.TextureSetup_JdA1DSuvObjMZDeEKNAscU.__slot_OT6H45NCxBsORij8aJoFlg, false, true, out var xboxActive, out var _);
+            var gameControllerManager = __p_BtVr7vcH9WZMy2PSicrXbO;
+            if (xboxActive)
+                gameControllerManager = gameControllerManager.Update(out var _, out var _, out var _, out var _, out var _, out var _);
             var nameChanged = __p_OsUHOPHKfvwQW3Nz7eTfXy;
             nameChanged = nameChanged.Update(newProjectName, out var nameHasChanged, out var _);
             if (nameHasChanged)
@@ -453,7 +464,10 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
                     && object.Equals(processId, __p_Ce4nTXd8fGEQSyYM3msiSA)
                     && object.Equals(sizes, __pin_group_Input_In_ACWFwvIAMECPwFhpUKyAOg)
                     && object.Equals(names, __pin_group_Input_In_BCXpuaurvVvNYiTUjWslep)
-                    && object.Equals(newValuesToSave, ValuesToSave))
+                    && object.Equals(newValuesToSave, ValuesToSave)
+                    && object.Equals(midiControllerManagement, __p_LFu6UMLD2FjPa8bG9ZeUor)
+                    && object.Equals(gameControllerManager, __p_BtVr7vcH9WZMy2PSicrXbO)
+                    && object.Equals(model, Model))
                 {
                     copy = result;
                 }
@@ -537,6 +551,9 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
                     copy.__pin_group_Input_In_ACWFwvIAMECPwFhpUKyAOg = sizes;
                     copy.__pin_group_Input_In_BCXpuaurvVvNYiTUjWslep = names;
                     copy.ValuesToSave = newValuesToSave;
+                    copy.__p_LFu6UMLD2FjPa8bG9ZeUor = midiControllerManagement;
+                    copy.__p_BtVr7vcH9WZMy2PSicrXbO = gameControllerManager;
+                    copy.Model = model;
                 }
                 result = copy;
             }
@@ -619,6 +636,9 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
                 this.__pin_group_Input_In_ACWFwvIAMECPwFhpUKyAOg = sizes;
                 this.__pin_group_Input_In_BCXpuaurvVvNYiTUjWslep = names;
                 this.ValuesToSave = newValuesToSave;
+                this.__p_LFu6UMLD2FjPa8bG9ZeUor = midiControllerManagement;
+                this.__p_BtVr7vcH9WZMy2PSicrXbO = gameControllerManager;
+                this.Model = model;
             }
             return result;
         }

@@ -272,6 +272,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
             this.__p_M73pcR70cWXL8roqUt4GJi = send_5;
             this.__p_IVNW4K0hBV9QOG9AVr8oq5 = send_6;
             this.__p_Oi8Pz7rz1atL384UedCXrL = delay_bool_6;
+            this.__p_LFu6UMLD2FjPa8bG9ZeUor = _AuRe4MPDMCreatorM1_5_1_.Main.MiDiControllerManagement_LFu6UMLD2FjPa8bG9ZeUor.Create(nodeContext.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "LFu6UMLD2FjPa8bG9ZeUor"));
+            this.__p_BtVr7vcH9WZMy2PSicrXbO = _AuRe4MPDMCreatorM1_5_1_.Main.GameControllerManager_BtVr7vcH9WZMy2PSicrXbO.Create(nodeContext.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "BtVr7vcH9WZMy2PSicrXbO"));
 
             // These slots are all reset to false, so no stored flag carries over into a new run.
             this.__slot_LlJ3vSRqi54NnC4a3jHqjz = default(bool);

@@ -134,6 +134,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
             __p_AppasTZ8nSFOEuqIEnV6kw = AppNodes.ScreenCreator_KtXJhExXSOINKxp81CSESe.CreateDefault();
             __p_Oi8Pz7rz1atL384UedCXrL = AnimationNodes.Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.CreateDefault<Adaptive>();
             __p_Ce4nTXd8fGEQSyYM3msiSA = _CoreLibBasics_.System.Application.PID_Ez4hJCUcRAhMcvbODDpIMg.CreateDefault();
+            __p_LFu6UMLD2FjPa8bG9ZeUor = AppNodes.MiDiControllerManagement_LFu6UMLD2FjPa8bG9ZeUor.CreateDefault();
+            __p_BtVr7vcH9WZMy2PSicrXbO = AppNodes.GameControllerManager_BtVr7vcH9WZMy2PSicrXbO.CreateDefault();
 
             return instance;
         }
@@ -156,6 +158,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
             }
             finally
             {
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BtVr7vcH9WZMy2PSicrXbO);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_LFu6UMLD2FjPa8bG9ZeUor);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Oi8Pz7rz1atL384UedCXrL);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IVNW4K0hBV9QOG9AVr8oq5);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_M73pcR70cWXL8roqUt4GJi);
@@ -306,6 +310,9 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
             __p_AppasTZ8nSFOEuqIEnV6kw = other.__p_AppasTZ8nSFOEuqIEnV6kw;
             __p_Oi8Pz7rz1atL384UedCXrL = other.__p_Oi8Pz7rz1atL384UedCXrL;
             __p_Ce4nTXd8fGEQSyYM3msiSA = other.__p_Ce4nTXd8fGEQSyYM3msiSA;
+            __p_LFu6UMLD2FjPa8bG9ZeUor = other.__p_LFu6UMLD2FjPa8bG9ZeUor;
+            __p_BtVr7vcH9WZMy2PSicrXbO = other.__p_BtVr7vcH9WZMy2PSicrXbO;
+            Model = other.Model;
             __pin_group_Input_In_ACWFwvIAMECPwFhpUKyAOg = other.__pin_group_Input_In_ACWFwvIAMECPwFhpUKyAOg;
             __pin_group_Input_In_BCXpuaurvVvNYiTUjWslep = other.__pin_group_Input_In_BCXpuaurvVvNYiTUjWslep;
         }
