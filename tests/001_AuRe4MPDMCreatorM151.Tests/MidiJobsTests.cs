@@ -137,6 +137,25 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
         }
 
         [Fact]
+        public void The_SysEx_string_and_all_notes_off_go_to_the_output_device_on_their_bangs()
+        {
+            using var program = new ProgramHarness().Start();
+            var received = new System.Collections.Generic.List<byte[]>();
+            using var listen = new MidiIn(new MidiInputDevice(Device)).Messages.Subscribe(m => received.Add(m.GetBytes()));
+            program.Frames(5);
+            Assert.Empty(received);
+            var send = _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(program.Host.NodeContext);
+            send.Update(true, MidiAssignerInput_PeW7UWRLMKtNgOTTrgiYLj.__slot_PLCI7avwkwqLTzeOjqpS9C, out _);
+            program.Frames(2);
+            Assert.Equal(new byte[] { 0xF0, 0x47, 0x7F, 0x29, 0x60, 0x00, 0x04, 0x42, 0x09, 0x07, 0x01, 0xF7 }, Assert.Single(received));
+            send.Update(true, MidiAssignerInput_PeW7UWRLMKtNgOTTrgiYLj.__slot_MYJJXdPECYBOVisGknGcM3, out _);
+            program.Frames(2);
+            Assert.Equal(33, received.Count);
+            Assert.Contains(new byte[] { 0xBF, 123, 0 }, received);
+            Assert.Contains(new byte[] { 0xB0, 120, 0 }, received);
+        }
+
+        [Fact]
         public void With_no_game_pad_the_sniffer_reports_no_control_moved_and_the_names_are_published()
         {
             using var program = new ProgramHarness().Start();
