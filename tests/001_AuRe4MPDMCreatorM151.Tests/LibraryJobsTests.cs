@@ -59,8 +59,10 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             Assert.Equal(spout, texts.Where(spout.Contains));
         }
 
-        [Fact]
-        public void A_camera_value_set_on_the_model_channel_shows_in_the_PTZ_panel_and_stays_in_the_model()
+        [Theory]
+        [InlineData(0)] // the model holds the value when the panel starts: its first frame pushed the controls' zeros over it
+        [InlineData(3)]
+        public void A_camera_value_set_on_the_model_channel_shows_in_the_PTZ_panel_and_stays_in_the_model(int framesBefore)
         {
             using var program = new ProgramHarness();
             var context = program.Host.NodeContext;
@@ -72,7 +74,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             void Frames(int count) { for (int i = 0; i < count; i++) ui = ui.Update(new Stride.Core.Mathematics.RectangleF(0, 0, 8, 6), 0, true, channel, names, out output); }
             IVLObject Camera(IVLObject model) => (IVLObject)((IVLObject)model.ReadProperty("PDLiveMixer")).ReadProperty("PTZControls1");
 
-            Frames(3);
+            Frames(framesBefore);
             IVLObject mixer = (IVLObject)channel.Value.ReadProperty("PDLiveMixer");
             mixer = mixer.With(new Dictionary<string, object> { ["PTZControls1"] = Camera(channel.Value).With(new Dictionary<string, object> { [exposureMode] = 3 }) });
             channel.Value = (PDModel_R)((IVLObject)channel.Value).With(new Dictionary<string, object> { ["PDLiveMixer"] = mixer });

@@ -1676,7 +1676,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             nextPushBuilder.Add(flipVTOn ? 1 : 0);
             VL.Lib.Collections.Spread<int> nextPushValues = nextPushBuilder.Commit();
             bool valuesKept;
-            valuesKept = System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<int>>.Default.Equals(nextPushValues, modelValues);
+            // Before the first camera values arrive (the first frame) there is nothing to push.
+            valuesKept = modelValues.Count == 0 || System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<int>>.Default.Equals(nextPushValues, modelValues);
             bool valuesApply;
             _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(valuesKept, out valuesApply);
             bool nextApply;
