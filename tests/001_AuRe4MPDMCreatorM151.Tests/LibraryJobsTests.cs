@@ -95,6 +95,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             for (int frame = 0; frame < 3; frame++)
                 ui = ui.Update(Spread<Stride.Core.Mathematics.Vector2>.Empty, default, Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Empty, 1f,
                     Spread<Stride.Core.Mathematics.Vector2>.Empty, saved, null, Spread<Stride.Core.Mathematics.Color4>.Empty, frame == 0, 0, out _, out _, out row);
+            // Source 12 is kind 3 (grid 3, local 2); a wrong radio index would hand back another grid's value.
             Assert.Equal(new float[] { 2, 12 }, row.Take(2));
         }
     }
