@@ -275,12 +275,13 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
             {
                 paramReaderSaver = paramReaderSaver.LoadProject();
             }
-            // MIDI control reads the controller file that the texture setup publishes, and takes
-            // the project's save and load bangs as its save, load and load-project triggers. The
-            // model channel it hands out is the one the live mixer reads.
+            // MIDI control reads the controller file that the texture setup publishes, and once one
+            // is named takes the project's save and load bangs as its save, load and load-project
+            // triggers. The model channel it hands out is the one the live mixer reads.
             _CoreLibBasics_.Control._Operations_.Receive_Global<string>(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "V4td6vwJtkHMGFPZcZMHJM"), _AuRe4MPDMCreatorM1_5_1_.Main.TextureSetup_JdA1DSuvObjMZDeEKNAscU.__slot_V4td6vwJtkHMGFPZcZMHJM, "", true, out var midiPath, out var _);
+            var midiNamed = !string.IsNullOrEmpty(midiPath);
             var midiControllerManagement = __p_LFu6UMLD2FjPa8bG9ZeUor;
-            midiControllerManagement = midiControllerManagement.Update(VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>.Empty, 0, 0, VL.Lib.Collections.Spread<bool>.Create(new[] { saveProjectBang, loadProject, loadProject }), midiPath, 0, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>.Empty, out var _, out var _, out var _, out var _, out var _, out var model);
+            midiControllerManagement = midiControllerManagement.Update(VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>.Empty, 0, 0, VL.Lib.Collections.Spread<bool>.Create(new[] { midiNamed && saveProjectBang, midiNamed && loadProject, midiNamed && loadProject }), midiPath, 0, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>.Empty, out var _, out var _, out var _, out var _, out var _, out var model);
             // The game pad runs while the texture setup's XBOX toggle is on.
             _CoreLibBasics_.Control._Operations_.Receive_Global<bool>(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "OT6H45NCxBsORij8aJoFlg"), _AuRe4MPDMCreatorM1_5_1_.Main.TextureSetup_JdA1DSuvObjMZDeEKNAscU.__slot_OT6H45NCxBsORij8aJoFlg, false, true, out var xboxActive, out var _);
             var gameControllerManager = __p_BtVr7vcH9WZMy2PSicrXbO;
