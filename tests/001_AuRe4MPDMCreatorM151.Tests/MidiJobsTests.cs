@@ -99,6 +99,26 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
         }
 
         [Fact]
+        public void An_endless_control_turns_on_from_the_value_the_mixer_set_in_the_model()
+        {
+            using var program = new ProgramHarness();
+            var port = new MidiOut(new MidiOutputDevice(Device));
+            var midi = new Midi(program, WriteMidiFile(program.Home, Row("Controller", "", "", "Endless", "PDMixerControls", "TransitionTime")));
+            midi.Frames(4, load: true);
+            midi.Frames(2);
+            port.Send(new ChannelMessage(ChannelCommand.Controller, 0, 7, 1));
+            midi.Frames(2);
+            var channel = midi.Node.__p_ID8cEQ12oU0QZZukVUk4V0.__slot_IVqbbebR0cGQAP6YfclIQ4;
+            var mixer = (VL.Core.IVLObject)channel.Value.PDLiveMixer;
+            var controls = ((VL.Core.IVLObject)channel.Value.PDLiveMixer.PDMixerControls).With(new System.Collections.Generic.Dictionary<string, object> { ["TransitionTime"] = 50 });
+            channel.Value = (PDModel_R)((VL.Core.IVLObject)channel.Value).With(new System.Collections.Generic.Dictionary<string, object> { ["PDLiveMixer"] = mixer.With(new System.Collections.Generic.Dictionary<string, object> { ["PDMixerControls"] = controls }) });
+            midi.Frames(1);
+            port.Send(new ChannelMessage(ChannelCommand.Controller, 0, 7, 1));
+            midi.Frames(1);
+            Assert.Equal(51, midi.Model.PDLiveMixer.PDMixerControls.TransitionTime);
+        }
+
+        [Fact]
         public void A_learned_assignment_is_saved_to_the_MIDI_file_and_applies_when_loaded_back()
         {
             using var program = new ProgramHarness();

@@ -360,7 +360,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                                 pickedMembers[groupIndex] = member;
                         }
                     }
-                    assignment.Value = value;
+                    // The next change starts from what the model holds, which the mixer may have set.
+                    assignment.Value = fieldValue / scale;
                     assignment.__p_Select = select;
                     assignmentIterator.Update(assignment);
                     var assignedRowBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<string>((VL.Lib.Collections.Spread<string>)null, 7);
