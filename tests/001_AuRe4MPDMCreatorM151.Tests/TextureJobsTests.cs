@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Net;
@@ -125,7 +124,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
         public void Saved_source_names_select_their_receivers_by_name()
         {
             using var program = new ProgramHarness().Start();
-            var receiver = textureReceiver_S9B1jiR6mrJPq3G0sTu64a.Create(program.Host.NodeContext);
+            using var created = textureReceiver_S9B1jiR6mrJPq3G0sTu64a.Create(program.Host.NodeContext);
+            var receiver = created;
             var saved = Spread<string>.Create(new[] { "Spout Cam", "NDI in Studio", "Other" });
             Spread<Texture> spout = null;
             // As the Application does after a project has loaded: the saved strings, loaded on one frame.
@@ -141,7 +141,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             Assert.NotSame(receiver.Checkerboardtexture, spout[0]);
             Assert.Null(spout[1]);
             Assert.Same(receiver.Checkerboardtexture, spout[2]);
-            receiver.Dispose();
         }
 
         static void WritePng(string file, int width, int height)
