@@ -63,8 +63,7 @@ namespace VL.AppServices.CompilerServices
     [AttributeUsage(AttributeTargets.Parameter)]
     public sealed class SerializedDefaultValueAttribute : Attribute
     {
-        public SerializedDefaultValueAttribute(string value, bool isXml) { Value = value; IsXml = isXml; }
+        public SerializedDefaultValueAttribute(string value, bool isXml) { Value = value; }
         public string Value { get; }
-        public bool IsXml { get; }
     }
 }

@@ -103,8 +103,6 @@ namespace VL.Lib.IO
         /// <summary>The path as this machine's file system takes it.</summary>
         public string Local => Name.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
-        public bool IsDirectory => Name.EndsWith("\\") || Name.EndsWith("/") || System.IO.Directory.Exists(Local);
-
         public static Path operator +(Path a, string b) => new Path(a.Name + b);
         public bool Equals(Path other) => other is not null && string.Equals(Local.TrimEnd('/'), other.Local.TrimEnd('/'), StringComparison.Ordinal);
         public override bool Equals(object obj) => obj is Path p && Equals(p);

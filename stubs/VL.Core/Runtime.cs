@@ -67,11 +67,9 @@ namespace VL.Core
 
         /// <summary>The host made current on this flow, else the global one (made on first use).</summary>
         public static AppHost Current => current.Value ?? (global ??= new AppHost());
-        public static AppHost CurrentOrGlobal => Current;
 
         public NodeContext NodeContext { get; }
         public VL.Lib.Animation.FrameClock Clock { get; }
-        public IServiceProvider Services => null;
 
         public Frame MakeCurrent()
         {

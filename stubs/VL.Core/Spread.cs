@@ -9,7 +9,7 @@ namespace VL.Lib.Collections
 {
     /// <summary>An immutable list; two spreads are equal when their items are equal in order.</summary>
     [Serializable]
-    public sealed class Spread<T> : IReadOnlyList<T>, IHasMemory<T>, IEquatable<Spread<T>>
+    public sealed class Spread<T> : IReadOnlyList<T>, IEquatable<Spread<T>>
     {
         public static readonly Spread<T> Empty = new Spread<T>(ImmutableArray<T>.Empty);
 
@@ -21,11 +21,9 @@ namespace VL.Lib.Collections
         public static Spread<T> CreateDefault() => Empty;
 
         public int Count => items.Length;
-        public bool IsEmpty => items.Length == 0;
         public T this[int index] => items[index];
         public ImmutableArray<T> AsImmutableArray() => items;
         public ReadOnlySpan<T> AsSpan() => items.AsSpan();
-        public bool TryGetMemory(out ReadOnlyMemory<T> memory) { memory = items.AsMemory(); return true; }
 
         public ImmutableArray<T>.Enumerator GetEnumerator() => items.GetEnumerator();
         IEnumerator<T> IEnumerable<T>.GetEnumerator() => ((IEnumerable<T>)items).GetEnumerator();
@@ -51,14 +49,6 @@ namespace VL.Lib.Collections
         public static bool operator ==(Spread<T> a, Spread<T> b) => a is null ? b is null : a.Equals(b);
         public static bool operator !=(Spread<T> a, Spread<T> b) => !(a == b);
         public override string ToString() => $"Spread<{typeof(T).Name}>({Count})";
-    }
-
-    public interface IHasMemory<T> { bool TryGetMemory(out ReadOnlyMemory<T> memory); }
-
-    /// <summary>Builds spreads from items.</summary>
-    public static class SpreadExtensions
-    {
-        public static Spread<T> ToSpread<T>(this IEnumerable<T> items) => Spread<T>.Create(items);
     }
 }
 
