@@ -1,6 +1,6 @@
 // Stand-in for the VL.BadMapper projection mapping library (_VL_BadMapper_, _BMSpline_): sources,
-// cameras and mappings hold their inputs (the homography its corner points, a mesh mapping its mesh,
-// transformation and camera); the projection mapping turns each mapping into an entity of the scene.
+// a mesh mapping holds its mesh, transformation, colour and name; the projection mapping turns each mapping
+// into an entity of the scene.
 // No calibration is computed here: a source that was given no texture is not projected.
 using System.Collections.Generic;
 using System.Linq;
@@ -22,71 +22,43 @@ namespace _VL_BadMapper_.Mapping
 
     public interface IMappings_I { }
 
-    /// <summary>The picture a mapping projects: the texture and the calibration settings it is given.</summary>
+    /// <summary>The picture a mapping projects: it is projected once it is given a texture.</summary>
     public sealed class ProjectionSource_C : StandInNode<ProjectionSource_C>, IProjectionSource_I
     {
-        public Texture Texture { get; private set; }
-        public Vector2 ReferenceSize { get; private set; }
-        public bool CalibrationTexture { get; private set; }
-        public bool ShowCalibration { get; private set; }
-        public bool FlipVertically { get; private set; }
-        public Spread<IGraphicsRendererBase> Masks { get; private set; }
-        public RectangleF Bounds { get; private set; }
-        public Color4 GridColor { get; private set; }
-        public Color4 GridBackgroundColor { get; private set; }
+        Texture texture;
 
         public ProjectionSource_C Update(Texture texture, Vector2 referenceSize, bool calibrationTexture, bool showCalibration, bool flipVertically,
             Spread<IGraphicsRendererBase> masks, RectangleF bounds, Color4 gridColor, Color4 gridBackgroundColor)
         {
-            Texture = texture;
-            ReferenceSize = referenceSize;
-            CalibrationTexture = calibrationTexture;
-            ShowCalibration = showCalibration;
-            FlipVertically = flipVertically;
-            Masks = masks;
-            Bounds = bounds;
-            GridColor = gridColor;
-            GridBackgroundColor = gridBackgroundColor;
+            this.texture = texture;
             return this;
         }
 
-        public void IsProjected(out bool isProjected) => isProjected = Texture != null;
+        public void IsProjected(out bool isProjected) => isProjected = texture != null;
     }
 
-    /// <summary>A camera given by the corners of the picture on screen.</summary>
+    /// <summary>A camera given by the corners of the picture on screen; no calibration is computed here.</summary>
     public sealed class HomographyCamera_C : StandInNode<HomographyCamera_C>, ICameraProvider_I
     {
-        public int Mode { get; private set; }
-        public IReadOnlyList<Vector2> Corners { get; private set; } = Spread<Vector2>.Empty;
-
-        public HomographyCamera_C Update(int mode, IReadOnlyList<Vector2> corners)
-        {
-            Mode = mode;
-            Corners = corners ?? Spread<Vector2>.Empty;
-            return this;
-        }
+        public HomographyCamera_C Update(int mode, IReadOnlyList<Vector2> corners) => this;
     }
 
     /// <summary>A mesh mapped with a source and a camera.</summary>
     public sealed class MeshMapping_C : StandInNode<MeshMapping_C>, IMappings_I, IGraphicsRendererBase
     {
-        public IProjectionSource_I Source { get; private set; }
         public Matrix Transformation { get; private set; } = Matrix.Identity;
         public bool Show { get; private set; }
         public Color4 Color { get; private set; }
         public string Name { get; private set; }
         public Mesh Mesh { get; private set; }
-        public ICameraProvider_I Camera { get; private set; }
 
         public MeshMapping_C Update(IProjectionSource_I source, Matrix transformation, bool show, Color4 color, string name, Mesh mesh, ICameraProvider_I camera)
         {
-            Source = source;
             Transformation = transformation;
             Show = show;
             Color = color;
             Name = name;
             Mesh = mesh;
-            Camera = camera;
             return this;
         }
     }
