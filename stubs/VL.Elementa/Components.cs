@@ -8,9 +8,7 @@ namespace _VL_Elementa_Component_Hoverable_.Elementa.Component
 {
     public sealed class Hoverable_C : Node<Hoverable_C>, IComponent_I
     {
-        public bool IsHoverable { get; private set; } = true;
-
-        public Hoverable_C SetIsHoverable(bool isHoverable) { IsHoverable = isHoverable; return this; }
+        public Hoverable_C SetIsHoverable(bool isHoverable) => this;
         public Hoverable_C SetOccludedByForegroundWidgets(bool occluded) => this;
         public Hoverable_C GetHovered(out bool hovered) { hovered = false; return this; }
     }

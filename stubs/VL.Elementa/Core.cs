@@ -42,18 +42,16 @@ namespace Elementa
     /// <summary>An empty element, as the default of IElementum.</summary>
     public sealed class Elementum : IElementum_I { }
 
-    /// <summary>Base of the widget and layout nodes: the node is its own element and keeps its bounds and components.</summary>
+    /// <summary>Base of the widget and layout nodes: the node is its own element and keeps its bounds.</summary>
     public abstract class Widget<TSelf> : Node<TSelf>, IElementum_I where TSelf : Widget<TSelf>, new()
     {
         public RectangleF Bounds { get; private set; }
-        public Spread<IComponent_I> Components { get; private set; } = Spread<IComponent_I>.Empty;
-        public bool EnableInteraction { get; private set; } = true;
 
         protected TSelf Self => (TSelf)this;
 
         public TSelf SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) { Bounds = Anchors.ToRectangle(position, size, anchor); return Self; }
-        public TSelf SetExternalComponents(Spread<IComponent_I> components) { Components = components ?? Spread<IComponent_I>.Empty; return Self; }
-        public TSelf SetEnableInteraction(bool enableInteraction) { EnableInteraction = enableInteraction; return Self; }
+        public TSelf SetExternalComponents(Spread<IComponent_I> components) => Self;
+        public TSelf SetEnableInteraction(bool enableInteraction) => Self;
         public TSelf GetWidget(out IElementum_I widget) { widget = this; return Self; }
     }
 

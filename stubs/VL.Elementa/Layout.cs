@@ -15,10 +15,9 @@ namespace Elementa
     public abstract class Layout<TSelf> : Widget<TSelf> where TSelf : Layout<TSelf>, new()
     {
         public Spread<IElementum_I> Input { get; private set; } = Spread<IElementum_I>.Empty;
-        public float Margin { get; private set; }
 
         public TSelf SetInput(Spread<IElementum_I> input) { Input = input ?? Spread<IElementum_I>.Empty; return Self; }
-        public TSelf SetMargin(float margin) { Margin = margin; return Self; }
+        public TSelf SetMargin(float margin) => Self;
         public TSelf GetElementum(out IElementum_I elementum) { elementum = this; return Self; }
     }
 }
@@ -38,8 +37,7 @@ namespace _VL_Elementa_Layout_Stack_.Elementa.Layout
 {
     public sealed class StackX_FVUyUedzBkPLzoR6HNkPnT : Layout<StackX_FVUyUedzBkPLzoR6HNkPnT>
     {
-        public Spread<float> Padding { get; private set; } = Spread<float>.Empty;
-        public StackX_FVUyUedzBkPLzoR6HNkPnT SetPadding(Spread<float> padding) { Padding = padding ?? Spread<float>.Empty; return this; }
+        public StackX_FVUyUedzBkPLzoR6HNkPnT SetPadding(Spread<float> padding) => this;
     }
 
     public sealed class StackX_Spectral_H95M0bqBFtdNs4nDed54G9 : Layout<StackX_Spectral_H95M0bqBFtdNs4nDed54G9>

@@ -13,8 +13,7 @@ namespace _VL_Elementa_Widget_Toggle_.Elementa.Widget
 {
     public sealed class Toggle_JneaUEkydbXN7navQ8p2Xr : ValueWidget<Toggle_JneaUEkydbXN7navQ8p2Xr, bool>
     {
-        public string DisplayText { get; private set; }
-        public Toggle_JneaUEkydbXN7navQ8p2Xr SetDisplayText(string text) { DisplayText = text; return this; }
+        public Toggle_JneaUEkydbXN7navQ8p2Xr SetDisplayText(string text) => this;
         public Toggle_JneaUEkydbXN7navQ8p2Xr GetOutput(out IElementum_I output) => GetWidget(out output);
     }
 }
@@ -26,8 +25,7 @@ namespace _VL_Elementa_Widget_Bang_.Elementa.Widget
     {
         bool given, banged;
 
-        public string DisplayText { get; private set; }
-        public Bang_Aofqdqkh6ZUNoryskg2z2G SetDisplayText(string text) { DisplayText = text; return this; }
+        public Bang_Aofqdqkh6ZUNoryskg2z2G SetDisplayText(string text) => this;
         public Bang_Aofqdqkh6ZUNoryskg2z2G GetOutput(out IElementum_I output) => GetWidget(out output);
 
         public Bang_Aofqdqkh6ZUNoryskg2z2G SetValue(bool value, bool set, bool reset)
@@ -45,8 +43,7 @@ namespace _VL_Elementa_Widget_Press_.Elementa.Widget
 {
     public sealed class Press_FzL4zWmh22LNd7rUotrxdY : ValueWidget<Press_FzL4zWmh22LNd7rUotrxdY, bool>
     {
-        public string DisplayText { get; private set; }
-        public Press_FzL4zWmh22LNd7rUotrxdY SetDisplayText(string text) { DisplayText = text; return this; }
+        public Press_FzL4zWmh22LNd7rUotrxdY SetDisplayText(string text) => this;
     }
 }
 
@@ -54,8 +51,7 @@ namespace _VL_Elementa_Widget_Slider_.Elementa.Widget
 {
     public sealed class Slider_J9XGTLavRGIMGgTqGDlmn9 : RangeWidget<Slider_J9XGTLavRGIMGgTqGDlmn9, float>
     {
-        public global::Elementa.Orientation Orientation { get; private set; }
-        public Slider_J9XGTLavRGIMGgTqGDlmn9 SetOrientation(global::Elementa.Orientation orientation) { Orientation = orientation; return this; }
+        public Slider_J9XGTLavRGIMGgTqGDlmn9 SetOrientation(global::Elementa.Orientation orientation) => this;
     }
 }
 
@@ -118,11 +114,10 @@ namespace _VL_Elementa_Widget_RadioGroup_.Elementa.Widget
         int elementCount;
 
         public Spread<string> Labels { get; private set; } = Spread<string>.Empty;
-        public global::Elementa.Orientation Orientation { get; private set; }
 
         public RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetElementCount(int count) { elementCount = count; return this; }
         public RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetLabels(Spread<string> labels) { Labels = labels ?? Spread<string>.Empty; return this; }
-        public RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetOrientation(global::Elementa.Orientation orientation) { Orientation = orientation; return this; }
+        public RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetOrientation(global::Elementa.Orientation orientation) => this;
 
         protected override int Constrain(int value)
         {
@@ -134,14 +129,11 @@ namespace _VL_Elementa_Widget_RadioGroup_.Elementa.Widget
 
 namespace _VL_Elementa_Widget_Dropdown_.Elementa.Widget
 {
-    /// <summary>Its value is the entry it was given or holds; the labels name the entries.</summary>
+    /// <summary>Its value is the entry it was given or holds.</summary>
     public sealed class Dropdown_FYxb6jIhFIkQds4Htg9s7p<T> : ValueWidget<Dropdown_FYxb6jIhFIkQds4Htg9s7p<T>, T>
     {
-        public Spread<T> Entries { get; private set; } = Spread<T>.Empty;
-        public Spread<string> Labels { get; private set; } = Spread<string>.Empty;
-
-        public Dropdown_FYxb6jIhFIkQds4Htg9s7p<T> SetEntries(Spread<T> entries) { Entries = entries ?? Spread<T>.Empty; return this; }
-        public Dropdown_FYxb6jIhFIkQds4Htg9s7p<T> SetLabels(Spread<string> labels) { Labels = labels ?? Spread<string>.Empty; return this; }
+        public Dropdown_FYxb6jIhFIkQds4Htg9s7p<T> SetEntries(Spread<T> entries) => this;
+        public Dropdown_FYxb6jIhFIkQds4Htg9s7p<T> SetLabels(Spread<string> labels) => this;
     }
 }
 
@@ -201,10 +193,9 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget
         public static Panel_C Create(VL.Core.NodeContext Node_Context, string Name_In) => new Panel_C();
 
         public IElementum_I Input { get; private set; }
-        public global::Elementa.AxisConstraint AxisConstraint { get; private set; }
 
         public Panel_C SetInput(IElementum_I input) { Input = input; return this; }
-        public Panel_C SetAxisConstraint(global::Elementa.AxisConstraint axisConstraint) { AxisConstraint = axisConstraint; return this; }
+        public Panel_C SetAxisConstraint(global::Elementa.AxisConstraint axisConstraint) => this;
         public Panel_C Update() => this;
     }
 }
@@ -221,13 +212,11 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
 
     public sealed class RoundRectangle_FQNXXzR0OPWOIkQrnkmgge : Widget<RoundRectangle_FQNXXzR0OPWOIkQrnkmgge>
     {
-        public Vector2 Radius { get; private set; }
-        public RoundRectangle_FQNXXzR0OPWOIkQrnkmgge SetRadius(Vector2 radius) { Radius = radius; return this; }
+        public RoundRectangle_FQNXXzR0OPWOIkQrnkmgge SetRadius(Vector2 radius) => this;
     }
 
     public sealed class Image_DKr3qkRmju4OOtqvvJ1G6o : Widget<Image_DKr3qkRmju4OOtqvvJ1G6o>
     {
-        public IImage Image { get; private set; }
-        public Image_DKr3qkRmju4OOtqvvJ1G6o SetImage(IImage image, SizeMode sizeMode) { Image = image; return this; }
+        public Image_DKr3qkRmju4OOtqvvJ1G6o SetImage(IImage image, SizeMode sizeMode) => this;
     }
 }
