@@ -84,7 +84,6 @@ namespace _VL_Stride_Engine_.Stride
         Texture color, depth;
 
         public ViewportSettings ViewportSettings { get; private set; }
-        public bool BindDepthDuringTransparentStage { get; private set; } = true;
 
         public SceneTexture_RGBu8fwahWlPxApKEZ7jTp Update(SceneInstance scene, Int2 size, Entity camera, Color4 clearColor, bool clear,
             IPostProcessingEffects postEffects, bool ignoreDepth, PixelFormat colorFormat, PixelFormat depthFormat, RenderGroupMask renderGroupMask,
@@ -101,7 +100,7 @@ namespace _VL_Stride_Engine_.Stride
         }
 
         public SceneTexture_RGBu8fwahWlPxApKEZ7jTp SetViewportSettings(ViewportSettings settings) { ViewportSettings = settings; return this; }
-        public SceneTexture_RGBu8fwahWlPxApKEZ7jTp SetBindDepthDuringTransparentStage(bool bind) { BindDepthDuringTransparentStage = bind; return this; }
+        public SceneTexture_RGBu8fwahWlPxApKEZ7jTp SetBindDepthDuringTransparentStage(bool bind) => this;
     }
 
     /// <summary>A window showing a scene; no window is opened here, the window object only holds its title and bounds.</summary>

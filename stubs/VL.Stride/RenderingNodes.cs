@@ -1,5 +1,5 @@
 // Stand-in for the rendering and texture nodes of VL.Stride (_VL_Stride_Rendering_*, _VL_Stride_TextureFX_,
-// _VL_Stride_Assets_Windows_): renderers and materials hold what they are given, texture effects
+// _VL_Stride_Assets_Windows_): renderers draw nothing, materials hold their colour, texture effects
 // give a texture of the size and format they are asked for, with no pixels.
 using System.Collections.Generic;
 using Stride.Core.Mathematics;
@@ -28,29 +28,14 @@ namespace VL.Stride.Textures
 
 namespace _VL_Stride_Rendering_.Stride.Rendering
 {
-    /// <summary>Draws a mesh with an effect and render states; it holds what it is given.</summary>
+    /// <summary>Draws a mesh with an effect and render states; nothing is drawn here.</summary>
     public sealed class MeshRenderer_C : StandInNode<MeshRenderer_C>, IGraphicsRendererBase
     {
-        public IEffect Effect { get; private set; }
-        public BlendStateDescription BlendState { get; private set; }
-        public RasterizerStateDescription RasterizerState { get; private set; }
-        public DepthStencilStateDescription DepthStencilState { get; private set; }
-        public Mesh Mesh { get; private set; }
-        public int InstanceCount { get; private set; }
-        public string Label { get; private set; }
-
-        public MeshRenderer_C SetEffect(IEffect effect) { Effect = effect; return this; }
-        public MeshRenderer_C SetBlendState(BlendStateDescription state) { BlendState = state; return this; }
-        public MeshRenderer_C SetRasterizerState(RasterizerStateDescription state) { RasterizerState = state; return this; }
-        public MeshRenderer_C SetDepthStencilState(DepthStencilStateDescription state) { DepthStencilState = state; return this; }
-
-        public MeshRenderer_C Update(Mesh mesh, int instanceCount, string label)
-        {
-            Mesh = mesh;
-            InstanceCount = instanceCount;
-            Label = label;
-            return this;
-        }
+        public MeshRenderer_C SetEffect(IEffect effect) => this;
+        public MeshRenderer_C SetBlendState(BlendStateDescription state) => this;
+        public MeshRenderer_C SetRasterizerState(RasterizerStateDescription state) => this;
+        public MeshRenderer_C SetDepthStencilState(DepthStencilStateDescription state) => this;
+        public MeshRenderer_C Update(Mesh mesh, int instanceCount, string label) => this;
     }
 }
 
@@ -79,8 +64,7 @@ namespace _VL_Stride_Rendering_ShaderFX_.Stride.Materials
         Color4 color = Color4.White;
         Material material;
 
-        public ColorMaterial_ACO3Uqp9Yc6MtJchUA03i9 SetColor(Color4 color) { this.color = color; return this; }
-        public ColorMaterial_ACO3Uqp9Yc6MtJchUA03i9 SetColor(SetVar<Color4> color) => SetColor(color?.Value ?? Color4.White);
+        public ColorMaterial_ACO3Uqp9Yc6MtJchUA03i9 SetColor(SetVar<Color4> color) { this.color = color?.Value ?? Color4.White; return this; }
 
         public ColorMaterial_ACO3Uqp9Yc6MtJchUA03i9 Update(out Material output)
         {
@@ -131,19 +115,14 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Mixer
         Texture input, input2;
         PixelFormat format;
 
-        public BlendOperator Operator { get; private set; }
-        public float Fader { get; private set; }
-
         public Blend_AFu86hoz4AgPNxFpUGXY6q SetInput(Texture input, SamplerState sampler, Texture input2, SamplerState sampler2, BlendOperator blendOperator)
         {
             this.input = input;
             this.input2 = input2;
-            Operator = blendOperator;
             return this;
         }
 
-        public Blend_AFu86hoz4AgPNxFpUGXY6q SetFader(float fader) { Fader = fader; return this; }
-        public Blend_AFu86hoz4AgPNxFpUGXY6q SetFader(SetVar<float> fader) => SetFader(fader?.Value ?? 0f);
+        public Blend_AFu86hoz4AgPNxFpUGXY6q SetFader(SetVar<float> fader) => this;
         public Blend_AFu86hoz4AgPNxFpUGXY6q SetOutputFormat(PixelFormat format) { this.format = format; return this; }
 
         public Blend_AFu86hoz4AgPNxFpUGXY6q GetOutput(out Texture texture)
