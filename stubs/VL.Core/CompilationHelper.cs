@@ -188,30 +188,14 @@ namespace VL.AppServices.CompilerServices.Intrinsics
 
         public Iterator GetIterator(NodeContext context) => new Iterator(states);
 
-        public sealed class Iterator
+        public sealed class Iterator : LoopIterator
         {
-            readonly Spread<object> previous;
-            readonly List<object> next = new List<object>();
-            int index = -1;
-
-            internal Iterator(Spread<object> previous) { this.previous = previous; }
-
-            /// <summary>Steps to the next iteration; true with its state when one is held from before.</summary>
-            public bool MoveNext<T>(out T state)
-            {
-                index++;
-                if (index < previous.Count && previous[index] is T t) { state = t; next.Add(t); return true; }
-                state = default;
-                return false;
-            }
-
-            public void Add(object state) => next.Add(state);
-            public void Update(object state) { if (next.Count > 0) next[next.Count - 1] = state; else next.Add(state); }
+            internal Iterator(Spread<object> previous) : base(previous) { }
 
             /// <summary>The states of this frame; states of iterations that no longer run are disposed.</summary>
             public ImmutableLifetimeManager Commit()
             {
-                for (int i = next.Count; i < previous.Count; i++) (previous[i] as IDisposable)?.Dispose();
+                DisposeDropped();
                 return new ImmutableLifetimeManager(Spread<object>.Create(next));
             }
         }
