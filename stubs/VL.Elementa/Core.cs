@@ -87,6 +87,18 @@ namespace Elementa
         protected virtual T Constrain(T value) => value;
     }
 
+    /// <summary>The element a value widget hands on: where it lies and the value it shows.</summary>
+    public abstract class ValueElement<TSelf, T> : Widget<TSelf> where TSelf : ValueElement<TSelf, T>, new()
+    {
+        public T Value { get; private set; }
+
+        internal TSelf Of(RectangleF bounds, T value)
+        {
+            Value = value;
+            return SetPositionSize(bounds.TopLeft, new Vector2(bounds.Width, bounds.Height), RectangleAnchor.TopLeft);
+        }
+    }
+
     /// <summary>A value widget whose value stays within its minimum and maximum, once they are set.</summary>
     public abstract class RangeWidget<TSelf, T> : ValueWidget<TSelf, T> where TSelf : RangeWidget<TSelf, T>, new() where T : struct, IComparable<T>
     {

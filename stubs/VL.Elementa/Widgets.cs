@@ -93,17 +93,7 @@ namespace _VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget
         }
     }
 
-    /// <summary>The up-down element: where it lies and the value it shows.</summary>
-    public sealed class IntegerUpDown_Spectral_C : Widget<IntegerUpDown_Spectral_C>
-    {
-        public int Value { get; private set; }
-
-        internal IntegerUpDown_Spectral_C Of(RectangleF bounds, int value)
-        {
-            Value = value;
-            return SetPositionSize(bounds.TopLeft, new Vector2(bounds.Width, bounds.Height), RectangleAnchor.TopLeft);
-        }
-    }
+    public sealed class IntegerUpDown_Spectral_C : ValueElement<IntegerUpDown_Spectral_C, int> { }
 }
 
 namespace _VL_Elementa_Widget_RadioGroup_.Elementa.Widget
@@ -171,17 +161,7 @@ namespace _VL_Elementa_Widget_Vector2D_.Elementa.Widget
         }
     }
 
-    /// <summary>The Vector2D element: where it lies and the value it shows.</summary>
-    public sealed class Vector2D_Spectral_C : Widget<Vector2D_Spectral_C>
-    {
-        public Vector2 Value { get; private set; }
-
-        internal Vector2D_Spectral_C Of(RectangleF bounds, Vector2 value)
-        {
-            Value = value;
-            return SetPositionSize(bounds.TopLeft, new Vector2(bounds.Width, bounds.Height), RectangleAnchor.TopLeft);
-        }
-    }
+    public sealed class Vector2D_Spectral_C : ValueElement<Vector2D_Spectral_C, Vector2> { }
 }
 
 namespace _VL_Elementa_Widget_Panel_.Elementa.Widget
