@@ -13,7 +13,6 @@ namespace VL.Stride.Rendering.Skybox { internal static class Imported { } }
 namespace VL.Stride.Rendering.Geometries { internal static class Imported { } }
 namespace VL.Stride.Rendering.SceneExtensions { internal static class Imported { } }
 namespace VL.Stride.Utils { internal static class Imported { } }
-namespace VL.Stride.Textures { internal static class Imported { } }
 namespace VL.Stride.Content { internal static class Imported { } }
 namespace VL.Stride.ContentProviders { internal static class Imported { } }
 namespace VL.Stride.Video { internal static class Imported { } }
