@@ -224,11 +224,11 @@ namespace _CoreLibBasics_.Primitive.Object
     {
         public static object CreateDefault() => null;
 
-        /// <summary>Casts, throwing when the value is not a T.</summary>
         /// <summary>The text of a value, written the same on every machine (invariant culture); "" for none.</summary>
         public static void ToString(object Input_In, out string Output_Out)
             => Output_Out = Input_In is IFormattable f ? f.ToString(null, CultureInfo.InvariantCulture) : Input_In?.ToString() ?? "";
 
+        /// <summary>Casts, throwing when the value is not a T.</summary>
         public static void HardCast<T>(object Input_In, out T Output_Out) => Output_Out = (T)Input_In;
 
         public static void IsAssigned(object Input_In, out bool Result_Out, out bool Not_Assigned_Out)
