@@ -91,16 +91,18 @@ namespace VL.AppServices
             // A spread is its Item elements, or, as an item of a spread of spreads, its values as text ("0, 0, 0").
             if (IsSpread(type, out var item) && (element.HasElements || string.IsNullOrWhiteSpace(element.Value)))
             {
-                var items = element.Elements().Select(e => FromElement(item, e)).ToArray();
-                var array = Array.CreateInstance(item, items.Length);
-                for (int i = 0; i < items.Length; i++) array.SetValue(items[i], i);
-                return SpreadOf(item, array);
+                return SpreadOf(item, element.Elements().Select(e => FromElement(item, e)).ToArray());
             }
             return FromText(type, element.Value);
         }
 
-        static object SpreadOf(Type item, Array array)
-            => typeof(Spread<>).MakeGenericType(item).GetMethod("Create").Invoke(null, new object[] { array });
+        /// <summary>A spread of the item type holding the items.</summary>
+        public static object SpreadOf(Type item, object[] items)
+        {
+            var array = Array.CreateInstance(item, items.Length);
+            for (int i = 0; i < items.Length; i++) array.SetValue(items[i], i);
+            return typeof(Spread<>).MakeGenericType(item).GetMethod("Create").Invoke(null, new object[] { array });
+        }
 
         public static object FromText(Type type, string text)
         {
@@ -113,10 +115,7 @@ namespace VL.AppServices
                 return Convert.ChangeType(text.Trim(), underlying, CultureInfo.InvariantCulture);
             if (IsSpread(underlying, out var item))
             {
-                var parts = text.Split(',').Select(p => FromText(item, p.Trim())).ToArray();
-                var array = Array.CreateInstance(item, parts.Length);
-                for (int i = 0; i < parts.Length; i++) array.SetValue(parts[i], i);
-                return SpreadOf(item, array);
+                return SpreadOf(item, text.Split(',').Select(p => FromText(item, p.Trim())).ToArray());
             }
             var parse = underlying.GetMethod("Parse", BindingFlags.Public | BindingFlags.Static, new[] { typeof(string) });
             if (parse is not null && parse.ReturnType == underlying) return parse.Invoke(null, new object[] { text });
@@ -150,7 +149,6 @@ namespace VL.AppServices
 namespace VL.Core
 {
     public interface IVLPin { object Value { get; set; } }
-    public interface IVLPin<T> : IVLPin { new T Value { get; set; } }
 
     public interface IVLNode : IVLObject, IDisposable
     {

@@ -57,10 +57,7 @@ namespace _System_Serialization_.System.Serialization
             if (IsSpread(type))
             {
                 var item = type.GetGenericArguments()[0];
-                var items = (element?.Elements("Item") ?? Enumerable.Empty<XElement>()).Select(e => Read(e, item)).ToArray();
-                var array = Array.CreateInstance(item, items.Length);
-                for (int i = 0; i < items.Length; i++) array.SetValue(items[i], i);
-                return type.GetMethod("Create").Invoke(null, new object[] { array });
+                return VL.AppServices.ValueParser.SpreadOf(item, (element?.Elements("Item") ?? Enumerable.Empty<XElement>()).Select(e => Read(e, item)).ToArray());
             }
             if (IsTuple(type))
             {
