@@ -162,6 +162,10 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
             // complete list on the next frame.
             _VL_Collections_.Collections.Spread._Operations_.SetSlice(quadParams, sliceParams, editedSlice, out var paramsWithSlice);
             allParamsDelay = allParamsDelay.SetValue(paramsWithSlice);
+            // The live mixer window is open while the selected screen's LIVE MIXER toggle ([3]) is on.
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice(screenAssignment, 0, 3, out var liveMixerSetting);
+            __p_PDModelChannel = __p_PDModelChannel.Update(out var modelChannel);
+            var liveMixerUI = __p_LiveMixerUI.Update(gradientColors, editModeIndex, liveMixerSetting == 1, quads.Count, valuesToSave, sharedTextures, projectsPath, null, SavedMixerParams, SavedMixerNames, modelChannel, parametersSpread, out var _, out var liveMixerOutputSize, out var _);
             var emptySliceParams = __v_GiU4bbxwkTtQXvRLTA490N;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice(paramsWithSlice, emptySliceParams, editedSlice, out var currentSliceParams);
             // Only the first 15 values of the slice are kept. Everything after them is replaced by
@@ -403,6 +407,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
                     && object.Equals(allParamsDelay, __p_CRG1qL6W7PmLLbUsXfkmvs)
                     && object.Equals(previewUI, __p_POSN9gR76WVMvP2BiZMMdG)
                     && object.Equals(outputEditorUI, __p_TQk6ztGN1JwQFQUPqmEVZY)
+                    && object.Equals(liveMixerUI, __p_LiveMixerUI)
+                    && object.Equals(liveMixerOutputSize, MixerOutputSize)
                     && object.Equals(loopManager, __loop_DfU6YDSK3IKPX4c1rr31HZ)
                     && object.Equals(keyPoseValues, __cp_D5ZsFMfOHtJPfrThLdAgoc)
                     && object.Equals(sequences, __pin_group_Input_In_RtFO0FNpmDJLvrMqkuHE36)
@@ -484,6 +490,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
                     copy.__p_CRG1qL6W7PmLLbUsXfkmvs = allParamsDelay;
                     copy.__p_POSN9gR76WVMvP2BiZMMdG = previewUI;
                     copy.__p_TQk6ztGN1JwQFQUPqmEVZY = outputEditorUI;
+                    copy.__p_LiveMixerUI = liveMixerUI;
+                    copy.MixerOutputSize = liveMixerOutputSize;
                     copy.__loop_DfU6YDSK3IKPX4c1rr31HZ = loopManager;
                     copy.__cp_D5ZsFMfOHtJPfrThLdAgoc = keyPoseValues;
                     copy.__pin_group_Input_In_RtFO0FNpmDJLvrMqkuHE36 = sequences;
@@ -568,6 +576,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
                 this.__p_CRG1qL6W7PmLLbUsXfkmvs = allParamsDelay;
                 this.__p_POSN9gR76WVMvP2BiZMMdG = previewUI;
                 this.__p_TQk6ztGN1JwQFQUPqmEVZY = outputEditorUI;
+                this.__p_LiveMixerUI = liveMixerUI;
+                this.MixerOutputSize = liveMixerOutputSize;
                 this.__loop_DfU6YDSK3IKPX4c1rr31HZ = loopManager;
                 this.__cp_D5ZsFMfOHtJPfrThLdAgoc = keyPoseValues;
                 this.__pin_group_Input_In_RtFO0FNpmDJLvrMqkuHE36 = sequences;

@@ -112,6 +112,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
             __p_CRG1qL6W7PmLLbUsXfkmvs = ControlNodes.FrameDelay_VYPkCl1PIexL9IROxeL6ju<Spread<Spread<float>>>.CreateDefault();
             __p_POSN9gR76WVMvP2BiZMMdG = AppNodes.PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M.CreateDefault();
             __p_TQk6ztGN1JwQFQUPqmEVZY = AppNodes.OutputEditorUI_TETzmKy8znKLgtfYC4V34R.CreateDefault();
+            __p_LiveMixerUI = AppNodes.LiveMixerUI_CIAmboId3lkMUDTNfm3mXQ.CreateDefault();
+            __p_PDModelChannel = _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<AppNodes.Models.PDModel_R>.CreateDefault<AppNodes.__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>();
             // The loop field has no node at start; it is only released in Dispose.
             __loop_DfU6YDSK3IKPX4c1rr31HZ = null;
             // Cached spread starts empty, so the first frame reads an empty value instead of null.
@@ -170,6 +172,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_F9R8DqKIgDvPnaN3UNB5ZZ);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_OsUHOPHKfvwQW3Nz7eTfXy);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_TQk6ztGN1JwQFQUPqmEVZY);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_LiveMixerUI);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_KD3Mj2Dm6ecOlzCCT7ehWS);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_D9FL9kP27syQIP5AZ08Yuh);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_CRG1qL6W7PmLLbUsXfkmvs);
@@ -285,6 +288,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
             __p_CRG1qL6W7PmLLbUsXfkmvs = other.__p_CRG1qL6W7PmLLbUsXfkmvs;
             __p_POSN9gR76WVMvP2BiZMMdG = other.__p_POSN9gR76WVMvP2BiZMMdG;
             __p_TQk6ztGN1JwQFQUPqmEVZY = other.__p_TQk6ztGN1JwQFQUPqmEVZY;
+            __p_LiveMixerUI = other.__p_LiveMixerUI;
+            __p_PDModelChannel = other.__p_PDModelChannel;
             __loop_DfU6YDSK3IKPX4c1rr31HZ = other.__loop_DfU6YDSK3IKPX4c1rr31HZ;
             __cp_D5ZsFMfOHtJPfrThLdAgoc = other.__cp_D5ZsFMfOHtJPfrThLdAgoc;
             // Pin groups are copied alongside the nodes, so the copy holds the same pin group
