@@ -190,7 +190,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             // The updater merges the local values with those arriving on the channel. liveValues
             // is the merged result, and every widget below is driven from it rather than from the
             // local fields. This keeps the panel in sync with changes made elsewhere.
-            channelUpdater = channelUpdater.Update(_1ParaSpread, updaterChannelIndex, ChannelInput_In, mixerValuesOut, Updated, out _PTZTransitionParamNames, out liveValues, out liveNames);
+            // The values are written into the model when the panel changed them (the builder hands back last frame's spread when not).
+            channelUpdater = channelUpdater.Update(_1ParaSpread, updaterChannelIndex, ChannelInput_In, mixerValuesOut, Updated || !ReferenceEquals(mixerValues, this.__pin_group_Input_In_Rf8MHJrCebAOYvys8Bvit5), out _PTZTransitionParamNames, out liveValues, out liveNames);
             
             int takeSlice;
             // The take bang displays slot 0 of the merged values. It is only lit when that slot
