@@ -1,3 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
+using VL.Core;
 using Xunit;
 using _AuRe4MPDMCreatorM1_5_1_.Main.Models;
 
@@ -5,9 +10,11 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
 {
     public class LiveMixerJobsTests
     {
-        static ProgramHarness OpenLiveMixer()
+        static ProgramHarness OpenLiveMixer(params (string Path, object Value)[] model)
         {
             var program = new ProgramHarness().Start();
+            foreach (var (path, value) in model)
+                SetModel(program, path, value);
             program.Frames(2);
             // The output editor's LIVE MIXER toggle opens the window.
             program.Application.__p_TQk6ztGN1JwQFQUPqmEVZY.__p_Bu242LXmhJxLsnAYCIxL5f.SetValue(true, true, false);
@@ -17,6 +24,16 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
         }
 
         static PDModel_R Model(ProgramHarness program) => program.Application.__p_PDModelChannel.Channel.Value;
+
+        // Writes a value at a path of the model, as a project or a MIDI control does.
+        static IVLObject With(IVLObject record, string[] path, int i, object value) =>
+            record.With(new Dictionary<string, object> { [path[i]] = i == path.Length - 1 ? value : With((IVLObject)record.ReadProperty(path[i]), path, i + 1, value) });
+
+        static void SetModel(ProgramHarness program, string path, object value)
+        {
+            var channel = program.Application.__p_PDModelChannel.Channel;
+            channel.Value = (PDModel_R)With(channel.Value, path.Split('.'), 0, value);
+        }
 
         [Fact]
         public void Take_the_transition_time_and_the_PIP_controls_go_into_the_model()
@@ -31,6 +48,25 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             Assert.Equal(1, controls.TransitionTime);
             Assert.Equal(1, controls.FXPIPActive);
             Assert.Equal(25, controls.FXPIPPoseX);
+        }
+    
+        [Fact]
+        public void A_PTZ_button_of_the_panel_goes_into_the_model_and_out_as_a_datagram_to_the_camera_address()
+        {
+            using var camera = new UdpClient(new IPEndPoint(IPAddress.Loopback, 1259));
+            camera.Client.ReceiveTimeout = 2000;
+            // The first camera's address in the model (the setting the panel reads when it opens); the panel's Enabled on.
+            using var program = OpenLiveMixer(("PDLiveMixer.PDIPNames.Address1", "127.0.0.1"));
+            var ptz = program.Application.__p_LiveMixerUI.__p_NlGyc5MKEMEOvFSXzWf0XI;
+            ptz.__p_CRfgxSaCGCfPXo1fyQSDBD.SetValue(true, true, false);
+            program.Frames(3);
+            ptz.__p_Hcklg0M8bxXObfAEhscrO4.SetValue(true, true, false);
+            program.Frames(3);
+
+            Assert.Equal(1, Model(program).PDLiveMixer.PTZControls1.Up);
+            IPEndPoint from = null;
+            // VISCA pan-tilt drive: the model's speeds (none set: the slowest), pan stop (3) and tilt up (1).
+            Assert.Equal(new byte[] { 0x81, 0x01, 0x06, 0x01, 1, 1, 0x03, 0x01, 0xFF }, camera.Receive(ref from));
         }
     }
 }
