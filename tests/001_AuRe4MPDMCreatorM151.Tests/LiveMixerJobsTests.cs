@@ -68,5 +68,26 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             // VISCA pan-tilt drive: the model's speeds (none set: the slowest), pan stop (3) and tilt up (1).
             Assert.Equal(new byte[] { 0x81, 0x01, 0x06, 0x01, 1, 1, 0x03, 0x01, 0xFF }, camera.Receive(ref from));
         }
+    
+        [Fact]
+        public void The_texture_setup_puts_the_output_size_into_the_saved_values_and_publishes_the_MIDI_path_and_the_XBOX_toggle()
+        {
+            using var program = OpenLiveMixer();
+            var setup = program.Application.__p_LiveMixerUI.__p_Jl2L7M9PQUTLIJVCerLsOm;
+            setup.__p_NTU0N59JzHbP1A7ruosYJi.SetValue(1920, true, false);
+            setup.__p_K3qOEzAy9qcNqamz1fwfC8.SetValue(1080, true, false);
+            setup.__p_IZJplWAfsStLBIkxS6QUe7.SetValue("C:\\Midi\\Controller.xml", true, false);
+            setup.__p_N8jQjaP8MCNPsqZLGCSerr.SetValue(true, true, false);
+            program.Frames(4);
+
+            Assert.Equal(new[] { 1920, 1080 }, program.Application.MixerOutputSize);
+            // The project saves the mixer sizes as its fifth item: a default size, then the mixer output size.
+            Assert.Equal(new[] { 1920, 1080 }, program.Application.ValuesToSave.Item5[1]);
+            var context = NodeContext.CurrentRoot.CreateSubContext("test", "midi");
+            _CoreLibBasics_.Control._Operations_.Receive_Global<object>(context, "MidiControlerPath", null, true, out var midiPath, out _);
+            _CoreLibBasics_.Control._Operations_.Receive_Global<object>(context, "XboxActive", null, true, out var xbox, out _);
+            Assert.Equal("C:\\Midi\\Controller.xml", midiPath?.ToString());
+            Assert.Equal(true, xbox);
+        }
     }
 }
