@@ -65,8 +65,10 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
 
             Assert.Equal(1, Model(program).PDLiveMixer.PTZControls1.Up);
             IPEndPoint from = null;
-            // VISCA pan-tilt drive: the model's speeds (none set: the slowest), pan stop (3) and tilt up (1).
-            Assert.Equal(new byte[] { 0x81, 0x01, 0x06, 0x01, 1, 1, 0x03, 0x01, 0xFF }, camera.Receive(ref from));
+            // VISCA pan-tilt drive: the model's speeds (none set: the slowest), pan stop (3) and tilt up (1); other
+            // commands (the panel's preset on opening) may come before it. Receive throws once none is left.
+            var drive = new byte[] { 0x81, 0x01, 0x06, 0x01, 1, 1, 0x03, 0x01, 0xFF };
+            while (!System.Linq.Enumerable.SequenceEqual(camera.Receive(ref from), drive)) { }
         }
     
         [Fact]
