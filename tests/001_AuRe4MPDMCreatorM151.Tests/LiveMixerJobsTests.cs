@@ -36,10 +36,12 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
         }
 
         [Fact]
-        public void Take_the_transition_time_and_the_PIP_controls_go_into_the_model()
+        public void The_mixer_mode_the_transition_time_the_PIP_controls_and_the_control_selector_go_into_the_model()
         {
             using var program = OpenLiveMixer();
             var mixer = program.Application.__p_LiveMixerUI;
+            mixer.__p_OpsaBtKhmnBLjuvUBYcbHl.SetValue(2, true, false);
+            mixer.__p_TQ3BIa8CYxhNbiiyvitraS.SetValue(3, true, false);
             mixer.__p_CxfJTHfzmIMQbySqKrlHWg.SetValue(1f, true, false);
             mixer.__p_ADBGTbCBa7dPdHUk0JXh4y.SetValue(true, true, false);
             mixer.__p_QhViBp3BcNuORv68dPpGWZ.SetValue(0.25f, true, false);
@@ -48,6 +50,10 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             Assert.Equal(1, controls.TransitionTime);
             Assert.Equal(1, controls.FXPIPActive);
             Assert.Equal(25, controls.FXPIPPoseX);
+            Assert.Equal((0, 0, 1, 0, 0), (controls.Blend, controls.Dissolve, controls.Blood, controls.Pixel, controls.Ripple));
+            var selector = Model(program).PDLiveMixer.PDPreviewSelector;
+            Assert.Equal((0, 0, 0, 1), (selector.SelectSource1, selector.SelectSource2, selector.SelectSource3, selector.SelectSource4));
+            Assert.Equal(3, mixer.ControlSelector);
         }
     
         [Fact]

@@ -159,16 +159,14 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             _CoreLibBasics_.Primitive.Float32._Operations_.Frac(pipSizeYScaled, out pipSizeYWhole, out pipSizeYFraction);
             
             // This is a fixed 13-slot layout, and the slice indices read back further down depend
-            // on it. Slot 0 is take and slots 1 to 5 are always 0. Slot 6 is transition, 7 is PIP
+            // on it. Slot 0 is take and slots 1 to 5 are the mixer modes (Blend, Dissolve, Blood,
+            // Pixel, Ripple), 1 for the chosen one. Slot 6 is transition, 7 is PIP
             // active and 8 is alpha. Slots 9 and 10 are the PIP position X and Y, and 11 and 12
             // are the PIP size X and Y. Inserting or reordering a slot shifts every reader.
             VL.Core.Utils.CollectionBuilders.SpreadBuilder<int> mixerValuesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(this.__pin_group_Input_In_Rf8MHJrCebAOYvys8Bvit5, 13);
             mixerValuesBuilder.Add(takeAsInt);
-            mixerValuesBuilder.Add(0);
-            mixerValuesBuilder.Add(0);
-            mixerValuesBuilder.Add(0);
-            mixerValuesBuilder.Add(0);
-            mixerValuesBuilder.Add(0);
+            for (int mode = 0; mode < 5; mode++)
+                mixerValuesBuilder.Add(System.Convert.ToInt32(MixerMode == mode));
             mixerValuesBuilder.Add(transitionWhole);
             mixerValuesBuilder.Add(pipActiveAsInt);
             mixerValuesBuilder.Add(pipAlphaWhole);
@@ -489,6 +487,12 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             selectorGroup = selectorGroup.GetWidget(out selectorWidget);
             int selectedControl;
             selectorGroup = selectorGroup.GetValue(out selectedControl);
+            // The selection goes into the model as one 1 among the sources (MixerSelectIndex), on the
+            // next frame when it changed (Updated).
+            VL.Core.Utils.CollectionBuilders.SpreadBuilder<int> selectIndexBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(MixerSelectIndex, 16);
+            for (int source = 0; source < selectorNames.Count; source++)
+                selectIndexBuilder.Add(System.Convert.ToInt32(selectedControl == source));
+            VL.Lib.Collections.Spread<int> selectIndex = selectIndexBuilder.Commit();
             
             PTZUI_Fy8o4Rhy7MUQHH4UMEWR5g ptzUI = this.__p_NlGyc5MKEMEOvFSXzWf0XI;
             _VL_Elementa_Core_.Elementa.Core.IElementum_I ptzUIOutput;
@@ -985,6 +989,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     || !System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<int>>>.Default.Equals(SavedMixerParams_In, this.SavedMixerParams)
                     || !System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>.Default.Equals(SavedMixerNames_In, this.SavedMixerNames)
                     || !System.Collections.Generic.EqualityComparer<PDChannelPTZ_PtvR7tzIpZBLSFzGdb7fCF>.Default.Equals(ptzChannel, this.__p_A3M4cXQjX5dO3nyWU7jAcm)
+                    || Updated || !ReferenceEquals(selectIndex, MixerSelectIndex)
                     || !System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<int>>.Default.Equals(mixerValues, this.__pin_group_Input_In_Rf8MHJrCebAOYvys8Bvit5)
                     || !System.Collections.Generic.EqualityComparer<PDChannelUpdater_HZqtCIxnFFjOceTM4LjhQA>.Default.Equals(channelUpdater, this.__p_FqyArCmp980LHMbi0c8FFM)
                     || pipPoseXWhole != this.__slot_DqI5LMgzbj0L7ya3d0JxBM
@@ -1225,6 +1230,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     __result__.FxPIPSizeX = pipSizeXResult;
                     __result__.FXPIPSizeY = pipSizeYResult;
                     __result__.FullScreen = fullScreenValue;
+                    __result__.__slot_Nq5tOkLfL5bOr7F0snzKlU = selectIndex;
+                    __result__.__slot_RZUXaOV5RJTOb81uDj6pCf = !ReferenceEquals(selectIndex, MixerSelectIndex);
                 }
                 else
                 {
@@ -1355,6 +1362,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                 this.FxPIPSizeX = pipSizeXResult;
                 this.FXPIPSizeY = pipSizeYResult;
                 this.FullScreen = fullScreenValue;
+                this.__slot_Nq5tOkLfL5bOr7F0snzKlU = selectIndex;
+                this.__slot_RZUXaOV5RJTOb81uDj6pCf = !ReferenceEquals(selectIndex, MixerSelectIndex);
             }
             return __result__;
         }
