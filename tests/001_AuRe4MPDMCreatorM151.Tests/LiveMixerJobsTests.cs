@@ -75,6 +75,12 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             // commands (the panel's preset on opening) may come before it. Receive throws once none is left.
             var drive = new byte[] { 0x81, 0x01, 0x06, 0x01, 1, 1, 0x03, 0x01, 0xFF };
             while (!System.Linq.Enumerable.SequenceEqual(camera.Receive(ref from), drive)) { }
+            // Zoom tele and focus near at the model's speed (none set: 0).
+            ptz.__p_KzuhCblYDpZPoSy9r69AqH.SetValue(true, true, false);
+            ptz.__p_Oca2vUxfh3WLKvlIVNYKzg.SetValue(true, true, false);
+            program.Frames(3);
+            Assert.Equal(new byte[] { 0x81, 0x01, 0x04, 0x07, 0x20, 0xFF }, camera.Receive(ref from));
+            Assert.Equal(new byte[] { 0x81, 0x01, 0x04, 0x08, 0x30, 0xFF }, camera.Receive(ref from));
         }
     
         [Fact]
@@ -96,6 +102,25 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             _CoreLibBasics_.Control._Operations_.Receive_Global<object>(context, "XboxActive", null, true, out var xbox, out _);
             Assert.Equal("C:\\Midi\\Controller.xml", midiPath?.ToString());
             Assert.Equal(true, xbox);
+        }
+    
+        [Fact]
+        public void A_preset_shows_its_name_from_the_model_and_a_click_selects_it_in_the_model_and_recalls_it_on_the_camera()
+        {
+            using var camera = new UdpClient(new IPEndPoint(IPAddress.Loopback, 1259));
+            camera.Client.ReceiveTimeout = 2000;
+            using var program = OpenLiveMixer(("PDLiveMixer.PDIPNames.Address1", "127.0.0.1"), ("PDLiveMixer.PDPresetName1.PresetName2", "Stage"));
+            var ptz = program.Application.__p_LiveMixerUI.__p_NlGyc5MKEMEOvFSXzWf0XI;
+            ptz.__p_CRfgxSaCGCfPXo1fyQSDBD.SetValue(true, true, false);
+            program.Frames(3);
+            Assert.Equal("Stage", ptz.__p_DRvPzIJ3ofLPHiL4RTYvIu.Labels[1]);
+
+            ptz.__p_DRvPzIJ3ofLPHiL4RTYvIu.SetValue(4, true, false);
+            program.Frames(4);
+            Assert.Equal(1, Model(program).PDLiveMixer.PTZSelector1.SelectPreset5);
+            IPEndPoint from = null;
+            var recall = new byte[] { 0x81, 0x01, 0x04, 0x3F, 0x02, 4, 0xFF };
+            while (!System.Linq.Enumerable.SequenceEqual(camera.Receive(ref from), recall)) { }
         }
     }
 }
