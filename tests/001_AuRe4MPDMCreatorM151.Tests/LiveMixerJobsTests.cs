@@ -84,7 +84,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
         }
     
         [Fact]
-        public void The_texture_setup_puts_the_output_size_into_the_saved_values_and_publishes_the_MIDI_path_and_the_XBOX_toggle()
+        public void The_texture_setup_puts_the_output_size_into_the_saved_values_and_publishes_its_lists_the_MIDI_path_and_the_XBOX_toggle()
         {
             using var program = OpenLiveMixer();
             var setup = program.Application.__p_LiveMixerUI.__p_Jl2L7M9PQUTLIJVCerLsOm;
@@ -102,6 +102,11 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             _CoreLibBasics_.Control._Operations_.Receive_Global<object>(context, "XboxActive", null, true, out var xbox, out _);
             Assert.Equal("C:\\Midi\\Controller.xml", midiPath?.ToString());
             Assert.Equal(true, xbox);
+            // The mixer's source list (the program's groups, then the project's inputs) and the selected source.
+            _CoreLibBasics_.Control._Operations_.Receive_Global<VL.Lib.Collections.Spread<string>>(context, "TexturesFinalNames", null, true, out var sources, out _);
+            _CoreLibBasics_.Control._Operations_.Receive_Global<object>(context, "TextureCreatortext", null, true, out var selected, out _);
+            Assert.Equal(new[] { "PGM", "PREV", "CTRL", "GRID1" }, System.Linq.Enumerable.Take(sources, 4));
+            Assert.Equal("GRID1", selected);
         }
     
         [Fact]
