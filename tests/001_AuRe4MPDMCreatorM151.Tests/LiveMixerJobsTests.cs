@@ -127,5 +127,16 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             var recall = new byte[] { 0x81, 0x01, 0x04, 0x3F, 0x02, 4, 0xFF };
             while (!System.Linq.Enumerable.SequenceEqual(camera.Receive(ref from), recall)) { }
         }
+    
+        [Fact]
+        public void The_output_size_saved_with_a_project_comes_back_into_the_texture_setup_when_it_loads()
+        {
+            using var program = new ProgramHarness();
+            var folder = System.IO.Path.Combine(program.Home, "Documents", "WelmeRix", "PD");
+            System.IO.Directory.CreateDirectory(folder);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "Default.xml"), "<Object><Item5><Item /><Item><Item>1280</Item><Item>720</Item></Item></Item5></Object>");
+            program.Start().Frames(180);
+            Assert.Equal(new[] { 1280, 720 }, program.Application.MixerOutputSize);
+        }
     }
 }
