@@ -10,11 +10,9 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
 {
     public class LiveMixerJobsTests
     {
-        static ProgramHarness OpenLiveMixer(params (string Path, object Value)[] model)
+        static ProgramHarness OpenLiveMixer()
         {
             var program = new ProgramHarness().Start();
-            foreach (var (path, value) in model)
-                SetModel(program, path, value);
             program.Frames(2);
             // The output editor's LIVE MIXER toggle opens the window.
             program.Application.__p_TQk6ztGN1JwQFQUPqmEVZY.__p_Bu242LXmhJxLsnAYCIxL5f.SetValue(true, true, false);
@@ -23,7 +21,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             return program;
         }
 
-        static PDModel_R Model(ProgramHarness program) => program.Application.__p_PDModelChannel.Channel.Value;
+        static PDModel_R Model(ProgramHarness program) => program.Application.Model.Value;
 
         // Writes a value at a path of the model, as a project or a MIDI control does.
         static IVLObject With(IVLObject record, string[] path, int i, object value) =>
@@ -31,7 +29,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
 
         static void SetModel(ProgramHarness program, string path, object value)
         {
-            var channel = program.Application.__p_PDModelChannel.Channel;
+            var channel = program.Application.Model;
             channel.Value = (PDModel_R)With(channel.Value, path.Split('.'), 0, value);
         }
 
@@ -61,11 +59,13 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
         {
             using var camera = new UdpClient(new IPEndPoint(IPAddress.Loopback, 1259));
             camera.Client.ReceiveTimeout = 2000;
-            // The first camera's address in the model (the setting the panel reads when it opens); the panel's Enabled on.
-            using var program = OpenLiveMixer(("PDLiveMixer.PDIPNames.Address1", "127.0.0.1"));
+            using var program = OpenLiveMixer();
             var ptz = program.Application.__p_LiveMixerUI.__p_NlGyc5MKEMEOvFSXzWf0XI;
+            // The first camera's address typed into the panel goes into the model, where the sender takes it from.
+            ptz.__p_HuxojsHk31DO7VGBln9Nuq.SetValue("127.0.0.1", true, false);
             ptz.__p_CRfgxSaCGCfPXo1fyQSDBD.SetValue(true, true, false);
             program.Frames(3);
+            Assert.Equal("127.0.0.1", Model(program).PDLiveMixer.PDIPNames.Address1);
             ptz.__p_Hcklg0M8bxXObfAEhscrO4.SetValue(true, true, false);
             program.Frames(3);
 
@@ -114,8 +114,10 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
         {
             using var camera = new UdpClient(new IPEndPoint(IPAddress.Loopback, 1259));
             camera.Client.ReceiveTimeout = 2000;
-            using var program = OpenLiveMixer(("PDLiveMixer.PDIPNames.Address1", "127.0.0.1"), ("PDLiveMixer.PDPresetName1.PresetName2", "Stage"));
+            using var program = OpenLiveMixer();
+            SetModel(program, "PDLiveMixer.PDPresetName1.PresetName2", "Stage");
             var ptz = program.Application.__p_LiveMixerUI.__p_NlGyc5MKEMEOvFSXzWf0XI;
+            ptz.__p_HuxojsHk31DO7VGBln9Nuq.SetValue("127.0.0.1", true, false);
             ptz.__p_CRfgxSaCGCfPXo1fyQSDBD.SetValue(true, true, false);
             program.Frames(3);
             Assert.Equal("Stage", ptz.__p_DRvPzIJ3ofLPHiL4RTYvIu.Labels[1]);

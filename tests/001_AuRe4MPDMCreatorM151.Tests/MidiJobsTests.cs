@@ -148,8 +148,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             using var program = new ProgramHarness().Start();
             var port = new MidiOut(new MidiOutputDevice(Device));
             var file = WriteMidiFile(program.Home, Row("Controller", Device, "3", "Absolute", "PDMixerControls", "TransitionTime"));
-            var send = _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(program.Host.NodeContext);
-            send.Update(file, TextureSetup_JdA1DSuvObjMZDeEKNAscU.__slot_V4td6vwJtkHMGFPZcZMHJM, out _);
+            // The controller file chosen in the live mixer's texture setup.
+            program.Application.__p_LiveMixerUI.__p_Jl2L7M9PQUTLIJVCerLsOm.__p_IZJplWAfsStLBIkxS6QUe7.SetValue(file, true, false);
             program.Frames(150);
             port.Send(new ChannelMessage(ChannelCommand.Controller, 0, 3, 127));
             program.Frames(1);

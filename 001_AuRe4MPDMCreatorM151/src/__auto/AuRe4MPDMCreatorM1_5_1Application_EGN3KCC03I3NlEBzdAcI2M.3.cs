@@ -162,10 +162,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
             // complete list on the next frame.
             _VL_Collections_.Collections.Spread._Operations_.SetSlice(quadParams, sliceParams, editedSlice, out var paramsWithSlice);
             allParamsDelay = allParamsDelay.SetValue(paramsWithSlice);
-            // The live mixer window is open while the selected screen's LIVE MIXER toggle ([3]) is on.
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice(screenAssignment, 0, 3, out var liveMixerSetting);
-            __p_PDModelChannel = __p_PDModelChannel.Update(out var modelChannel);
-            var liveMixerUI = __p_LiveMixerUI.Update(gradientColors, editModeIndex, liveMixerSetting == 1, quads.Count, valuesToSave, sharedTextures, projectsPath, null, SavedMixerParams, SavedMixerNames, modelChannel, parametersSpread, out var _, out var liveMixerOutputSize, out var _);
             var emptySliceParams = __v_GiU4bbxwkTtQXvRLTA490N;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice(paramsWithSlice, emptySliceParams, editedSlice, out var currentSliceParams);
             // Only the first 15 values of the slice are kept. Everything after them is replaced by
@@ -291,6 +287,9 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
             var gameControllerManager = __p_BtVr7vcH9WZMy2PSicrXbO;
             if (xboxActive)
                 gameControllerManager = gameControllerManager.Update(out var _, out var _, out var _, out var _, out var _, out var _);
+            // The live mixer window is open while the selected screen's LIVE MIXER toggle ([3]) is on.
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice(screenAssignment, 0, 3, out var liveMixerSetting);
+            var liveMixerUI = __p_LiveMixerUI.Update(gradientColors, editModeIndex, liveMixerSetting == 1, quads.Count, valuesToSave, sharedTextures, projectsPath, null, SavedMixerParams, SavedMixerNames, model, parametersSpread, out var _, out var liveMixerOutputSize, out var _);
             var nameChanged = __p_OsUHOPHKfvwQW3Nz7eTfXy;
             nameChanged = nameChanged.Update(newProjectName, out var nameHasChanged, out var _);
             if (nameHasChanged)

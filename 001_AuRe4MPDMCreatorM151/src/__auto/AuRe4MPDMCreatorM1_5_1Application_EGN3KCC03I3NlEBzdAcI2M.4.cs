@@ -260,7 +260,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
             this.__p_KD3Mj2Dm6ecOlzCCT7ehWS = delay_bool_4;
             this.__p_TQk6ztGN1JwQFQUPqmEVZY = outputEditorUI;
             this.__p_LiveMixerUI = _AuRe4MPDMCreatorM1_5_1_.Main.LiveMixerUI_CIAmboId3lkMUDTNfm3mXQ.Create(nodeContext.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "LiveMixerUI"));
-            this.__p_PDModelChannel = _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<_AuRe4MPDMCreatorM1_5_1_.Main.Models.PDModel_R>.Create<_AuRe4MPDMCreatorM1_5_1_.Main.__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(nodeContext.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "PDModelChannel"), _AuRe4MPDMCreatorM1_5_1_.Main.Models.PDModel_R.CreateDefault());
             this.__p_OsUHOPHKfvwQW3Nz7eTfXy = chg_string_2;
             this.__p_F9R8DqKIgDvPnaN3UNB5ZZ = screensRenderers;
             this.__p_L0SBCYwFEqzOksbuUVhyhx = delay_bool_5;

@@ -113,7 +113,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
             __p_POSN9gR76WVMvP2BiZMMdG = AppNodes.PreviewUI_Rp2L4dXqcLoMXoSnnPeC8M.CreateDefault();
             __p_TQk6ztGN1JwQFQUPqmEVZY = AppNodes.OutputEditorUI_TETzmKy8znKLgtfYC4V34R.CreateDefault();
             __p_LiveMixerUI = AppNodes.LiveMixerUI_CIAmboId3lkMUDTNfm3mXQ.CreateDefault();
-            __p_PDModelChannel = _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<AppNodes.Models.PDModel_R>.CreateDefault<AppNodes.__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>();
             // The loop field has no node at start; it is only released in Dispose.
             __loop_DfU6YDSK3IKPX4c1rr31HZ = null;
             // Cached spread starts empty, so the first frame reads an empty value instead of null.
@@ -293,7 +292,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
             __p_POSN9gR76WVMvP2BiZMMdG = other.__p_POSN9gR76WVMvP2BiZMMdG;
             __p_TQk6ztGN1JwQFQUPqmEVZY = other.__p_TQk6ztGN1JwQFQUPqmEVZY;
             __p_LiveMixerUI = other.__p_LiveMixerUI;
-            __p_PDModelChannel = other.__p_PDModelChannel;
             __loop_DfU6YDSK3IKPX4c1rr31HZ = other.__loop_DfU6YDSK3IKPX4c1rr31HZ;
             __cp_D5ZsFMfOHtJPfrThLdAgoc = other.__cp_D5ZsFMfOHtJPfrThLdAgoc;
             // Pin groups are copied alongside the nodes, so the copy holds the same pin group
