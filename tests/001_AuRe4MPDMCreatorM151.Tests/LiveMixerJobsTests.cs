@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
@@ -53,7 +52,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             Assert.Equal((0, 0, 0, 1), (selector.SelectSource1, selector.SelectSource2, selector.SelectSource3, selector.SelectSource4));
             Assert.Equal(3, mixer.ControlSelector);
         }
-    
+
         [Fact]
         public void A_PTZ_button_of_the_panel_goes_into_the_model_and_out_as_a_datagram_to_the_camera_address()
         {
@@ -82,7 +81,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             Assert.Equal(new byte[] { 0x81, 0x01, 0x04, 0x07, 0x20, 0xFF }, camera.Receive(ref from));
             Assert.Equal(new byte[] { 0x81, 0x01, 0x04, 0x08, 0x30, 0xFF }, camera.Receive(ref from));
         }
-    
+
         [Fact]
         public void The_texture_setup_puts_the_output_size_into_the_saved_values_and_publishes_its_lists_the_MIDI_path_and_the_XBOX_toggle()
         {
@@ -108,7 +107,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             Assert.Equal(new[] { "PGM", "PREV", "CTRL", "GRID1" }, System.Linq.Enumerable.Take(sources, 4));
             Assert.Equal("GRID1", selected);
         }
-    
+
         [Fact]
         public void A_preset_shows_its_name_from_the_model_and_a_click_selects_it_in_the_model_and_recalls_it_on_the_camera()
         {
@@ -129,7 +128,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             var recall = new byte[] { 0x81, 0x01, 0x04, 0x3F, 0x02, 4, 0xFF };
             while (!System.Linq.Enumerable.SequenceEqual(camera.Receive(ref from), recall)) { }
         }
-    
+
         [Fact]
         public void The_output_size_saved_with_a_project_comes_back_into_the_texture_setup_when_it_loads()
         {
