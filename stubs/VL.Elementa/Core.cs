@@ -58,12 +58,8 @@ namespace Elementa
     }
 
     /// <summary>A widget with a value: its value out is the default, then the value it was given whenever that changes
-<<<<<<< HEAD
-    /// or set is true, or the default again on reset. A value set (like a click) is no change of the value given.</summary>
-=======
     /// or set is true, or the default again on reset. A value set (as a user's input would be) is not taken as a change
     /// of the value given, so it holds until that changes.</summary>
->>>>>>> main
     public abstract class ValueWidget<TSelf, T> : Widget<TSelf> where TSelf : ValueWidget<TSelf, T>, new()
     {
         T value, given, @default;
