@@ -16,7 +16,7 @@ namespace _CoreLibBasics_.IO
         public static void ToPath(string Input_In, out VL.Lib.IO.Path Output_Out) => Output_Out = new VL.Lib.IO.Path(Input_In);
 
         public static void SystemFolder(SpecialFolder Folder_In, out VL.Lib.IO.Path Output_Out)
-            => Output_Out = new VL.Lib.IO.Path(Environment.GetFolderPath((Environment.SpecialFolder)Folder_In));
+            => Output_Out = new VL.Lib.IO.Path(Environment.GetFolderPath((Environment.SpecialFolder)Folder_In, Environment.SpecialFolderOption.DoNotVerify));
     }
 }
 

@@ -58,7 +58,8 @@ namespace Elementa
     }
 
     /// <summary>A widget with a value: its value out is the default, then the value it was given whenever that changes
-    /// or set is true, or the default again on reset.</summary>
+    /// or set is true, or the default again on reset. A value set (as a user's input would be) is not taken as a change
+    /// of the value given, so it holds until that changes.</summary>
     public abstract class ValueWidget<TSelf, T> : Widget<TSelf> where TSelf : ValueWidget<TSelf, T>, new()
     {
         T value, given, @default;
@@ -70,6 +71,7 @@ namespace Elementa
         {
             if (reset) Value = @default;
             else if (set || !hasGiven || !EqualityComparer<T>.Default.Equals(value, given)) Value = value;
+            if (set && hasGiven) return Self;
             given = value;
             hasGiven = true;
             return Self;

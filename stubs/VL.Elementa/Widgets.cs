@@ -21,7 +21,7 @@ namespace _VL_Elementa_Widget_Toggle_.Elementa.Widget
 
 namespace _VL_Elementa_Widget_Bang_.Elementa.Widget
 {
-    /// <summary>A bang is true for the update in which it is set: its value turning true, or set with a true value.</summary>
+    /// <summary>A bang is true for the update in which it is set (its value turning true, or set with a true value), read once.</summary>
     public sealed class Bang_Aofqdqkh6ZUNoryskg2z2G : Widget<Bang_Aofqdqkh6ZUNoryskg2z2G>
     {
         bool given, banged;
@@ -37,7 +37,7 @@ namespace _VL_Elementa_Widget_Bang_.Elementa.Widget
             return this;
         }
 
-        public Bang_Aofqdqkh6ZUNoryskg2z2G GetValue(out bool value) { value = banged; return this; }
+        public Bang_Aofqdqkh6ZUNoryskg2z2G GetValue(out bool value) { value = banged; banged = false; return this; }
     }
 }
 

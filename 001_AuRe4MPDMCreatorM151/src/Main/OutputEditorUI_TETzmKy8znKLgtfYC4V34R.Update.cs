@@ -256,8 +256,9 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             sliceDropdown = sliceDropdown.SetEntries(sliceEntries);
             sliceDropdown = sliceDropdown.SetLabels(sliceLabels);
             // The dropdown follows the slice the quad creator hands in, for example the slice a +
-            // has just added.
-            sliceDropdown = sliceDropdown.SetValue(SelectedSlice_In, false, false);
+            // has just added: it hands in its slice count, so the last slice is one less.
+            _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus(SelectedSlice_In, 1, out int lastSlice);
+            sliceDropdown = sliceDropdown.SetValue(lastSlice, false, false);
             sliceDropdown = sliceDropdown.SetExternalComponents(sliceDropdownComponents);
             sliceDropdown = sliceDropdown.GetValue(out int selectedSlice);
             sliceDropdown = sliceDropdown.GetWidget(out ElementumI sliceDropdownElement);

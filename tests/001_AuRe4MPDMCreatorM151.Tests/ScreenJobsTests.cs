@@ -1,0 +1,106 @@
+using System.IO;
+using System.Linq;
+using VL.Lib.Collections;
+using Xunit;
+using _AuRe4MPDMCreatorM1_5_1_.Main;
+
+namespace _AuRe4MPDMCreatorM1_5_1_.Tests
+{
+    /// <summary>The output editor's jobs, driven through its widgets as the Application runs them.</summary>
+    public class ScreenJobsTests
+    {
+        // Past the start's project load, which sets the screens and slices once.
+        static ProgramHarness Started()
+        {
+            var program = new ProgramHarness().Start();
+            program.Frames(200);
+            return program;
+        }
+
+        static OutputEditorUI_TETzmKy8znKLgtfYC4V34R Editor(ProgramHarness program) => program.Application.__p_TQk6ztGN1JwQFQUPqmEVZY;
+
+        static void Press(_VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G bang, ProgramHarness program)
+        {
+            bang.SetValue(true, true, false);
+            program.Frames(3);
+        }
+
+        // The selected screen's rows; the index wraps, as the program's GetSlice does (no screen picked yet is -1, the last).
+        static Spread<Spread<float>> Rows(ProgramHarness program)
+        {
+            var all = program.Application.finalParameters;
+            return all[(program.Application.SelecteScreen % all.Count + all.Count) % all.Count];
+        }
+
+        [Fact]
+        public void Screens_are_added_and_removed_with_the_editors_plus_and_minus()
+        {
+            using var program = Started();
+            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
+            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
+            Assert.Equal(2, program.Application.SreenCount);
+            Assert.Equal(new[] { 0, 0, 0 }, program.Application.FinalScreens[1]);
+
+            Press(Editor(program).__p_G822V8wff50NZoFY581hiT, program);
+            Assert.Equal(1, program.Application.SreenCount);
+            Assert.Single(program.Application.FinalScreens);
+        }
+
+        [Fact]
+        public void Slices_are_added_and_removed_on_the_selected_screen_and_the_new_one_is_selected()
+        {
+            using var program = Started();
+            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
+            Press(Editor(program).__p_TjwwJL4yZU0MBx2I6iCm8o, program);
+            Press(Editor(program).__p_TjwwJL4yZU0MBx2I6iCm8o, program);
+            Assert.Equal(2, Rows(program).Count);
+            Assert.Equal(1, program.Application.SelectedSlice);
+
+            Press(Editor(program).__p_PaJBZk63yBhM7EEPT6kNtu, program);
+            Assert.Single(Rows(program));
+            Assert.Equal(0, program.Application.SelectedSlice);
+        }
+
+        [Fact]
+        public void The_screen_dropdown_selects_the_screen_and_the_output_dropdown_and_toggles_set_its_display()
+        {
+            using var program = Started();
+            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
+            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
+            Editor(program).__p_FaiMFIYmjuJLAZSxRtb4Bm.SetValue(1, true, false);
+            program.Frames(3);
+            Assert.Equal(0, program.Application.SelecteScreen);
+
+            Editor(program).__p_GM1NReBMIOYP05Kqhp0fHo.SetValue(1, true, false);
+            Editor(program).__p_EhWe2HPNlvlPcWvitL5OF9.SetValue(true, true, false);
+            program.Frames(3);
+            Assert.Equal(new[] { 1, 1, 0, 0 }, program.Application.ModifiedSceens[0]);
+        }
+
+        [Fact]
+        public void The_slice_panel_writes_shape_crop_soft_edges_rotation_alpha_blur_additive_and_on_into_the_slices_row()
+        {
+            using var program = Started();
+            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
+            Press(Editor(program).__p_TjwwJL4yZU0MBx2I6iCm8o, program);
+            program.Frames(60);
+            var panel = Editor(program).__p_AAqYUYZms6kOcOtlTBTNxP;
+            panel.__p_GJuqJyplX3uLmjQm8xEuec.SetValue(5, true, false);
+            panel.__p_RIvsXnPKw1sO3OpFY4ZMUk.SetValue(new Stride.Core.Mathematics.Vector2(0.25f, 0.5f), true, false);
+            panel.__p_FDTeua0VB3dMNOLFZdCms7.SetValue(0.75f, true, false);
+            panel.__p_U9so6Oav8F9MKhfdTzsDuj.SetValue(0.5f, true, false);
+            panel.__p_Ak2RIixbld7OoQJ9HqIBpe.SetValue(0.1f, true, false);
+            panel.__p_BgOtKiHi1mmPFMEGGZrehA.SetValue(0.125f, true, false);
+            panel.__p_AtSQkS3yPSRNTL7SEFlAyH.SetValue(32, true, false);
+            panel.__p_Hdh6vNlorSKO8ZDCOH0fHz.SetValue(true, true, false);
+            panel.__p_MPlr41g0dfVPfiOE6pTTZt.SetValue(true, true, false);
+            panel.__p_SYD0cH0EjnQMvM7l16xG5R.SetValue(0.5f, true, false);
+            panel.__p_Gk58tHlykfROU15Pn2TV6l.SetValue(0.25f, true, false);
+            program.Frames(3);
+
+            var row = Rows(program)[0];
+            Assert.Equal(new[] { 5f, 0.25f, 0.5f, 0.75f, 0.5f, 0.1f, 0.125f, 32f, 1f }, new[] { row[0], row[2], row[3], row[4], row[5], row[6], row[7], row[8], row[9] });
+            Assert.Equal(new[] { 1f, 0.5f, 0.25f }, new[] { row[12], row[13], row[14] });
+        }
+    }
+}
