@@ -102,5 +102,49 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             Assert.Equal(new[] { 5f, 0.25f, 0.5f, 0.75f, 0.5f, 0.1f, 0.125f, 32f, 1f }, new[] { row[0], row[2], row[3], row[4], row[5], row[6], row[7], row[8], row[9] });
             Assert.Equal(new[] { 1f, 0.5f, 0.25f }, new[] { row[12], row[13], row[14] });
         }
+    
+        [Fact]
+        public void Slice_edits_reach_the_project_file_on_save_and_come_back_when_it_is_loaded()
+        {
+            string file, text;
+            using (var program = Started())
+            {
+                Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
+                Press(Editor(program).__p_TjwwJL4yZU0MBx2I6iCm8o, program);
+                program.Frames(60);
+                Editor(program).__p_AAqYUYZms6kOcOtlTBTNxP.__p_SYD0cH0EjnQMvM7l16xG5R.SetValue(0.5f, true, false);
+                program.Frames(3);
+                Press(program.Application.__p_FWBPgTwIoDSO5RuvwTCQxb.__p_SmSk1Mxqs2BN7ZW98dLai0, program);
+                program.Frames(60);
+                file = Directory.GetFiles(program.Home, "Default.xml", SearchOption.AllDirectories).Single();
+                text = File.ReadAllText(file);
+                file = Path.GetRelativePath(program.Home, file);
+            }
+            Assert.Contains("<Item>0.5</Item>", text);
+
+            using var reopened = new ProgramHarness();
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(reopened.Home, file)));
+            File.WriteAllText(Path.Combine(reopened.Home, file), text);
+            reopened.Start().Frames(200);
+            Assert.Equal(0.5f, Rows(reopened)[0][13]);
+        }
+    
+        [Fact]
+        public void Each_texture_source_kind_picked_in_the_slice_panel_is_saved_as_a_source_its_grid_reads_back()
+        {
+            using var program = Started();
+            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
+            Press(Editor(program).__p_TjwwJL4yZU0MBx2I6iCm8o, program);
+            program.Frames(60);
+            var selector = radiogroupselector_JNm8NRNFfUrLup8tsNakac.Create(VL.Core.NodeContext.CurrentRoot);
+            // 0 internal, 1 external (Spout), 2 to 4 the shared-texture groups
+            for (int kind = 0; kind < 5; kind++)
+            {
+                Editor(program).__p_AAqYUYZms6kOcOtlTBTNxP.__p_FKQAwIIczP6Ou5I06LtT5y.SetValue(kind, true, false);
+                program.Frames(3);
+                selector.Update((int)Rows(program)[0][1], out int grid, out _, out _, out _, out _, out _);
+                Assert.Equal(kind, grid);
+            }
+        }
     }
 }
