@@ -88,7 +88,8 @@ namespace VL.AppServices
 
         static object FromElement(Type type, XElement element)
         {
-            if (IsSpread(type, out var item))
+            // A spread saved as text ("0, 0, 0") is read as text.
+            if (IsSpread(type, out var item) && element.HasElements)
             {
                 var items = element.Elements().Select(e => FromElement(item, e)).ToArray();
                 var array = Array.CreateInstance(item, items.Length);

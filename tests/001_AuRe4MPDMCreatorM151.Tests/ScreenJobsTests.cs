@@ -146,5 +146,75 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
                 Assert.Equal(kind, grid);
             }
         }
+    
+        [Fact]
+        public void The_mesh_columns_and_rows_lay_out_key_points_that_are_saved_after_the_fifteen_settings()
+        {
+            using var program = Started();
+            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
+            Press(Editor(program).__p_TjwwJL4yZU0MBx2I6iCm8o, program);
+            program.Frames(60);
+            Editor(program).__p_AAqYUYZms6kOcOtlTBTNxP.__p_KLGHyfqZmLONugAyyxjt7a.SetValue(3, true, false);
+            Editor(program).__p_AAqYUYZms6kOcOtlTBTNxP.__p_SX6hPzi4zA8LPQKKMXbPMw.SetValue(2, true, false);
+            program.Frames(60);
+
+            var row = Rows(program)[0];
+            Assert.Equal(new[] { 3f, 2f }, new[] { row[10], row[11] });
+            // x, y, z of each key: 3 columns from -1 to 1, 2 rows at -1 and 1
+            Assert.Equal(new[] { -1f, -1, 0, 0, -1, 0, 1, -1, 0, -1, 1, 0, 0, 1, 0, 1, 1, 0 }, row.Skip(15));
+
+            Press(program.Application.__p_FWBPgTwIoDSO5RuvwTCQxb.__p_SmSk1Mxqs2BN7ZW98dLai0, program);
+            program.Frames(60);
+            var saved = System.Xml.Linq.XDocument.Load(Directory.GetFiles(program.Home, "Default.xml", SearchOption.AllDirectories).Single());
+            var savedRow = saved.Root.Element("Item3").Elements().Last().Elements().Single().Elements().Select(e => float.Parse(e.Value, System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal(row, savedRow);
+        }
+
+        [Fact]
+        public void The_preview_scene_holds_an_outline_for_each_slice_of_the_selected_screen()
+        {
+            using var program = Started();
+            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
+            Press(Editor(program).__p_TjwwJL4yZU0MBx2I6iCm8o, program);
+            Press(Editor(program).__p_TjwwJL4yZU0MBx2I6iCm8o, program);
+            program.Frames(60);
+            // previewGroup, keyboard, CameraInteract's group, ambient light, labels
+            var interaction = program.Application.PreviewRootOut.RootScene.Entities[2];
+            var outlines = interaction.Children.SelectMany(c => c.Children).Where(c => c.Name == "Line");
+            Assert.Equal(2, outlines.Count());
+        }
+
+        [Fact]
+        public void The_screens_renderer_gives_each_saved_screen_a_scene_with_its_slices_and_the_edited_screen_the_preview()
+        {
+            string file, text;
+            using (var program = Started())
+            {
+                Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
+                Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
+                Editor(program).__p_FaiMFIYmjuJLAZSxRtb4Bm.SetValue(1, true, false);
+                program.Frames(60);
+                Press(Editor(program).__p_TjwwJL4yZU0MBx2I6iCm8o, program);
+                Press(Editor(program).__p_TjwwJL4yZU0MBx2I6iCm8o, program);
+                program.Frames(60);
+                Press(program.Application.__p_FWBPgTwIoDSO5RuvwTCQxb.__p_SmSk1Mxqs2BN7ZW98dLai0, program);
+                program.Frames(60);
+                file = Directory.GetFiles(program.Home, "Default.xml", SearchOption.AllDirectories).Single();
+                text = File.ReadAllText(file);
+                file = Path.GetRelativePath(program.Home, file);
+            }
+            using var reopened = new ProgramHarness();
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(reopened.Home, file)));
+            File.WriteAllText(Path.Combine(reopened.Home, file), text);
+            reopened.Start().Frames(200);
+            var renderers = reopened.Application.__p_F9R8DqKIgDvPnaN3UNB5ZZ;
+            Assert.Equal(new[] { 2, 0 }, renderers.Scenes.Select(scene => scene.RootScene.Entities.Count));
+
+            Editor(reopened).__p_FaiMFIYmjuJLAZSxRtb4Bm.SetValue(1, true, false);
+            reopened.Application.__p_FWBPgTwIoDSO5RuvwTCQxb.__p_OJt9HwRKTxfOe6Ur1PDxn3.SetValue(true, true, false);
+            reopened.Frames(3);
+            Assert.Same(reopened.Application.PreviewRootOut, renderers.Scenes[0]);
+            Assert.NotSame(reopened.Application.PreviewRootOut, renderers.Scenes[1]);
+        }
     }
 }
