@@ -1,6 +1,7 @@
 // Stand-in for the scene nodes of VL.Stride (_VL_Stride_Engine_, _VL_Stride_Windows_): each node makes one
 // entity and fills it every frame with what it is given; the scene texture and the window make
 // textures and a window that hold their description only.
+using System.Collections.Generic;
 using System.Linq;
 using Stride.Core.Mathematics;
 using Stride.Engine;
@@ -154,11 +155,13 @@ namespace _VL_Stride_Engine_.Stride.Input
         public static EditMode_C CreateDefault() => new EditMode_C();
     }
 
-    /// <summary>The keyboard of the window: none here, so no key is down.</summary>
+    /// <summary>The keyboard of the window: none here, so only the keys held down by whoever drives it (a test) are down.</summary>
     public sealed class Keyboard_LQfCEZMTvWsL8yiBEZ05W2 : StandInNode<Keyboard_LQfCEZMTvWsL8yiBEZ05W2>
     {
         readonly Entity entity = new Entity("Keyboard");
         readonly NoKeyboard device = new NoKeyboard();
+
+        public HashSet<Keys> KeysDown => device.Down;
 
         public Keyboard_LQfCEZMTvWsL8yiBEZ05W2 Update(out Entity output, out IKeyboardDevice keyboard)
         {
@@ -169,24 +172,37 @@ namespace _VL_Stride_Engine_.Stride.Input
 
         sealed class NoKeyboard : IKeyboardDevice
         {
-            public bool IsKeyDown(Keys key) => false;
+            public readonly HashSet<Keys> Down = new HashSet<Keys>();
+            public bool IsKeyDown(Keys key) => Down.Contains(key);
         }
     }
 
-    /// <summary>The mouse of the window: none here, so it reports no position, button or wheel.</summary>
+    /// <summary>The mouse of the window: none here, so it reports only the position, buttons and wheel it is given (by a test),
+    /// its ray looking down the Z axis from the position, as the preview's orthographic camera does.</summary>
     public sealed class Mouse_SsdmNif5SkdOYjXIjTG2sh : StandInNode<Mouse_SsdmNif5SkdOYjXIjTG2sh>
     {
         readonly Entity entity = new Entity("Mouse");
+
+        public Vector2 Position { get; set; }
+        public bool LeftButton { get; set; }
+        public bool MiddleButton { get; set; }
+        public bool RightButton { get; set; }
+        public float WheelDelta { get; set; }
 
         public Mouse_SsdmNif5SkdOYjXIjTG2sh Update(Entity camera, out Entity output, out Vector2 position, out Ray ray, out Vector2 positionInWorld, out Vector2 delta,
             out bool leftButton, out bool middleButton, out bool rightButton, out bool xButton1, out bool xButton2,
             out float wheelDelta, out Vector2 positionInPixels, out float wheel, out IMouseDevice mouse)
         {
             output = entity;
-            position = positionInWorld = delta = positionInPixels = default;
-            ray = default;
-            leftButton = middleButton = rightButton = xButton1 = xButton2 = false;
-            wheelDelta = wheel = 0f;
+            position = positionInWorld = Position;
+            delta = positionInPixels = default;
+            ray = new Ray(new Vector3(Position, 1000f), -Vector3.UnitZ);
+            leftButton = LeftButton;
+            middleButton = MiddleButton;
+            rightButton = RightButton;
+            xButton1 = xButton2 = false;
+            wheelDelta = WheelDelta;
+            wheel = 0f;
             mouse = null;
             return this;
         }

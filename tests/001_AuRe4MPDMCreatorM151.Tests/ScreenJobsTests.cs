@@ -216,5 +216,116 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             Assert.Same(reopened.Application.PreviewRootOut, renderers.Scenes[0]);
             Assert.NotSame(reopened.Application.PreviewRootOut, renderers.Scenes[1]);
         }
+    
+        // A project as the program saves it: one screen, one slice with its four corners and its row.
+        static ProgramHarness Reopened(string corners)
+        {
+            var program = new ProgramHarness();
+            var folder = Directory.CreateDirectory(Path.Combine(program.Home, "Documents", "WelmeRix", "PD")).FullName;
+            File.WriteAllText(Path.Combine(folder, "Default.xml"), "<Object><Item1><Item><Item>0</Item><Item>0</Item><Item>0</Item><Item>0</Item></Item></Item1><Item2><Item><Item>"
+                + string.Concat(corners.Split(';').Select(c => $"<Item><X>{c.Split(',')[0]}</X><Y>{c.Split(',')[1]}</Y></Item>"))
+                + "</Item></Item></Item2><Item3><Item><Item>" + string.Concat("0,2,0,0,1,1,0,0,20,1,1,1,0,1,0".Split(',').Select(v => $"<Item>{v}</Item>")) + "</Item></Item></Item3></Object>");
+            program.Start().Frames(200);
+            return program;
+        }
+
+        // Holds the preview's mouse at its position, then moves it by the step over ten frames with the button(s) the action sets.
+        static void Drag(ProgramHarness program, Stride.Core.Mathematics.Vector2 from, Stride.Core.Mathematics.Vector2 by, System.Action<bool> hold)
+        {
+            var mouse = program.Application.__p_POSN9gR76WVMvP2BiZMMdG.__p_EHFvbXOs1TBMJcjgXQq5ld.__p_PGVxhQZFxqwOWFElvHxCbA;
+            mouse.Position = from;
+            program.Frames(10);
+            hold(true);
+            program.Frames(2);
+            for (int i = 1; i <= 10; i++) { mouse.Position = from + by * (i / 10f); program.Frames(1); }
+            program.Frames(40);
+            hold(false);
+            program.Frames(5);
+        }
+
+        static Spread<Stride.Core.Mathematics.Vector2> Quad(ProgramHarness program) => program.Application.FinalQuads[0][0];
+
+        static void Near(float expected, float actual) => Assert.Equal(expected, actual, 0.01f);
+
+        [Fact]
+        public void A_corner_dragged_in_the_preview_moves_in_the_slices_quad()
+        {
+            using var program = Reopened("-0.5,0.5;0.5,0.5;0.5,-0.5;-0.5,-0.5");
+            var mouse = program.Application.__p_POSN9gR76WVMvP2BiZMMdG.__p_EHFvbXOs1TBMJcjgXQq5ld.__p_PGVxhQZFxqwOWFElvHxCbA;
+            Drag(program, new(-0.5f, 0.5f), new(0.1f, 0.1f), down => mouse.LeftButton = down);
+            Near(-0.4f, Quad(program)[0].X);
+            Near(0.6f, Quad(program)[0].Y);
+            Assert.Equal(new Stride.Core.Mathematics.Vector2(0.5f, 0.5f), Quad(program)[1]);
+        }
+
+        [Fact]
+        public void The_whole_slice_moves_with_the_right_button_and_scales_with_alt_and_a_vertical_drag()
+        {
+            using var program = Reopened("-0.5,0.5;0.5,0.5;0.5,-0.5;-0.5,-0.5");
+            var preview = program.Application.__p_POSN9gR76WVMvP2BiZMMdG;
+            var mouse = preview.__p_EHFvbXOs1TBMJcjgXQq5ld.__p_PGVxhQZFxqwOWFElvHxCbA;
+            Drag(program, new(0, 0), new(0.1f, -0.2f), down => mouse.RightButton = down);
+            Near(-0.4f, Quad(program)[0].X);
+            Near(0.3f, Quad(program)[0].Y);
+            Near(0.6f, Quad(program)[2].X);
+            Near(-0.7f, Quad(program)[2].Y);
+
+            var moved = Quad(program);
+            preview.__p_TQEaUEUw9lcMr1c6m6OPMx.KeysDown.Add(CameraInteract_IGNkgWBfmuwMygwFsAm1iT.__v_ABMKtXX2u3hQaZ4e6qLvs7);
+            Drag(program, new(0.1f, -0.2f), new(0, 0.1f), down => mouse.LeftButton = down);
+            var factor = Quad(program)[0].X / moved[0].X;
+            Assert.True(factor > 1.05f);
+            foreach (var (before, after) in moved.Zip(Quad(program)))
+            {
+                Near(before.X * factor, after.X);
+                Near(before.Y * factor, after.Y);
+            }
+        }
+
+        [Fact]
+        public void The_preview_pans_with_the_middle_button_zooms_with_the_wheel_and_a_shift_drag_and_resets()
+        {
+            using var program = Started();
+            var preview = program.Application.__p_POSN9gR76WVMvP2BiZMMdG;
+            var camera = preview.__p_EHFvbXOs1TBMJcjgXQq5ld;
+            var mouse = camera.__p_PGVxhQZFxqwOWFElvHxCbA;
+            var (startPan, startZoom) = (camera.CamTranslate, camera.Zoom);
+            Drag(program, new(0, 0), new(0.5f, 0.25f), down => mouse.MiddleButton = down);
+            Near(0.5f, camera.CamTranslate.X);
+            Near(0.25f, camera.CamTranslate.Y);
+
+            mouse.WheelDelta = 1;
+            program.Frames(1);
+            Near(startZoom - 1 / CameraInteract_IGNkgWBfmuwMygwFsAm1iT.__slot_G2t0ThM7p6IL1ONXFCgiam, camera.Zoom);
+            var wheeled = camera.Zoom;
+            preview.__p_TQEaUEUw9lcMr1c6m6OPMx.KeysDown.Add(CameraInteract_IGNkgWBfmuwMygwFsAm1iT.__v_JW4xvdwpjq9L1vEJ7SkQE5);
+            Drag(program, mouse.Position, new(0, 0.1f), down => mouse.LeftButton = down);
+            Near(wheeled - 0.1f, camera.Zoom);
+
+            camera.ResetCam().ResetCamZoom();
+            Assert.Equal((startPan, startZoom), (camera.CamTranslate, camera.Zoom));
+        }
+
+        [Fact]
+        public void Explore()
+        {
+            using var program = Reopened("-0.5,0.5;0.5,0.5;0.5,-0.5;-0.5,-0.5");
+            var preview = program.Application.__p_POSN9gR76WVMvP2BiZMMdG;
+            var camera = preview.__p_EHFvbXOs1TBMJcjgXQq5ld;
+            var mouse = camera.__p_PGVxhQZFxqwOWFElvHxCbA;
+            string Q() => string.Join(" ", program.Application.FinalQuads.Select(sc => "[" + string.Join("|", sc.Select(q => string.Join(";", q))) + "]"));
+            System.Console.WriteLine($"start {Q()} count={program.Application.SreenCount} sel={program.Application.SelecteScreen}");
+            program.Application.__p_FWBPgTwIoDSO5RuvwTCQxb.__p_OJt9HwRKTxfOe6Ur1PDxn3.SetValue(true, true, false);
+            program.Frames(10);
+            mouse.Position = new Stride.Core.Mathematics.Vector2(-0.5f, 0.5f);
+            program.Frames(10);
+            mouse.LeftButton = true;
+            program.Frames(2);
+            for (int i = 1; i <= 10; i++) { mouse.Position = new Stride.Core.Mathematics.Vector2(-0.5f + 0.01f * i, 0.5f + 0.01f * i); program.Frames(1); }
+            program.Frames(30);
+            mouse.LeftButton = false;
+            program.Frames(5);
+            System.Console.WriteLine($"corner {Q()}");
+        }
     }
 }
