@@ -218,13 +218,13 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
         }
     
         // A project as the program saves it: one screen, one slice with its four corners and its row.
-        static ProgramHarness Reopened(string corners)
+        static ProgramHarness Reopened(string corners, string row = "0,2,0,0,1,1,0,0,20,1,1,1,0,1,0")
         {
             var program = new ProgramHarness();
             var folder = Directory.CreateDirectory(Path.Combine(program.Home, "Documents", "WelmeRix", "PD")).FullName;
             File.WriteAllText(Path.Combine(folder, "Default.xml"), "<Object><Item1><Item><Item>0</Item><Item>0</Item><Item>0</Item><Item>0</Item></Item></Item1><Item2><Item><Item>"
                 + string.Concat(corners.Split(';').Select(c => $"<Item><X>{c.Split(',')[0]}</X><Y>{c.Split(',')[1]}</Y></Item>"))
-                + "</Item></Item></Item2><Item3><Item><Item>" + string.Concat("0,2,0,0,1,1,0,0,20,1,1,1,0,1,0".Split(',').Select(v => $"<Item>{v}</Item>")) + "</Item></Item></Item3></Object>");
+                + "</Item></Item></Item2><Item3><Item><Item>" + string.Concat(row.Split(',').Select(v => $"<Item>{v}</Item>")) + "</Item></Item></Item3></Object>");
             program.Start().Frames(200);
             return program;
         }
@@ -307,25 +307,27 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
         }
 
         [Fact]
-        public void Explore()
+        public void A_mesh_key_point_dragged_in_the_preview_moves_in_the_row_and_reload_resets_the_grid()
         {
-            using var program = Reopened("-0.5,0.5;0.5,0.5;0.5,-0.5;-0.5,-0.5");
-            var preview = program.Application.__p_POSN9gR76WVMvP2BiZMMdG;
-            var camera = preview.__p_EHFvbXOs1TBMJcjgXQq5ld;
-            var mouse = camera.__p_PGVxhQZFxqwOWFElvHxCbA;
-            string Q() => string.Join(" ", program.Application.FinalQuads.Select(sc => "[" + string.Join("|", sc.Select(q => string.Join(";", q))) + "]"));
-            System.Console.WriteLine($"start {Q()} count={program.Application.SreenCount} sel={program.Application.SelecteScreen}");
-            program.Application.__p_FWBPgTwIoDSO5RuvwTCQxb.__p_OJt9HwRKTxfOe6Ur1PDxn3.SetValue(true, true, false);
-            program.Frames(10);
-            mouse.Position = new Stride.Core.Mathematics.Vector2(-0.5f, 0.5f);
-            program.Frames(10);
-            mouse.LeftButton = true;
-            program.Frames(2);
-            for (int i = 1; i <= 10; i++) { mouse.Position = new Stride.Core.Mathematics.Vector2(-0.5f + 0.01f * i, 0.5f + 0.01f * i); program.Frames(1); }
-            program.Frames(30);
-            mouse.LeftButton = false;
-            program.Frames(5);
-            System.Console.WriteLine($"corner {Q()}");
+            // A mesh (shape 6) of 3 columns and 3 rows
+            using var program = Reopened("-0.5,0.5;0.5,0.5;0.5,-0.5;-0.5,-0.5", "6,2,0,0,1,1,0,0,20,1,3,3,0,1,0");
+            var mouse = program.Application.__p_POSN9gR76WVMvP2BiZMMdG.__p_EHFvbXOs1TBMJcjgXQq5ld.__p_PGVxhQZFxqwOWFElvHxCbA;
+            var reload = Editor(program).__p_AAqYUYZms6kOcOtlTBTNxP.__p_O6dNY6CMY1OM3fynB6xcDj;
+            Press(reload, program);
+            program.Frames(60);
+            var grid = Rows(program)[0].Skip(15).ToArray();
+            Assert.Equal(27, grid.Length);
+
+            // The middle key lies at the quad's centre.
+            Drag(program, new(0, 0), new(0.1f, 0.1f), down => mouse.LeftButton = down);
+            var moved = Rows(program)[0].Skip(15).ToArray();
+            Assert.True(moved[12] > grid[12] && moved[13] > grid[13]);
+            Assert.Equal(grid.Take(12).Concat(grid.Skip(14)), moved.Take(12).Concat(moved.Skip(14)));
+            Assert.Equal(new Stride.Core.Mathematics.Vector2(-0.5f, 0.5f), Quad(program)[0]);
+
+            Press(reload, program);
+            program.Frames(60);
+            Assert.Equal(grid, Rows(program)[0].Skip(15));
         }
     }
 }
