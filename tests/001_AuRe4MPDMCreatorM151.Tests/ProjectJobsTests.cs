@@ -92,7 +92,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             Assert.True(File.Exists(Path.Combine(Folder(program), "Show.xml")));
             Assert.Equal("[[1,0,1,0],[2,1,0,1]]", Text(written.Item1));
             Assert.Equal(written, Tuple.Create(app.SavedScreens, app.SavedQuads, app.Savedparams, app.SavedSpoutString, app.SavedMixerParams, app.SavedMixerNames));
-            Assert.Equal("[[],[]]", Text(app.SavedMixerParams));
+            // The live mixer's output size, loaded from ProjectA, is saved again after the default size.
+            Assert.Equal("[[],[1280,720]]", Text(app.SavedMixerParams));
         }
 
         [Fact]
