@@ -287,6 +287,9 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
             var gameControllerManager = __p_BtVr7vcH9WZMy2PSicrXbO;
             if (xboxActive)
                 gameControllerManager = gameControllerManager.Update(out var _, out var _, out var _, out var _, out var _, out var _);
+            // The live mixer window is open while the selected screen's LIVE MIXER toggle ([3]) is on.
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice(screenAssignment, 0, 3, out var liveMixerSetting);
+            var liveMixerUI = __p_LiveMixerUI.Update(gradientColors, editModeIndex, liveMixerSetting == 1, quads.Count, valuesToSave, sharedTextures, projectsPath, null, SavedMixerParams, SavedMixerNames, model, parametersSpread, out var _, out var liveMixerOutputSize, out var _);
             var nameChanged = __p_OsUHOPHKfvwQW3Nz7eTfXy;
             nameChanged = nameChanged.Update(newProjectName, out var nameHasChanged, out var _);
             if (nameHasChanged)
@@ -415,6 +418,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
                     && object.Equals(allParamsDelay, __p_CRG1qL6W7PmLLbUsXfkmvs)
                     && object.Equals(previewUI, __p_POSN9gR76WVMvP2BiZMMdG)
                     && object.Equals(outputEditorUI, __p_TQk6ztGN1JwQFQUPqmEVZY)
+                    && object.Equals(liveMixerUI, __p_LiveMixerUI)
+                    && object.Equals(liveMixerOutputSize, MixerOutputSize)
                     && object.Equals(loopManager, __loop_DfU6YDSK3IKPX4c1rr31HZ)
                     && object.Equals(keyPoseValues, __cp_D5ZsFMfOHtJPfrThLdAgoc)
                     && object.Equals(sequences, __pin_group_Input_In_RtFO0FNpmDJLvrMqkuHE36)
@@ -499,6 +504,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
                     copy.__p_CRG1qL6W7PmLLbUsXfkmvs = allParamsDelay;
                     copy.__p_POSN9gR76WVMvP2BiZMMdG = previewUI;
                     copy.__p_TQk6ztGN1JwQFQUPqmEVZY = outputEditorUI;
+                    copy.__p_LiveMixerUI = liveMixerUI;
+                    copy.MixerOutputSize = liveMixerOutputSize;
                     copy.__loop_DfU6YDSK3IKPX4c1rr31HZ = loopManager;
                     copy.__cp_D5ZsFMfOHtJPfrThLdAgoc = keyPoseValues;
                     copy.__pin_group_Input_In_RtFO0FNpmDJLvrMqkuHE36 = sequences;
@@ -586,6 +593,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.__auto
                 this.__p_CRG1qL6W7PmLLbUsXfkmvs = allParamsDelay;
                 this.__p_POSN9gR76WVMvP2BiZMMdG = previewUI;
                 this.__p_TQk6ztGN1JwQFQUPqmEVZY = outputEditorUI;
+                this.__p_LiveMixerUI = liveMixerUI;
+                this.MixerOutputSize = liveMixerOutputSize;
                 this.__loop_DfU6YDSK3IKPX4c1rr31HZ = loopManager;
                 this.__cp_D5ZsFMfOHtJPfrThLdAgoc = keyPoseValues;
                 this.__pin_group_Input_In_RtFO0FNpmDJLvrMqkuHE36 = sequences;
