@@ -46,7 +46,6 @@ namespace VL.Lib.Animation
     public interface IClock
     {
         Time Time { get; }
-        double TimeDifference { get; }
     }
 
     public readonly record struct Time(double Seconds)
@@ -59,15 +58,8 @@ namespace VL.Lib.Animation
     public sealed class FrameClock : IClock
     {
         public Time Time { get; private set; }
-        public double TimeDifference { get; private set; }
-        public long Frame { get; private set; }
 
-        public void SetFrameTime(Time time)
-        {
-            TimeDifference = Frame == 0 ? 0 : time.Seconds - Time.Seconds;
-            Time = time;
-            Frame++;
-        }
+        public void SetFrameTime(Time time) => Time = time;
     }
 }
 

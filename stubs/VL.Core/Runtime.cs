@@ -34,7 +34,6 @@ namespace VL.Core
         public AppHost AppHost { get; }
         public ImmutableStack<UniqueId> Path { get; }
         public bool IsImmutable { get; }
-        public UniqueId DefinitionId { get; private init; }
 
         /// <summary>The root context of the current host.</summary>
         public static NodeContext CurrentRoot => AppHost.Current.NodeContext;
@@ -46,11 +45,10 @@ namespace VL.Core
 
         public NodeContext CreateSubContext(UniqueId id) => CreateSubContext(id.DocumentId, id.PersistentId);
 
-        public NodeContext WithDefinitionId(string documentId, string persistentId)
-            => new NodeContext(AppHost, Path, IsImmutable) { DefinitionId = new UniqueId(documentId, persistentId) };
+        /// <summary>The context as the node's definition sees it; nothing here reads the definition, so it is the context itself.</summary>
+        public NodeContext WithDefinitionId(string documentId, string persistentId) => this;
 
-        public NodeContext WithIsImmutable(bool isImmutable)
-            => new NodeContext(AppHost, Path, isImmutable) { DefinitionId = DefinitionId };
+        public NodeContext WithIsImmutable(bool isImmutable) => new NodeContext(AppHost, Path, isImmutable);
     }
 
     /// <summary>The host the program runs in: a frame clock and the current-host stack.</summary>
