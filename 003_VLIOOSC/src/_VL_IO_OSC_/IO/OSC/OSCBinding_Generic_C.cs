@@ -106,8 +106,9 @@ namespace _VL_IO_OSC_.IO.OSC
             if (input is null || channel is null || model is null)
                 return subscriptions;
             var address = model.Address;
-            // Set while a received value is written, so that writing it does not send it back out.
-            var receiving = false;
+            // The thread that writes a received value, while it does, so that writing it does not send it back
+            // out; a value set meanwhile on another thread still goes out.
+            var receivingThread = 0;
             if (model.Direction is VL.Core.Reactive.BindingType.Receive or VL.Core.Reactive.BindingType.SendAndReceive)
             {
                 subscriptions.Add(input.Messages.Subscribe(messages =>
@@ -115,16 +116,16 @@ namespace _VL_IO_OSC_.IO.OSC
                     _Operations_.MatchAll<Spread<OSCMessage_R>, T, AdC>(messages, address, out var values, out var anyValueMatched);
                     if (!anyValueMatched)
                         return;
-                    receiving = true;
+                    receivingThread = Environment.CurrentManagedThreadId;
                     try { channel.Value = values[values.Count - 1]; }
-                    finally { receiving = false; }
+                    finally { receivingThread = 0; }
                 }));
             }
             if (model.Direction is VL.Core.Reactive.BindingType.Send or VL.Core.Reactive.BindingType.SendAndReceive)
             {
                 subscriptions.Add(channel.Subscribe(value =>
                 {
-                    if (receiving)
+                    if (receivingThread == Environment.CurrentManagedThreadId)
                         return;
                     default(AdC).ArgsToData(value, out var typeTags, out var data);
                     _Operations_.Pack(address, typeTags, data, out var packet);
