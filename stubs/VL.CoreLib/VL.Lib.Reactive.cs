@@ -10,7 +10,6 @@ namespace VL.Lib.Reactive
     public interface IChannel
     {
         Type ClrTypeOfValues { get; }
-        object Object { get; set; }
         string Path { get; }
         string LatestAuthor { get; }
         /// <summary>False for a default channel that no patch set up.</summary>
@@ -48,12 +47,6 @@ namespace VL.Lib.Reactive
         {
             get => value;
             set => SetValueAndAuthor(value, null);
-        }
-
-        public object Object
-        {
-            get => value;
-            set => Value = (T)value;
         }
 
         public void SetValueAndAuthor(T value, string author)
