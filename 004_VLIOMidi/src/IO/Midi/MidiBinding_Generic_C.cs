@@ -121,8 +121,9 @@ namespace _VL_IO_Midi_.IO.Midi
             var data1 = model.Midi_Data1;
             var keyed = command is not (ChannelCommand.ProgramChange or ChannelCommand.ChannelPressure or ChannelCommand.PitchWheel);
             var valueInData2 = command is not (ChannelCommand.ProgramChange or ChannelCommand.ChannelPressure);
-            // Set while a received value is written, so that writing it does not send it back out.
-            var receiving = false;
+            // The thread that writes a received value, while it does, so that writing it does not send it back
+            // out; a value set meanwhile on another thread still goes out.
+            var receivingThread = 0;
             input.Received_(out IObservable<ChannelMessage> received);
             if (model.Direction is VL.Core.Reactive.BindingType.Receive or VL.Core.Reactive.BindingType.SendAndReceive)
             {
@@ -131,16 +132,16 @@ namespace _VL_IO_Midi_.IO.Midi
                     .Subscribe(m =>
                     {
                         adaptive.receiveMIDI(valueInData2 ? m.Data2 : m.Data1, 127, channel, out T value);
-                        receiving = true;
+                        receivingThread = Environment.CurrentManagedThreadId;
                         try { channel.Value = value; }
-                        finally { receiving = false; }
+                        finally { receivingThread = 0; }
                     }));
             }
             if (model.Direction is VL.Core.Reactive.BindingType.Send or VL.Core.Reactive.BindingType.SendAndReceive)
             {
                 subscriptions.Add(channel.Subscribe(v =>
                 {
-                    if (receiving)
+                    if (receivingThread == Environment.CurrentManagedThreadId)
                         return;
                     adaptive.sendMIDI(v, 127, channel, out byte b);
                     input.Send(new ChannelMessage(command, midiChannel, keyed ? data1 : valueInData2 ? 0 : b, valueInData2 ? b : 0));
