@@ -48,9 +48,28 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             Assert.Equal(1, controls.FXPIPActive);
             Assert.Equal(25, controls.FXPIPPoseX);
             Assert.Equal((0, 0, 1, 0, 0), (controls.Blend, controls.Dissolve, controls.Blood, controls.Pixel, controls.Ripple));
-            var selector = Model(program).PDLiveMixer.PDPreviewSelector;
+            var selector = Model(program).PDLiveMixer.PDControlSelector;
             Assert.Equal((0, 0, 0, 1), (selector.SelectSource1, selector.SelectSource2, selector.SelectSource3, selector.SelectSource4));
             Assert.Equal(3, mixer.ControlSelector);
+        }
+
+        [Fact]
+        public void The_source_to_take_goes_into_the_models_preview_selector_and_the_row_shows_the_source_the_model_holds()
+        {
+            using var program = OpenLiveMixer();
+            var mixer = program.Application.__p_LiveMixerUI;
+            mixer.__p_OVuCKEGXWaCOBYyMHqp5Qa.SetValue(2, true, false);
+            program.Frames(3);
+            var preview = Model(program).PDLiveMixer.PDPreviewSelector;
+            Assert.Equal((0, 0, 1, 0), (preview.SelectSource1, preview.SelectSource2, preview.SelectSource3, preview.SelectSource4));
+            Assert.Equal(0, Model(program).PDLiveMixer.PDControlSelector.SelectSource3);
+
+            // A source chosen in the model (as MIDI control does) becomes the source to take.
+            SetModel(program, "PDLiveMixer.PDPreviewSelector.SelectSource3", 0);
+            SetModel(program, "PDLiveMixer.PDPreviewSelector.SelectSource5", 1);
+            program.Frames(3);
+            Assert.Equal(4, mixer.SelectedToTake);
+            Assert.Equal(1, Model(program).PDLiveMixer.PDPreviewSelector.SelectSource5);
         }
 
         [Fact]

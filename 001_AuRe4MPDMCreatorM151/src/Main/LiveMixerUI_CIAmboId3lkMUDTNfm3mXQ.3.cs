@@ -96,8 +96,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             System.Collections.Generic.IReadOnlyList<int> Controls = SliderGridPoses;
             
             PDChannelPTZ_PtvR7tzIpZBLSFzGdb7fCF ptzChannel = this.__p_A3M4cXQjX5dO3nyWU7jAcm;
-            // The PTZ channel uses index 7 of the parameter set, the mixer values use index 1 and
-            // the selector uses index 0. These indices must match where the other panels read the
+            // The PTZ channel uses index 7 of the parameter set, the mixer values use index 1, the
+            // source to take index 0 (PDPreviewSelector) and the control selector index 2 (PDControlSelector). These indices must match where the other panels read the
             // same channels.
             int ptzChannelIndex = 7;
             bool ptzForceUpdate = false;
@@ -453,7 +453,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             selectorGroup = selectorGroup.SetLabels(_Names);
             selectorGroup = selectorGroup.SetEnableInteraction(EnableInteraction3);
             PDChannelUpdater_HZqtCIxnFFjOceTM4LjhQA selectorUpdater = this.__p_ITd8Qy8sKcyPhmuCGZ6mgA;
-            int selectorChannelIndex = 0;
+            int selectorChannelIndex = 2;
             string selectorParamNames;
             VL.Lib.Collections.Spread<int> selectorValues;
             VL.Lib.Collections.Spread<string> selectorNames;
@@ -855,6 +855,15 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             // The selection and mode values are read after the layout is built. They are stored at
             // the end of the method and drive the controls tuple on the next frame.
             takeSelectGroup = takeSelectGroup.GetValue(out selectedToTakeValue);
+            // The source to take goes into the model as one 1 among the sources when it changed; the row
+            // then shows the source the model holds (set elsewhere too, e.g. by MIDI control).
+            VL.Core.Utils.CollectionBuilders.SpreadBuilder<int> takeSourceBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(null, 16);
+            for (int source = 0; source < selectorNames.Count; source++)
+                takeSourceBuilder.Add(System.Convert.ToInt32(selectedToTakeValue == source));
+            PDChannelUpdater_HZqtCIxnFFjOceTM4LjhQA takeSourceUpdater = this.__p_TakeSourceUpdater.Update(_1ParaSpread, 0, ChannelInput_In, takeSourceBuilder.Commit(), selectedToTakeValue != SelectedToTake, out _, out var takeSourceValues, out _);
+            _VL_Collections_.Collections.Spread._Operations_.IndexOf<int>(takeSourceValues, 1, out var takeSourceIndex);
+            if (takeSourceIndex >= 0)
+                takeSelectGroup = takeSelectGroup.SetValue(takeSourceIndex, false, false);
             int mixerModeValue;
             mixerModeGroup = mixerModeGroup.GetValue(out mixerModeValue);
             
@@ -1013,6 +1022,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     || !System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(liveNames, this.__slot_PFmoIE7FQUtN1C54Ruy4Pb)
                     || !System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup_F4ctQCxH92sMOCxoqvqGJs>.Default.Equals(selectorGroup, this.__p_TQ3BIa8CYxhNbiiyvitraS)
                     || !System.Collections.Generic.EqualityComparer<PDChannelUpdater_HZqtCIxnFFjOceTM4LjhQA>.Default.Equals(selectorUpdater, this.__p_ITd8Qy8sKcyPhmuCGZ6mgA)
+                    || !System.Collections.Generic.EqualityComparer<PDChannelUpdater_HZqtCIxnFFjOceTM4LjhQA>.Default.Equals(takeSourceUpdater, this.__p_TakeSourceUpdater)
                     || !System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<int>>.Default.Equals(selectorHold, this.__p_F9V1cnNScxgMTMpeaKKfvw)
                     || !System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(selectorStyleRules, this.__pin_group_Style_Rule_In_GcjdlDaWLPtMUz5Q5eq83t)
                     || !System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(selectorStyle, this.__p_GcjdlDaWLPtMUz5Q5eq83t)
@@ -1138,6 +1148,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     __result__.__slot_PFmoIE7FQUtN1C54Ruy4Pb = liveNames;
                     __result__.__p_TQ3BIa8CYxhNbiiyvitraS = selectorGroup;
                     __result__.__p_ITd8Qy8sKcyPhmuCGZ6mgA = selectorUpdater;
+                    __result__.__p_TakeSourceUpdater = takeSourceUpdater;
                     __result__.__p_F9V1cnNScxgMTMpeaKKfvw = selectorHold;
                     __result__.__pin_group_Style_Rule_In_GcjdlDaWLPtMUz5Q5eq83t = selectorStyleRules;
                     __result__.__p_GcjdlDaWLPtMUz5Q5eq83t = selectorStyle;
@@ -1275,6 +1286,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                 this.__slot_PFmoIE7FQUtN1C54Ruy4Pb = liveNames;
                 this.__p_TQ3BIa8CYxhNbiiyvitraS = selectorGroup;
                 this.__p_ITd8Qy8sKcyPhmuCGZ6mgA = selectorUpdater;
+                this.__p_TakeSourceUpdater = takeSourceUpdater;
                 this.__p_F9V1cnNScxgMTMpeaKKfvw = selectorHold;
                 this.__pin_group_Style_Rule_In_GcjdlDaWLPtMUz5Q5eq83t = selectorStyleRules;
                 this.__p_GcjdlDaWLPtMUz5Q5eq83t = selectorStyle;

@@ -448,6 +448,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main {
             __p_TQ3BIa8CYxhNbiiyvitraS = modeRadioGroup;
             __p_F9V1cnNScxgMTMpeaKKfvw = selectionHolder;
             __p_ITd8Qy8sKcyPhmuCGZ6mgA = channelUpdater2;
+            __p_TakeSourceUpdater = PDChannelUpdater_HZqtCIxnFFjOceTM4LjhQA.Create(context.CreateSubContext(documentId, "TakeSourceUpdater"));
             __p_GcjdlDaWLPtMUz5Q5eq83t = sizeSliderStyle;
             __p_DEUEmytcsFyQaqMFsuUFEf = sizeSlider;
             __p_NieEcEq1FsRMYUpjulpEdg = xText;

@@ -148,6 +148,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             this.__p_BRwhfvJrrERMTVdKvo0Xnu = global::_VL_Elementa_Widget_Value_.Elementa.Widget.Value_NueLpE0vRUlPJISdaygYBg.CreateDefault();
             this.__p_TQ3BIa8CYxhNbiiyvitraS = global::_VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup_F4ctQCxH92sMOCxoqvqGJs.CreateDefault();
             this.__p_ITd8Qy8sKcyPhmuCGZ6mgA = PDChannelUpdater_HZqtCIxnFFjOceTM4LjhQA.CreateDefault();
+            this.__p_TakeSourceUpdater = PDChannelUpdater_HZqtCIxnFFjOceTM4LjhQA.CreateDefault();
             this.__p_F9V1cnNScxgMTMpeaKKfvw = global::_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<int>.CreateDefault();
             this.__p_GcjdlDaWLPtMUz5Q5eq83t = global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.CreateDefault();
             this.__p_NlGyc5MKEMEOvFSXzWf0XI = PTZUI_Fy8o4Rhy7MUQHH4UMEWR5g.CreateDefault();

@@ -54,6 +54,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DEUEmytcsFyQaqMFsuUFEf);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GcjdlDaWLPtMUz5Q5eq83t);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_ITd8Qy8sKcyPhmuCGZ6mgA);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_TakeSourceUpdater);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_F9V1cnNScxgMTMpeaKKfvw);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_TQ3BIa8CYxhNbiiyvitraS);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_CxfJTHfzmIMQbySqKrlHWg);

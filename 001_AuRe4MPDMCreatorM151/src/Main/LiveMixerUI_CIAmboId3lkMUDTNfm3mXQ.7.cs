@@ -95,6 +95,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             __p_BRwhfvJrrERMTVdKvo0Xnu = other.__p_BRwhfvJrrERMTVdKvo0Xnu;
             __p_TQ3BIa8CYxhNbiiyvitraS = other.__p_TQ3BIa8CYxhNbiiyvitraS;
             __p_ITd8Qy8sKcyPhmuCGZ6mgA = other.__p_ITd8Qy8sKcyPhmuCGZ6mgA;
+            __p_TakeSourceUpdater = other.__p_TakeSourceUpdater;
             __p_F9V1cnNScxgMTMpeaKKfvw = other.__p_F9V1cnNScxgMTMpeaKKfvw;
             __p_GcjdlDaWLPtMUz5Q5eq83t = other.__p_GcjdlDaWLPtMUz5Q5eq83t;
             __pin_group_Style_Rule_In_GcjdlDaWLPtMUz5Q5eq83t = other.__pin_group_Style_Rule_In_GcjdlDaWLPtMUz5Q5eq83t;
