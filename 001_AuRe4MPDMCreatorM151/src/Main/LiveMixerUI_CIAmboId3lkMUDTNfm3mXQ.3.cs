@@ -97,7 +97,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             
             PDChannelPTZ_PtvR7tzIpZBLSFzGdb7fCF ptzChannel = this.__p_A3M4cXQjX5dO3nyWU7jAcm;
             // The PTZ channel uses index 7 of the parameter set, the mixer values use index 1, the
-            // source to take index 0 (PDPreviewSelector) and the control selector index 2 (PDControlSelector). These indices must match where the other panels read the
+            // source to take index 0 (PDPreviewSelector) and the control selector index 2
+            // (PDControlSelector). These indices must match where the other panels read the
             // same channels.
             int ptzChannelIndex = 7;
             bool ptzForceUpdate = false;
