@@ -102,6 +102,15 @@ namespace _VL_IO_Midi_.Tests
             Assert.Equal(new byte[] { 0xEF, 0x7F, 0x7F }, clamped.GetBytes());
         }
 
+        [Fact]
+        public void A_SysEx_message_is_made_from_its_bytes()
+        {
+            var bytes = new byte[] { 0xF0, 0x47, 0x7F, 0x29, 0x60, 0x00, 0x04, 0x42, 0x09, 0x07, 0x01, 0xF7 };
+            _VL_IO_Midi_.IO.Midi.Messages.SysExMessage._Operations_.Create(Context, bytes, out var message);
+
+            Assert.Equal(bytes, message.GetBytes());
+        }
+
         [Theory]
         [InlineData(63, false)]
         [InlineData(64, true)]
