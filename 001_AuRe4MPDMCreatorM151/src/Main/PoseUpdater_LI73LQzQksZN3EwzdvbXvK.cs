@@ -74,16 +74,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                 poses = noneSaved ? KeyPose_In : SavedPoses_In;
             }
             Poses_Out = poses;
-            if (this.__GetContext__().IsImmutable)
-            {
-                if (EqualityComparer<Spread<Vector3>>.Default.Equals(poses, this.Poses))
-                    return this;
-                var copy = new PoseUpdater_LI73LQzQksZN3EwzdvbXvK(this);
-                copy.Poses = poses;
-                return copy;
-            }
-            this.Poses = poses;
-            return this;
+            return this.__WITH__(poses);
         }
 
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Node)]

@@ -61,7 +61,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Node)]
         public multipush_Gh2pRuA5GEGP9JFh2u4zvW Update(bool Press_In, int Value_In, out int Value_Out)
         {
-            var node_instance = this;
             bool wasPressed = this.Pressed;
             bool released;
             bool notPressed;
@@ -73,16 +72,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             int pressValue;
             _CoreLibBasics_.Primitive.Boolean._Operations_.ToInt32(Press_In, out pressValue);
             Value_Out = pushing ? pressValue : Value_In;
-            if (this.__GetContext__().IsImmutable)
-            {
-                if (Press_In == this.Pressed)
-                    return node_instance;
-                var copy = new multipush_Gh2pRuA5GEGP9JFh2u4zvW(this);
-                copy.Pressed = Press_In;
-                return copy;
-            }
-            this.Pressed = Press_In;
-            return node_instance;
+            return this.__WITH__(Press_In);
         }
 
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Node)]

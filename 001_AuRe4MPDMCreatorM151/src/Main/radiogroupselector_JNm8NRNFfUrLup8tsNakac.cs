@@ -132,15 +132,5 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                 base(other)
         {
         }
-
-        protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
-        {
-            return this;
-        }
-
-        protected override object __ReadProperty__(string key)
-        {
-            return null;
-        }
     }
 }
