@@ -16,8 +16,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
         IAdaptiveCreateDefault<float>,
         IAdaptiveCreateDefault<string>,
         IAdaptiveCreateDefault<Vector2>,
-        IAdaptiveCreateDefault<Stride.Core.Mathematics.Color4>,
-        IAdaptiveCreateDefault<VL.Lib.Collections.Spread<float>>,
         IAdaptiveCreateDefault<VL.Lib.Collections.Spread<string>>,
         IAdaptiveCreateDefault<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>,
         IAdaptiveCreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<int>>>,
@@ -39,7 +37,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
         IAdaptiveOperatorMultiply<float>,
         IAdaptiveOperatorDivide<float>,
         IAdaptiveOperatorLess<float>,
-        IAdaptiveOperatorGreater<float>,
         IAdaptiveOperatorMinus<Vector2>,
         IAdaptiveLerp<Vector2>,
         _VL_IO_OSC_.IO.OSC.IAdaptiveDataToArgs<string>,
@@ -50,8 +47,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
         public void CreateDefault(out float Output_Out) => _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output_Out);
         public void CreateDefault(out string Output_Out) => _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output_Out);
         public void CreateDefault(out Vector2 Output_Out) => _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output_Out);
-        public void CreateDefault(out Stride.Core.Mathematics.Color4 Output_Out) => _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output_Out);
-        public void CreateDefault(out VL.Lib.Collections.Spread<float> Output_Out) => _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output_Out);
         public void CreateDefault(out VL.Lib.Collections.Spread<string> Output_Out) => _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output_Out);
         public void CreateDefault(out VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> Output_Out) => _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output_Out);
         public void CreateDefault(out VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<int>> Output_Out) => _CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out Output_Out);
@@ -73,7 +68,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
         public void OperatorMultiply(float Input_In, float Input_2_In, out float Output_Out) => Output_Out = Input_In * Input_2_In;
         public void OperatorDivide(float Input_In, float Input_2_In, out float Output_Out) => Output_Out = Input_In / Input_2_In;
         public void OperatorLess(float Input_In, float Input_2_In, out bool Result_Out) => Result_Out = Input_In < Input_2_In;
-        public void OperatorGreater(float Input_In, float Input_2_In, out bool Result_Out) => Result_Out = Input_In > Input_2_In;
         public void OperatorMinus(Vector2 Input_In, Vector2 Input_2_In, out Vector2 Output_Out) => Output_Out = Input_In - Input_2_In;
         public void Lerp(Vector2 Input_In, Vector2 Input_2_In, float Scalar_In, out Vector2 Output_Out) => Output_Out = Vector2.Lerp(Input_In, Input_2_In, Scalar_In);
         // The OSC receivers of textureReceiver read their argument lists of text one string after the other.
