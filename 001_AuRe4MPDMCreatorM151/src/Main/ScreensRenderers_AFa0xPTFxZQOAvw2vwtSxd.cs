@@ -42,15 +42,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
         public Spread<Spread<Spread<float>>> Savedparams;
 
         /// <summary>
-        /// One entry per screen, in screen order: the display it is on, its window, and the scene
-        /// the window shows.
+        /// One entry per screen, in screen order: the scene its window shows.
         /// </summary>
-        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "D9MtbaN1L4a5YId0kDr7mE", Name = "Displays")]
-        public Spread<int> Displays;
-
-        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "XbKaHDEOBy0bayYJlTc5tQ", Name = "Windows")]
-        public Spread<GameWindow> Windows;
-
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "EndLrSLRSNYPz97u15Nd4x", Name = "Scenes")]
         public Spread<SceneInstance> Scenes;
 
@@ -110,8 +103,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             SavedScreens = SpreadOps.CreateDefault<Spread<int>>();
             SavedQuads = SpreadOps.CreateDefault<Spread<Spread<Vector2>>>();
             Savedparams = SpreadOps.CreateDefault<Spread<Spread<float>>>();
-            Displays = SpreadOps.CreateDefault<int>();
-            Windows = SpreadOps.CreateDefault<GameWindow>();
             Scenes = SpreadOps.CreateDefault<SceneInstance>();
             return this;
         }
@@ -142,11 +133,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
 
             var screenLoop = __loop_ROgx0IiDeNPofMxuGxTniB ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(Spread<object>));
             var screenIterator = screenLoop.GetIterator(context);
-            var displaysBuilder = CollectionBuilders.GetBuilder<int>(Displays, 16);
-            var windowsBuilder = CollectionBuilders.GetBuilder<GameWindow>(Windows, 16);
             var scenesBuilder = CollectionBuilders.GetBuilder<SceneInstance>(Scenes, 16);
-            Spread<int> displays;
-            Spread<GameWindow> windows;
             Spread<SceneInstance> scenes;
             try
             {
@@ -252,8 +239,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     screenState.__p_RFnNtauV7IrNERZ7pYmAYJ = sceneWindow;
                     screenState.__p_RSUYDwHEfa6CjD7to36ZyX = windowState;
                     screenIterator.Update(screenState);
-                    displaysBuilder.Add(display);
-                    windowsBuilder.Add(gameWindow);
                     scenesBuilder.Add(scene);
                 }
             }
@@ -261,16 +246,14 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             {
                 // Screens that are gone take their windows and nodes with them.
                 screenLoop = screenIterator.Commit();
-                displays = displaysBuilder.Commit();
-                windows = windowsBuilder.Commit();
                 scenes = scenesBuilder.Commit();
             }
 
             var result = this;
             if (context.IsImmutable)
             {
-                if (!(Same(savedScreens, SavedScreens) && Same(savedQuads, SavedQuads) && Same(savedParams, Savedparams) && Same(displays, Displays)
-                    && Same(windows, Windows) && Same(scenes, Scenes) && Same(adapterInfo, __p_PHMLzfJKzYFWHLXnGFG5hn) && Same(screenLoop, __loop_ROgx0IiDeNPofMxuGxTniB)))
+                if (!(Same(savedScreens, SavedScreens) && Same(savedQuads, SavedQuads) && Same(savedParams, Savedparams)
+                    && Same(scenes, Scenes) && Same(adapterInfo, __p_PHMLzfJKzYFWHLXnGFG5hn) && Same(screenLoop, __loop_ROgx0IiDeNPofMxuGxTniB)))
                 {
                     result = new ScreensRenderers_AFa0xPTFxZQOAvw2vwtSxd(this);
                     Store(result);
@@ -287,8 +270,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                 target.SavedScreens = savedScreens;
                 target.SavedQuads = savedQuads;
                 target.Savedparams = savedParams;
-                target.Displays = displays;
-                target.Windows = windows;
                 target.Scenes = scenes;
                 target.__p_PHMLzfJKzYFWHLXnGFG5hn = adapterInfo;
                 target.__loop_ROgx0IiDeNPofMxuGxTniB = screenLoop;
@@ -325,8 +306,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             SavedScreens = other.SavedScreens;
             SavedQuads = other.SavedQuads;
             Savedparams = other.Savedparams;
-            Displays = other.Displays;
-            Windows = other.Windows;
             Scenes = other.Scenes;
             WhiteTexture = other.WhiteTexture;
             __p_PHMLzfJKzYFWHLXnGFG5hn = other.__p_PHMLzfJKzYFWHLXnGFG5hn;
@@ -340,27 +319,23 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                 CompilationHelper.GetValueOrExisting(values, nameof(SavedScreens), ref SavedScreens),
                 CompilationHelper.GetValueOrExisting(values, nameof(SavedQuads), ref SavedQuads),
                 CompilationHelper.GetValueOrExisting(values, nameof(Savedparams), ref Savedparams),
-                CompilationHelper.GetValueOrExisting(values, nameof(Displays), ref Displays),
-                CompilationHelper.GetValueOrExisting(values, nameof(Windows), ref Windows),
                 CompilationHelper.GetValueOrExisting(values, nameof(Scenes), ref Scenes),
                 CompilationHelper.GetValueOrExisting(values, nameof(WhiteTexture), ref WhiteTexture));
         }
 
-        internal ScreensRenderers_AFa0xPTFxZQOAvw2vwtSxd __WITH__(Spread<Spread<int>> SavedScreens, Spread<Spread<Spread<Vector2>>> SavedQuads, Spread<Spread<Spread<float>>> Savedparams, Spread<int> Displays, Spread<GameWindow> Windows, Spread<SceneInstance> Scenes, Texture WhiteTexture)
+        internal ScreensRenderers_AFa0xPTFxZQOAvw2vwtSxd __WITH__(Spread<Spread<int>> SavedScreens, Spread<Spread<Spread<Vector2>>> SavedQuads, Spread<Spread<Spread<float>>> Savedparams, Spread<SceneInstance> Scenes, Texture WhiteTexture)
         {
             var result = this;
             if (this.__GetContext__().IsImmutable)
             {
-                if (Same(SavedScreens, this.SavedScreens) && Same(SavedQuads, this.SavedQuads) && Same(Savedparams, this.Savedparams) && Same(Displays, this.Displays)
-                    && Same(Windows, this.Windows) && Same(Scenes, this.Scenes) && Same(WhiteTexture, this.WhiteTexture))
+                if (Same(SavedScreens, this.SavedScreens) && Same(SavedQuads, this.SavedQuads) && Same(Savedparams, this.Savedparams)
+                    && Same(Scenes, this.Scenes) && Same(WhiteTexture, this.WhiteTexture))
                     return result;
                 result = new ScreensRenderers_AFa0xPTFxZQOAvw2vwtSxd(this);
             }
             result.SavedScreens = SavedScreens;
             result.SavedQuads = SavedQuads;
             result.Savedparams = Savedparams;
-            result.Displays = Displays;
-            result.Windows = Windows;
             result.Scenes = Scenes;
             result.WhiteTexture = WhiteTexture;
             return result;
@@ -376,10 +351,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                 return SavedQuads;
             if (key == nameof(Savedparams))
                 return Savedparams;
-            if (key == nameof(Displays))
-                return Displays;
-            if (key == nameof(Windows))
-                return Windows;
             if (key == nameof(Scenes))
                 return Scenes;
             if (key == nameof(WhiteTexture))
