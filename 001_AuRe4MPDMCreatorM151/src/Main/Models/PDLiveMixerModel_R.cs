@@ -178,16 +178,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.Models
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", Name = "PDIPNames")]
         public PDIPNames_R PDIPNames;
 
-        [VL.Core.CompilerServices.CreateNewAttribute]
-        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", Name = "Create")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
-        public static PDLiveMixerModel_R Create(NodeContext Node_Context, PDPreviewSelector_R PDPreviewSelector_In, PDMixerControls_R PDMixerControls_In, PDControlSelector_R PDControlSelector_In, PDPTZControls_R PTZControls1_In, PDPTZControls_R PTZControls2_In, PDPTZControls_R PTZControls3_In, PDPTZControls_R PTZControls4_In, PDPTZControls_R PTZControls5_In, PDPTZControls_R PTZControls6_In, PDPTZControls_R PTZControls7_In, PDPTZControls_R PTZControls8_In, PDPTZControls_R PTZControls9_In, PDPTZControls_R PTZControls10_In, PDPTZControls_R PTZControls11_In, PDPTZControls_R PTZControls12_In, PDPTZControls_R PTZControls13_In, PDPTZControls_R PTZControls14_In, PDPTZControls_R PTZControls15_In, PDPTZControls_R PTZControls16_In, PDPresetSelector_R PTZSelector1_In, PDPresetSelector_R PTZSelector2_In, PDPresetSelector_R PTZSelector3_In, PDPresetSelector_R PTZSelector4_In, PDPresetSelector_R PTZSelector5_In, PDPresetSelector_R PTZSelector6_In, PDPresetSelector_R PTZSelector7_In, PDPresetSelector_R PTZSelector8_In, PDPresetSelector_R PTZSelector9_In, PDPresetSelector_R PTZSelector10_In, PDPresetSelector_R PTZSelector11_In, PDPresetSelector_R PTZSelector12_In, PDPresetSelector_R PTZSelector13_In, PDPresetSelector_R PTZSelector14_In, PDPresetSelector_R PTZSelector15_In, PDPresetSelector_R PTZSelector16_In, PDPresetNames_R PDPresetName1_In, PDPresetNames_R PDPresetName2_In, PDPresetNames_R PDPresetName3_In, PDPresetNames_R PDPresetName4_In, PDPresetNames_R PDPresetName5_In, PDPresetNames_R PDPresetName6_In, PDPresetNames_R PDPresetName7_In, PDPresetNames_R PDPresetName8_In, PDPresetNames_R PDPresetName9_In, PDPresetNames_R PDPresetName10_In, PDPresetNames_R PDPresetName11_In, PDPresetNames_R PDPresetName12_In, PDPresetNames_R PDPresetName13_In, PDPresetNames_R PDPresetName14_In, PDPresetNames_R PDPresetName15_In, PDPresetNames_R PDPresetName16_In)
-        {
-            Node_Context = Node_Context.WithDefinitionId("KuwrnNSDZh4NdA5IkEXoRC", "PDLiveMixerModel").WithIsImmutable(true);
-            var result = new PDLiveMixerModel_R(Node_Context, PatchedObject.NewIdentity());
-            return result.__Create__(Node_Context, PDPreviewSelector_In, PDMixerControls_In, PDControlSelector_In, PTZControls1_In, PTZControls2_In, PTZControls3_In, PTZControls4_In, PTZControls5_In, PTZControls6_In, PTZControls7_In, PTZControls8_In, PTZControls9_In, PTZControls10_In, PTZControls11_In, PTZControls12_In, PTZControls13_In, PTZControls14_In, PTZControls15_In, PTZControls16_In, PTZSelector1_In, PTZSelector2_In, PTZSelector3_In, PTZSelector4_In, PTZSelector5_In, PTZSelector6_In, PTZSelector7_In, PTZSelector8_In, PTZSelector9_In, PTZSelector10_In, PTZSelector11_In, PTZSelector12_In, PTZSelector13_In, PTZSelector14_In, PTZSelector15_In, PTZSelector16_In, PDPresetName1_In, PDPresetName2_In, PDPresetName3_In, PDPresetName4_In, PDPresetName5_In, PDPresetName6_In, PDPresetName7_In, PDPresetName8_In, PDPresetName9_In, PDPresetName10_In, PDPresetName11_In, PDPresetName12_In, PDPresetName13_In, PDPresetName14_In, PDPresetName15_In, PDPresetName16_In);
-        }
-
         [VL.Core.CompilerServices.CreateDefaultAttribute]
         [VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
@@ -208,121 +198,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.Models
             if (__instanceBeingConstructed__ is object)
                 return VL.AppServices.CompilationHelper.ReportRecursive(__instanceBeingConstructed__);
             return __DEFAULT__ ?? (__DEFAULT__ = __COMPUTE__());
-        }
-
-        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", Name = "Split")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
-        public PDLiveMixerModel_R Split(out PDPreviewSelector_R PDPreviewSelector_Out, out PDMixerControls_R PDMixerControls_Out, out PDControlSelector_R PDControlSelector_Out, out PDPTZControls_R PTZControls1_Out, out PDPTZControls_R PTZControls2_Out, out PDPTZControls_R PTZControls3_Out, out PDPTZControls_R PTZControls4_Out, out PDPTZControls_R PTZControls5_Out, out PDPTZControls_R PTZControls6_Out, out PDPTZControls_R PTZControls7_Out, out PDPTZControls_R PTZControls8_Out, out PDPTZControls_R PTZControls9_Out, out PDPTZControls_R PTZControls10_Out, out PDPTZControls_R PTZControls11_Out, out PDPTZControls_R PTZControls12_Out, out PDPTZControls_R PTZControls13_Out, out PDPTZControls_R PTZControls14_Out, out PDPTZControls_R PTZControls15_Out, out PDPTZControls_R PTZControls16_Out, out PDPresetSelector_R PTZSelector1_Out, out PDPresetSelector_R PTZSelector2_Out, out PDPresetSelector_R PTZSelector3_Out, out PDPresetSelector_R PTZSelector4_Out, out PDPresetSelector_R PTZSelector5_Out, out PDPresetSelector_R PTZSelector6_Out, out PDPresetSelector_R PTZSelector7_Out, out PDPresetSelector_R PTZSelector8_Out, out PDPresetSelector_R PTZSelector9_Out, out PDPresetSelector_R PTZSelector10_Out, out PDPresetSelector_R PTZSelector11_Out, out PDPresetSelector_R PTZSelector12_Out, out PDPresetSelector_R PTZSelector13_Out, out PDPresetSelector_R PTZSelector14_Out, out PDPresetSelector_R PTZSelector15_Out, out PDPresetSelector_R PTZSelector16_Out, out PDPresetNames_R PDPresetName1_Out, out PDPresetNames_R PDPresetName2_Out, out PDPresetNames_R PDPresetName3_Out, out PDPresetNames_R PDPresetName4_Out, out PDPresetNames_R PDPresetName5_Out, out PDPresetNames_R PDPresetName6_Out, out PDPresetNames_R PDPresetName7_Out, out PDPresetNames_R PDPresetName8_Out, out PDPresetNames_R PDPresetName9_Out, out PDPresetNames_R PDPresetName10_Out, out PDPresetNames_R PDPresetName11_Out, out PDPresetNames_R PDPresetName12_Out, out PDPresetNames_R PDPresetName13_Out, out PDPresetNames_R PDPresetName14_Out, out PDPresetNames_R PDPresetName15_Out, out PDPresetNames_R PDPresetName16_Out)
-        {
-            PDPreviewSelector_Out = this.PDPreviewSelector;
-            PDMixerControls_Out = this.PDMixerControls;
-            PDControlSelector_Out = this.PDControlSelector;
-            PTZControls1_Out = this.PTZControls1;
-            PTZControls2_Out = this.PTZControls2;
-            PTZControls3_Out = this.PTZControls3;
-            PTZControls4_Out = this.PTZControls4;
-            PTZControls5_Out = this.PTZControls5;
-            PTZControls6_Out = this.PTZControls6;
-            PTZControls7_Out = this.PTZControls7;
-            PTZControls8_Out = this.PTZControls8;
-            PTZControls9_Out = this.PTZControls9;
-            PTZControls10_Out = this.PTZControls10;
-            PTZControls11_Out = this.PTZControls11;
-            PTZControls12_Out = this.PTZControls12;
-            PTZControls13_Out = this.PTZControls13;
-            PTZControls14_Out = this.PTZControls14;
-            PTZControls15_Out = this.PTZControls15;
-            PTZControls16_Out = this.PTZControls16;
-            PTZSelector1_Out = this.PTZSelector1;
-            PTZSelector2_Out = this.PTZSelector2;
-            PTZSelector3_Out = this.PTZSelector3;
-            PTZSelector4_Out = this.PTZSelector4;
-            PTZSelector5_Out = this.PTZSelector5;
-            PTZSelector6_Out = this.PTZSelector6;
-            PTZSelector7_Out = this.PTZSelector7;
-            PTZSelector8_Out = this.PTZSelector8;
-            PTZSelector9_Out = this.PTZSelector9;
-            PTZSelector10_Out = this.PTZSelector10;
-            PTZSelector11_Out = this.PTZSelector11;
-            PTZSelector12_Out = this.PTZSelector12;
-            PTZSelector13_Out = this.PTZSelector13;
-            PTZSelector14_Out = this.PTZSelector14;
-            PTZSelector15_Out = this.PTZSelector15;
-            PTZSelector16_Out = this.PTZSelector16;
-            PDPresetName1_Out = this.PDPresetName1;
-            PDPresetName2_Out = this.PDPresetName2;
-            PDPresetName3_Out = this.PDPresetName3;
-            PDPresetName4_Out = this.PDPresetName4;
-            PDPresetName5_Out = this.PDPresetName5;
-            PDPresetName6_Out = this.PDPresetName6;
-            PDPresetName7_Out = this.PDPresetName7;
-            PDPresetName8_Out = this.PDPresetName8;
-            PDPresetName9_Out = this.PDPresetName9;
-            PDPresetName10_Out = this.PDPresetName10;
-            PDPresetName11_Out = this.PDPresetName11;
-            PDPresetName12_Out = this.PDPresetName12;
-            PDPresetName13_Out = this.PDPresetName13;
-            PDPresetName14_Out = this.PDPresetName14;
-            PDPresetName15_Out = this.PDPresetName15;
-            PDPresetName16_Out = this.PDPresetName16;
-            return this;
-        }
-
-        public PDLiveMixerModel_R __Create__(NodeContext Node_Context, PDPreviewSelector_R PDPreviewSelector_In, PDMixerControls_R PDMixerControls_In, PDControlSelector_R PDControlSelector_In, PDPTZControls_R PTZControls1_In, PDPTZControls_R PTZControls2_In, PDPTZControls_R PTZControls3_In, PDPTZControls_R PTZControls4_In, PDPTZControls_R PTZControls5_In, PDPTZControls_R PTZControls6_In, PDPTZControls_R PTZControls7_In, PDPTZControls_R PTZControls8_In, PDPTZControls_R PTZControls9_In, PDPTZControls_R PTZControls10_In, PDPTZControls_R PTZControls11_In, PDPTZControls_R PTZControls12_In, PDPTZControls_R PTZControls13_In, PDPTZControls_R PTZControls14_In, PDPTZControls_R PTZControls15_In, PDPTZControls_R PTZControls16_In, PDPresetSelector_R PTZSelector1_In, PDPresetSelector_R PTZSelector2_In, PDPresetSelector_R PTZSelector3_In, PDPresetSelector_R PTZSelector4_In, PDPresetSelector_R PTZSelector5_In, PDPresetSelector_R PTZSelector6_In, PDPresetSelector_R PTZSelector7_In, PDPresetSelector_R PTZSelector8_In, PDPresetSelector_R PTZSelector9_In, PDPresetSelector_R PTZSelector10_In, PDPresetSelector_R PTZSelector11_In, PDPresetSelector_R PTZSelector12_In, PDPresetSelector_R PTZSelector13_In, PDPresetSelector_R PTZSelector14_In, PDPresetSelector_R PTZSelector15_In, PDPresetSelector_R PTZSelector16_In, PDPresetNames_R PDPresetName1_In, PDPresetNames_R PDPresetName2_In, PDPresetNames_R PDPresetName3_In, PDPresetNames_R PDPresetName4_In, PDPresetNames_R PDPresetName5_In, PDPresetNames_R PDPresetName6_In, PDPresetNames_R PDPresetName7_In, PDPresetNames_R PDPresetName8_In, PDPresetNames_R PDPresetName9_In, PDPresetNames_R PDPresetName10_In, PDPresetNames_R PDPresetName11_In, PDPresetNames_R PDPresetName12_In, PDPresetNames_R PDPresetName13_In, PDPresetNames_R PDPresetName14_In, PDPresetNames_R PDPresetName15_In, PDPresetNames_R PDPresetName16_In)
-        {
-            System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            this.PDPreviewSelector = PDPreviewSelector_In;
-            this.PDMixerControls = PDMixerControls_In;
-            this.PDControlSelector = PDControlSelector_In;
-            this.PTZControls1 = PTZControls1_In;
-            this.PTZControls2 = PTZControls2_In;
-            this.PTZControls3 = PTZControls3_In;
-            this.PTZControls4 = PTZControls4_In;
-            this.PTZControls5 = PTZControls5_In;
-            this.PTZControls6 = PTZControls6_In;
-            this.PTZControls7 = PTZControls7_In;
-            this.PTZControls8 = PTZControls8_In;
-            this.PTZControls9 = PTZControls9_In;
-            this.PTZControls10 = PTZControls10_In;
-            this.PTZControls11 = PTZControls11_In;
-            this.PTZControls12 = PTZControls12_In;
-            this.PTZControls13 = PTZControls13_In;
-            this.PTZControls14 = PTZControls14_In;
-            this.PTZControls15 = PTZControls15_In;
-            this.PTZControls16 = PTZControls16_In;
-            this.PTZSelector1 = PTZSelector1_In;
-            this.PTZSelector2 = PTZSelector2_In;
-            this.PTZSelector3 = PTZSelector3_In;
-            this.PTZSelector4 = PTZSelector4_In;
-            this.PTZSelector5 = PTZSelector5_In;
-            this.PTZSelector6 = PTZSelector6_In;
-            this.PTZSelector7 = PTZSelector7_In;
-            this.PTZSelector8 = PTZSelector8_In;
-            this.PTZSelector9 = PTZSelector9_In;
-            this.PTZSelector10 = PTZSelector10_In;
-            this.PTZSelector11 = PTZSelector11_In;
-            this.PTZSelector12 = PTZSelector12_In;
-            this.PTZSelector13 = PTZSelector13_In;
-            this.PTZSelector14 = PTZSelector14_In;
-            this.PTZSelector15 = PTZSelector15_In;
-            this.PTZSelector16 = PTZSelector16_In;
-            this.PDPresetName1 = PDPresetName1_In;
-            this.PDPresetName2 = PDPresetName2_In;
-            this.PDPresetName3 = PDPresetName3_In;
-            this.PDPresetName4 = PDPresetName4_In;
-            this.PDPresetName5 = PDPresetName5_In;
-            this.PDPresetName6 = PDPresetName6_In;
-            this.PDPresetName7 = PDPresetName7_In;
-            this.PDPresetName8 = PDPresetName8_In;
-            this.PDPresetName9 = PDPresetName9_In;
-            this.PDPresetName10 = PDPresetName10_In;
-            this.PDPresetName11 = PDPresetName11_In;
-            this.PDPresetName12 = PDPresetName12_In;
-            this.PDPresetName13 = PDPresetName13_In;
-            this.PDPresetName14 = PDPresetName14_In;
-            this.PDPresetName15 = PDPresetName15_In;
-            this.PDPresetName16 = PDPresetName16_In;
-            return this;
         }
 
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]

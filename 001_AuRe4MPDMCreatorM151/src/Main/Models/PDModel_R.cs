@@ -23,16 +23,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.Models
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", Name = "PDLiveMixer")]
         public PDLiveMixerModel_R PDLiveMixer;
 
-        [VL.Core.CompilerServices.CreateNewAttribute]
-        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", Name = "Create")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
-        public static PDModel_R Create(NodeContext Node_Context, PDLiveMixerModel_R PDLiveMixer_In)
-        {
-            Node_Context = Node_Context.WithDefinitionId("KuwrnNSDZh4NdA5IkEXoRC", "PDModel").WithIsImmutable(true);
-            var result = new PDModel_R(Node_Context, PatchedObject.NewIdentity());
-            return result.__Create__(Node_Context, PDLiveMixer_In);
-        }
-
         [VL.Core.CompilerServices.CreateDefaultAttribute]
         [VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
@@ -53,21 +43,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.Models
             if (__instanceBeingConstructed__ is object)
                 return VL.AppServices.CompilationHelper.ReportRecursive(__instanceBeingConstructed__);
             return __DEFAULT__ ?? (__DEFAULT__ = __COMPUTE__());
-        }
-
-        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", Name = "Split")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
-        public PDModel_R Split(out PDLiveMixerModel_R PDLiveMixer_Out)
-        {
-            PDLiveMixer_Out = this.PDLiveMixer;
-            return this;
-        }
-
-        public PDModel_R __Create__(NodeContext Node_Context, PDLiveMixerModel_R PDLiveMixer_In)
-        {
-            System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            this.PDLiveMixer = PDLiveMixer_In;
-            return this;
         }
 
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
