@@ -1,5 +1,5 @@
 // Stand-in for the VL.Elementa components and queries (_VL_Elementa_Component_Hoverable_, _Selectable_, _ScrollableValue_,
-// _VL_Elementa_Query_). There is no pointer here, so nothing is hovered or selected and no element is in a state.
+// _VL_Elementa_Query_). A hoverable is hovered while its element is (see the root); nothing is selected here.
 using VL.Skia;
 using _VL_Elementa_Core_.Elementa.Component;
 using _VL_Elementa_Core_.Elementa.Core;
@@ -9,10 +9,11 @@ namespace _VL_Elementa_Component_Hoverable_.Elementa.Component
     public sealed class Hoverable_C : Node<Hoverable_C>, IComponent_I
     {
         public bool IsHoverable { get; private set; } = true;
+        internal bool Hovered { get; set; }
 
         public Hoverable_C SetIsHoverable(bool isHoverable) { IsHoverable = isHoverable; return this; }
         public Hoverable_C SetOccludedByForegroundWidgets(bool occluded) => this;
-        public Hoverable_C GetHovered(out bool hovered) { hovered = false; return this; }
+        public Hoverable_C GetHovered(out bool hovered) { hovered = Hovered; return this; }
     }
 }
 
@@ -36,6 +37,7 @@ namespace _VL_Elementa_Query_.Elementa.Query.Validation
 
     public static class _Operations_
     {
-        public static void InState(IElementum_I element, string state, out Validation_R validation) => validation = new Validation_R(false);
+        public static void InState(IElementum_I element, string state, out Validation_R validation)
+            => validation = new Validation_R(state == "Hovered" && element is global::Elementa.IPointed { Hovered: true });
     }
 }

@@ -1,7 +1,9 @@
 // Stand-in for the VL.Elementa core (_VL_Elementa_Core_, _VL_Elementa_ and the Elementa C# types): elements, components,
-// the root node and the widget bases. An element keeps the bounds it is given; with no pointer nothing is hovered or pressed.
+// the root node and the widget bases. An element keeps the bounds it is given; it is hovered while the pointer of the renderer
+// the root is drawn in lies within them (all bounds taken in the renderer's space, as given).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Stride.Core.Mathematics;
 using VL.Lib.Collections;
 using VL.Lib.Mathematics;
@@ -42,10 +44,23 @@ namespace Elementa
     /// <summary>An empty element, as the default of IElementum.</summary>
     public sealed class Elementum : IElementum_I { }
 
+    /// <summary>What the root walks to find what the pointer is over.</summary>
+    internal interface IPointed
+    {
+        RectangleF Bounds { get; }
+        Spread<IComponent_I> Components { get; }
+        bool EnableInteraction { get; }
+        bool Hovered { get; set; }
+        IEnumerable<IElementum_I> Held { get; }
+    }
+
     /// <summary>Base of the widget and layout nodes: the node is its own element and keeps its bounds and components.</summary>
-    public abstract class Widget<TSelf> : Node<TSelf>, IElementum_I where TSelf : Widget<TSelf>, new()
+    public abstract class Widget<TSelf> : Node<TSelf>, IElementum_I, IPointed where TSelf : Widget<TSelf>, new()
     {
         public RectangleF Bounds { get; private set; }
+        bool IPointed.Hovered { get; set; }
+        internal virtual IEnumerable<IElementum_I> Held => Array.Empty<IElementum_I>();
+        IEnumerable<IElementum_I> IPointed.Held => Held;
         public Spread<IComponent_I> Components { get; private set; } = Spread<IComponent_I>.Empty;
         public bool EnableInteraction { get; private set; } = true;
 
@@ -118,18 +133,38 @@ namespace Elementa.Query.Validation
 
 namespace _VL_Elementa_.Elementa
 {
-    /// <summary>The root that processes the elements and hands on their layer; nothing is drawn here.</summary>
-    public sealed class Elementa_J1lJDylClB7MlilR16FNCl : Node<Elementa_J1lJDylClB7MlilR16FNCl>
+    /// <summary>The root that processes the elements and hands on its layer, which takes the pointer of the renderer it is
+    /// drawn in: an update marks the elements (and their hoverables) under the pointer as hovered. Nothing is drawn here.</summary>
+    public sealed class Elementa_J1lJDylClB7MlilR16FNCl : Node<Elementa_J1lJDylClB7MlilR16FNCl>, IPointerLayer
     {
+        Vector2? pointer;
+
         public IElementum_I Input { get; private set; }
 
         public Elementa_J1lJDylClB7MlilR16FNCl SetInput(IElementum_I input) { Input = input; return this; }
         public Elementa_J1lJDylClB7MlilR16FNCl SetComponentProcessorSettings(Spread<IProcessorSettings_I> settings) => this;
-        public Elementa_J1lJDylClB7MlilR16FNCl Update(bool enabled) => this;
+
+        public Elementa_J1lJDylClB7MlilR16FNCl Update(bool enabled)
+        {
+            if (enabled) Hover(Input, pointer);
+            return this;
+        }
+
+        static void Hover(IElementum_I element, Vector2? pointer)
+        {
+            if (element is not global::Elementa.IPointed pointed) return;
+            pointed.Hovered = pointer is Vector2 p && pointed.EnableInteraction && pointed.Bounds.Contains(p);
+            foreach (var hoverable in pointed.Components.OfType<_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>())
+                hoverable.Hovered = pointed.Hovered && hoverable.IsHoverable;
+            foreach (var held in pointed.Held)
+                Hover(held, pointer);
+        }
+
+        void IPointerLayer.Pointer(Vector2? position, bool leftPressed, bool rightPressed) => pointer = position;
 
         public Elementa_J1lJDylClB7MlilR16FNCl GetLayer(out ILayer layer)
         {
-            layer = DrawingLayer.Empty;
+            layer = this;
             return this;
         }
     }

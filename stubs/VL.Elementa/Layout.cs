@@ -17,6 +17,8 @@ namespace Elementa
         public Spread<IElementum_I> Input { get; private set; } = Spread<IElementum_I>.Empty;
         public float Margin { get; private set; }
 
+        internal override IEnumerable<IElementum_I> Held => Input;
+
         public TSelf SetInput(Spread<IElementum_I> input) { Input = input ?? Spread<IElementum_I>.Empty; return Self; }
         public TSelf SetMargin(float margin) { Margin = margin; return Self; }
         public TSelf GetElementum(out IElementum_I elementum) { elementum = this; return Self; }

@@ -203,6 +203,8 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget
         public IElementum_I Input { get; private set; }
         public global::Elementa.AxisConstraint AxisConstraint { get; private set; }
 
+        internal override System.Collections.Generic.IEnumerable<IElementum_I> Held => new[] { Input };
+
         public Panel_C SetInput(IElementum_I input) { Input = input; return this; }
         public Panel_C SetAxisConstraint(global::Elementa.AxisConstraint axisConstraint) { AxisConstraint = axisConstraint; return this; }
         public Panel_C Update() => this;

@@ -1,5 +1,5 @@
-// Stand-in for the VL.Skia input and image nodes (_VL_Skia_.Graphics.Skia.IO.*, .Imaging). There is no pointer here,
-// so the mouse nodes report nothing pressed; the image reader reads the file for real.
+// Stand-in for the VL.Skia input and image nodes (_VL_Skia_.Graphics.Skia.IO.*, .Imaging). The Mouse node's layer takes the
+// pointer of the renderer it is drawn in and reports it; MouseState has no device; the image reader reads the file for real.
 using SkiaSharp;
 using Stride.Core.Mathematics;
 using VL.Lib.Basics.Imaging;
@@ -9,14 +9,22 @@ using VL.Skia;
 
 namespace _VL_Skia_.Graphics.Skia.IO
 {
-    public sealed class Mouse_RRIr7MnhWPsLv3N4JaZGne : Node<Mouse_RRIr7MnhWPsLv3N4JaZGne>
+    public sealed class Mouse_RRIr7MnhWPsLv3N4JaZGne : Node<Mouse_RRIr7MnhWPsLv3N4JaZGne>, IPointerLayer
     {
+        Vector2 pointer;
+        bool left, right;
+
+        void IPointerLayer.Pointer(Vector2? position, bool leftPressed, bool rightPressed) => (pointer, left, right) = (position ?? pointer, leftPressed, rightPressed);
+
         public Mouse_RRIr7MnhWPsLv3N4JaZGne Update(out ILayer output, out Vector2 delta, out Vector2 position, out Vector2 leftClickPosition, out Vector2 rightClickPosition,
             out bool leftPressed, out bool rightPressed, out bool moved, out int wheel)
         {
-            output = DrawingLayer.Empty;
-            delta = position = leftClickPosition = rightClickPosition = default;
-            leftPressed = rightPressed = moved = false;
+            output = this;
+            delta = leftClickPosition = rightClickPosition = default;
+            position = pointer;
+            leftPressed = left;
+            rightPressed = right;
+            moved = false;
             wheel = 0;
             return this;
         }

@@ -13,6 +13,12 @@ namespace VL.Skia
 {
     public interface ILayer { }
 
+    /// <summary>A layer that takes the pointer of the renderer it is drawn in (no position: the pointer is not over it).</summary>
+    public interface IPointerLayer : ILayer
+    {
+        void Pointer(Vector2? position, bool leftPressed, bool rightPressed);
+    }
+
     /// <summary>What a type that draws itself into a Skia renderer implements; 001's Background names it and draws nothing.</summary>
     public interface IRenderDraw { }
 

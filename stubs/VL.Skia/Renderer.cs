@@ -1,5 +1,6 @@
 // Stand-in for the VL.Skia renderer, its form and the console (_VL_Skia_.Graphics.Skia.Renderer_*, VL.Skia.SkiaRenderer,
-// VL.Skia.Console and their operations). There is no window: the renderer keeps the bounds it is given and draws nothing.
+// VL.Skia.Console and their operations). There is no window: the renderer keeps the bounds it is given and draws nothing;
+// its form's pointer is what it is given (as a device would), and each update hands it to the pointer layers it is given.
 using System;
 using System.Reactive.Subjects;
 using Stride.Core.Mathematics;
@@ -12,9 +13,13 @@ namespace VL.Skia
 {
     public enum CommonSpace { DIPTopLeft }
 
-    /// <summary>The renderer's form: only its bounds, and a stream of their changes.</summary>
+    /// <summary>The renderer's form: its bounds, a stream of their changes, and the pointer over it.</summary>
     public sealed class SkiaRenderer
     {
+        public Vector2? MousePosition { get; set; }
+        public bool LeftButton { get; set; }
+        public bool RightButton { get; set; }
+
         readonly BehaviorSubject<RectangleF> bounds = new BehaviorSubject<RectangleF>(default);
         public RectangleF Bounds { get => bounds.Value; set { if (value != bounds.Value) bounds.OnNext(value); } }
         public IObservable<RectangleF> BoundsChanged => bounds;
@@ -51,7 +56,16 @@ namespace _VL_Skia_.Graphics.Skia
         }
 
         public Renderer_OJ1oTnNZv8VQL8P2l3hkH7 Update(ILayer input, Color4 color, bool clear, CommonSpace space, bool showCursor, bool vsync, ICommandList commandList, bool enableKeyboardShortcuts, bool enabled, ref float frameRate)
-            => this;
+        {
+            if (enabled) Notify(input);
+            return this;
+        }
+
+        void Notify(ILayer layer)
+        {
+            if (layer is IPointerLayer pointed) pointed.Pointer(form.MousePosition, form.LeftButton, form.RightButton);
+            if (layer is DrawingLayer drawing) foreach (var held in drawing.Layers) Notify(held);
+        }
     }
 }
 
