@@ -96,8 +96,9 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             System.Collections.Generic.IReadOnlyList<int> Controls = SliderGridPoses;
             
             PDChannelPTZ_PtvR7tzIpZBLSFzGdb7fCF ptzChannel = this.__p_A3M4cXQjX5dO3nyWU7jAcm;
-            // The PTZ channel uses index 7 of the parameter set, the mixer values use index 1 and
-            // the selector uses index 0. These indices must match where the other panels read the
+            // The PTZ channel uses index 7 of the parameter set, the mixer values use index 1, the
+            // source to take index 0 (PDPreviewSelector) and the control selector index 2
+            // (PDControlSelector). These indices must match where the other panels read the
             // same channels.
             int ptzChannelIndex = 7;
             bool ptzForceUpdate = false;
@@ -159,16 +160,14 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             _CoreLibBasics_.Primitive.Float32._Operations_.Frac(pipSizeYScaled, out pipSizeYWhole, out pipSizeYFraction);
             
             // This is a fixed 13-slot layout, and the slice indices read back further down depend
-            // on it. Slot 0 is take and slots 1 to 5 are always 0. Slot 6 is transition, 7 is PIP
+            // on it. Slot 0 is take and slots 1 to 5 are the mixer modes (Blend, Dissolve, Blood,
+            // Pixel, Ripple), 1 for the chosen one. Slot 6 is transition, 7 is PIP
             // active and 8 is alpha. Slots 9 and 10 are the PIP position X and Y, and 11 and 12
             // are the PIP size X and Y. Inserting or reordering a slot shifts every reader.
             VL.Core.Utils.CollectionBuilders.SpreadBuilder<int> mixerValuesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(this.__pin_group_Input_In_Rf8MHJrCebAOYvys8Bvit5, 13);
             mixerValuesBuilder.Add(takeAsInt);
-            mixerValuesBuilder.Add(0);
-            mixerValuesBuilder.Add(0);
-            mixerValuesBuilder.Add(0);
-            mixerValuesBuilder.Add(0);
-            mixerValuesBuilder.Add(0);
+            for (int mode = 0; mode < 5; mode++)
+                mixerValuesBuilder.Add(System.Convert.ToInt32(MixerMode == mode));
             mixerValuesBuilder.Add(transitionWhole);
             mixerValuesBuilder.Add(pipActiveAsInt);
             mixerValuesBuilder.Add(pipAlphaWhole);
@@ -190,7 +189,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             // The updater merges the local values with those arriving on the channel. liveValues
             // is the merged result, and every widget below is driven from it rather than from the
             // local fields. This keeps the panel in sync with changes made elsewhere.
-            channelUpdater = channelUpdater.Update(_1ParaSpread, updaterChannelIndex, ChannelInput_In, mixerValuesOut, Updated, out _PTZTransitionParamNames, out liveValues, out liveNames);
+            // The values are written into the model when the panel changed them (the builder hands back last frame's spread when not).
+            channelUpdater = channelUpdater.Update(_1ParaSpread, updaterChannelIndex, ChannelInput_In, mixerValuesOut, Updated || !ReferenceEquals(mixerValues, this.__pin_group_Input_In_Rf8MHJrCebAOYvys8Bvit5), out _PTZTransitionParamNames, out liveValues, out liveNames);
             
             int takeSlice;
             // The take bang displays slot 0 of the merged values. It is only lit when that slot
@@ -454,7 +454,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             selectorGroup = selectorGroup.SetLabels(_Names);
             selectorGroup = selectorGroup.SetEnableInteraction(EnableInteraction3);
             PDChannelUpdater_HZqtCIxnFFjOceTM4LjhQA selectorUpdater = this.__p_ITd8Qy8sKcyPhmuCGZ6mgA;
-            int selectorChannelIndex = 0;
+            int selectorChannelIndex = 2;
             string selectorParamNames;
             VL.Lib.Collections.Spread<int> selectorValues;
             VL.Lib.Collections.Spread<string> selectorNames;
@@ -488,6 +488,12 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             selectorGroup = selectorGroup.GetWidget(out selectorWidget);
             int selectedControl;
             selectorGroup = selectorGroup.GetValue(out selectedControl);
+            // The selection goes into the model as one 1 among the sources (MixerSelectIndex), on the
+            // next frame when it changed (Updated).
+            VL.Core.Utils.CollectionBuilders.SpreadBuilder<int> selectIndexBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(MixerSelectIndex, 16);
+            for (int source = 0; source < selectorNames.Count; source++)
+                selectIndexBuilder.Add(System.Convert.ToInt32(selectedControl == source));
+            VL.Lib.Collections.Spread<int> selectIndex = selectIndexBuilder.Commit();
             
             PTZUI_Fy8o4Rhy7MUQHH4UMEWR5g ptzUI = this.__p_NlGyc5MKEMEOvFSXzWf0XI;
             _VL_Elementa_Core_.Elementa.Core.IElementum_I ptzUIOutput;
@@ -850,6 +856,15 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             // The selection and mode values are read after the layout is built. They are stored at
             // the end of the method and drive the controls tuple on the next frame.
             takeSelectGroup = takeSelectGroup.GetValue(out selectedToTakeValue);
+            // The source to take goes into the model as one 1 among the sources when it changed; the row
+            // then shows the source the model holds (set elsewhere too, e.g. by MIDI control).
+            VL.Core.Utils.CollectionBuilders.SpreadBuilder<int> takeSourceBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(null, 16);
+            for (int source = 0; source < selectorNames.Count; source++)
+                takeSourceBuilder.Add(System.Convert.ToInt32(selectedToTakeValue == source));
+            PDChannelUpdater_HZqtCIxnFFjOceTM4LjhQA takeSourceUpdater = this.__p_TakeSourceUpdater.Update(_1ParaSpread, 0, ChannelInput_In, takeSourceBuilder.Commit(), selectedToTakeValue != SelectedToTake, out _, out var takeSourceValues, out _);
+            _VL_Collections_.Collections.Spread._Operations_.IndexOf<int>(takeSourceValues, 1, out var takeSourceIndex);
+            if (takeSourceIndex >= 0)
+                takeSelectGroup = takeSelectGroup.SetValue(takeSourceIndex, false, false);
             int mixerModeValue;
             mixerModeGroup = mixerModeGroup.GetValue(out mixerModeValue);
             
@@ -984,6 +999,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     || !System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<int>>>.Default.Equals(SavedMixerParams_In, this.SavedMixerParams)
                     || !System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>.Default.Equals(SavedMixerNames_In, this.SavedMixerNames)
                     || !System.Collections.Generic.EqualityComparer<PDChannelPTZ_PtvR7tzIpZBLSFzGdb7fCF>.Default.Equals(ptzChannel, this.__p_A3M4cXQjX5dO3nyWU7jAcm)
+                    || Updated || !ReferenceEquals(selectIndex, MixerSelectIndex)
                     || !System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<int>>.Default.Equals(mixerValues, this.__pin_group_Input_In_Rf8MHJrCebAOYvys8Bvit5)
                     || !System.Collections.Generic.EqualityComparer<PDChannelUpdater_HZqtCIxnFFjOceTM4LjhQA>.Default.Equals(channelUpdater, this.__p_FqyArCmp980LHMbi0c8FFM)
                     || pipPoseXWhole != this.__slot_DqI5LMgzbj0L7ya3d0JxBM
@@ -1007,6 +1023,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     || !System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(liveNames, this.__slot_PFmoIE7FQUtN1C54Ruy4Pb)
                     || !System.Collections.Generic.EqualityComparer<_VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup_F4ctQCxH92sMOCxoqvqGJs>.Default.Equals(selectorGroup, this.__p_TQ3BIa8CYxhNbiiyvitraS)
                     || !System.Collections.Generic.EqualityComparer<PDChannelUpdater_HZqtCIxnFFjOceTM4LjhQA>.Default.Equals(selectorUpdater, this.__p_ITd8Qy8sKcyPhmuCGZ6mgA)
+                    || !System.Collections.Generic.EqualityComparer<PDChannelUpdater_HZqtCIxnFFjOceTM4LjhQA>.Default.Equals(takeSourceUpdater, this.__p_TakeSourceUpdater)
                     || !System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<int>>.Default.Equals(selectorHold, this.__p_F9V1cnNScxgMTMpeaKKfvw)
                     || !System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>.Default.Equals(selectorStyleRules, this.__pin_group_Style_Rule_In_GcjdlDaWLPtMUz5Q5eq83t)
                     || !System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>.Default.Equals(selectorStyle, this.__p_GcjdlDaWLPtMUz5Q5eq83t)
@@ -1132,6 +1149,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     __result__.__slot_PFmoIE7FQUtN1C54Ruy4Pb = liveNames;
                     __result__.__p_TQ3BIa8CYxhNbiiyvitraS = selectorGroup;
                     __result__.__p_ITd8Qy8sKcyPhmuCGZ6mgA = selectorUpdater;
+                    __result__.__p_TakeSourceUpdater = takeSourceUpdater;
                     __result__.__p_F9V1cnNScxgMTMpeaKKfvw = selectorHold;
                     __result__.__pin_group_Style_Rule_In_GcjdlDaWLPtMUz5Q5eq83t = selectorStyleRules;
                     __result__.__p_GcjdlDaWLPtMUz5Q5eq83t = selectorStyle;
@@ -1224,6 +1242,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     __result__.FxPIPSizeX = pipSizeXResult;
                     __result__.FXPIPSizeY = pipSizeYResult;
                     __result__.FullScreen = fullScreenValue;
+                    __result__.__slot_Nq5tOkLfL5bOr7F0snzKlU = selectIndex;
+                    __result__.__slot_RZUXaOV5RJTOb81uDj6pCf = !ReferenceEquals(selectIndex, MixerSelectIndex);
                 }
                 else
                 {
@@ -1267,6 +1287,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                 this.__slot_PFmoIE7FQUtN1C54Ruy4Pb = liveNames;
                 this.__p_TQ3BIa8CYxhNbiiyvitraS = selectorGroup;
                 this.__p_ITd8Qy8sKcyPhmuCGZ6mgA = selectorUpdater;
+                this.__p_TakeSourceUpdater = takeSourceUpdater;
                 this.__p_F9V1cnNScxgMTMpeaKKfvw = selectorHold;
                 this.__pin_group_Style_Rule_In_GcjdlDaWLPtMUz5Q5eq83t = selectorStyleRules;
                 this.__p_GcjdlDaWLPtMUz5Q5eq83t = selectorStyle;
@@ -1354,6 +1375,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                 this.FxPIPSizeX = pipSizeXResult;
                 this.FXPIPSizeY = pipSizeYResult;
                 this.FullScreen = fullScreenValue;
+                this.__slot_Nq5tOkLfL5bOr7F0snzKlU = selectIndex;
+                this.__slot_RZUXaOV5RJTOb81uDj6pCf = !ReferenceEquals(selectIndex, MixerSelectIndex);
             }
             return __result__;
         }
