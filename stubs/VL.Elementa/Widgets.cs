@@ -1,6 +1,7 @@
 // Stand-in for the VL.Elementa widgets (_VL_Elementa_Widget_*). A widget keeps the value it was given or last set;
 // with no pointer input nobody changes it, and a bang is false unless it is set.
 using System;
+using System.Linq;
 using Stride.Core.Mathematics;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Collections;
@@ -134,7 +135,7 @@ namespace _VL_Elementa_Widget_RadioGroup_.Elementa.Widget
 
 namespace _VL_Elementa_Widget_Dropdown_.Elementa.Widget
 {
-    /// <summary>Its value is the entry it was given or holds; the labels name the entries.</summary>
+    /// <summary>Its value is the entry it was given or holds, within its entries: else (none given) its first entry; the labels name the entries.</summary>
     public sealed class Dropdown_FYxb6jIhFIkQds4Htg9s7p<T> : ValueWidget<Dropdown_FYxb6jIhFIkQds4Htg9s7p<T>, T>
     {
         public Spread<T> Entries { get; private set; } = Spread<T>.Empty;
@@ -142,6 +143,8 @@ namespace _VL_Elementa_Widget_Dropdown_.Elementa.Widget
 
         public Dropdown_FYxb6jIhFIkQds4Htg9s7p<T> SetEntries(Spread<T> entries) { Entries = entries ?? Spread<T>.Empty; return this; }
         public Dropdown_FYxb6jIhFIkQds4Htg9s7p<T> SetLabels(Spread<string> labels) { Labels = labels ?? Spread<string>.Empty; return this; }
+
+        protected override T Constrain(T value) => Entries.Count > 0 && !Entries.Contains(value) ? Entries[0] : value;
     }
 }
 

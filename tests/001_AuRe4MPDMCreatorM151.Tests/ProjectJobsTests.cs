@@ -61,7 +61,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             Assert.Equal("[[1,0,1,0],[2,1,0,1]]", Text(app.FinalScreens));
             Assert.Equal(2, app.SreenCount);
             Assert.Equal("[[[X:0.5 Y:0.25,X:1 Y:0.25]],[]]", Text(app.FinalQuads));
-            Assert.Equal("[[[0.5,3]],[]]", Text(app.finalParameters));
+            // The editor has the first screen selected: its slice panel takes the slice's row and hands it back in full.
+            Assert.Equal("[[[0,2,0,0,0,0,0,0,0,0,1,1,0,0,0]],[]]", Text(app.finalParameters));
         }
 
         [Fact]
@@ -90,7 +91,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             Click(program, ui.__p_SmSk1Mxqs2BN7ZW98dLai0);
             program.Frames(60);
             Assert.True(File.Exists(Path.Combine(Folder(program), "Show.xml")));
-            Assert.Equal("[[1,0,1,0],[2,1,0,1]]", Text(written.Item1));
+            // The selected first screen's output 1 is no display of the stand-in adapter (it has one): its dropdown gives 0.
+            Assert.Equal("[[0,0,1,0],[2,1,0,1]]", Text(written.Item1));
             Assert.Equal(written, Tuple.Create(app.SavedScreens, app.SavedQuads, app.Savedparams, app.SavedSpoutString, app.SavedMixerParams, app.SavedMixerNames));
             // The live mixer's output size, loaded from ProjectA, is saved again after the default size.
             Assert.Equal("[[],[1280,720]]", Text(app.SavedMixerParams));

@@ -1,6 +1,4 @@
-using System.IO;
-using System.Linq;
-using VL.Lib.Collections;
+using Stride.Core.Mathematics;
 using Xunit;
 using _AuRe4MPDMCreatorM1_5_1_.Main;
 
@@ -21,7 +19,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
         static void Press(_VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G bang, ProgramHarness program)
         {
             bang.SetValue(true, true, false);
-            program.Frames(3);
+            program.Frames(10);
         }
 
         [Fact]
@@ -49,9 +47,27 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             form.LeftButton = false;
             program.Frames(10);
 
-            var all = program.Application.finalParameters;
-            var row = all[(program.Application.SelecteScreen % all.Count + all.Count) % all.Count][0];
-            Assert.Equal(ContentParameters_AeZN32o9W1DOMGW5PqqPmm.__slot_HIsBsViZOsyNMB5QtufQgm + 1, row[1]);
+            Assert.Equal(ContentParameters_AeZN32o9W1DOMGW5PqqPmm.__slot_HIsBsViZOsyNMB5QtufQgm + 1, program.Application.finalParameters[0][0][1]);
+        }
+
+        [Fact]
+        public void With_no_project_the_first_screen_added_is_selected_and_takes_the_new_slice()
+        {
+            using var program = Started();
+            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
+            Press(Editor(program).__p_TjwwJL4yZU0MBx2I6iCm8o, program);
+            Assert.Equal(0, program.Application.SelecteScreen);
+            Assert.Single(program.Application.finalParameters[0]);
+        }
+
+        [Fact]
+        public void A_new_slice_in_a_new_project_gets_the_four_corners_of_the_default_quad()
+        {
+            using var program = Started();
+            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
+            Press(Editor(program).__p_TjwwJL4yZU0MBx2I6iCm8o, program);
+            program.Frames(60);
+            Assert.Equal(new Vector2[] { new(-0.8f, 0.5f), new(0.8f, 0.5f), new(0.8f, -0.5f), new(-0.8f, -0.5f) }, program.Application.FinalQuads[0][0]);
         }
     }
 }

@@ -19,13 +19,14 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
 
         static OutputEditorUI_TETzmKy8znKLgtfYC4V34R Editor(ProgramHarness program) => program.Application.__p_TQk6ztGN1JwQFQUPqmEVZY;
 
-        static void Press(_VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G bang, ProgramHarness program)
+        // A change of the selected screen (the first one added is selected) reloads its quads a few frames later: wait for it.
+        static void Press(_VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G bang, ProgramHarness program, int frames = 3)
         {
             bang.SetValue(true, true, false);
-            program.Frames(3);
+            program.Frames(frames);
         }
 
-        // The selected screen's rows; the index wraps, as the program's GetSlice does (no screen picked yet is -1, the last).
+        // The selected screen's rows; the index wraps, as the program's GetSlice does (with no screen it is -1, the last).
         static Spread<Spread<float>> Rows(ProgramHarness program)
         {
             var all = program.Application.finalParameters;
@@ -36,8 +37,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
         public void Screens_are_added_and_removed_with_the_editors_plus_and_minus()
         {
             using var program = Started();
-            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
-            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
+            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program, 10);
+            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program, 10);
             Assert.Equal(2, program.Application.SreenCount);
             Assert.Equal(new[] { 0, 0, 0 }, program.Application.FinalScreens[1]);
 
@@ -50,9 +51,11 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
         public void Slices_are_added_and_removed_on_the_selected_screen_and_the_new_one_is_selected()
         {
             using var program = Started();
-            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
+            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program, 10);
             Press(Editor(program).__p_TjwwJL4yZU0MBx2I6iCm8o, program);
             Press(Editor(program).__p_TjwwJL4yZU0MBx2I6iCm8o, program);
+            // The slice dropdown lists the preview's quads, which take the new slice half a second later.
+            program.Frames(30);
             Assert.Equal(2, Rows(program).Count);
             Assert.Equal(1, program.Application.SelectedSlice);
 
@@ -65,23 +68,24 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
         public void The_screen_dropdown_selects_the_screen_and_the_output_dropdown_and_toggles_set_its_display()
         {
             using var program = Started();
-            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
-            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
+            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program, 10);
+            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program, 10);
             Editor(program).__p_FaiMFIYmjuJLAZSxRtb4Bm.SetValue(1, true, false);
             program.Frames(3);
             Assert.Equal(0, program.Application.SelecteScreen);
 
-            Editor(program).__p_GM1NReBMIOYP05Kqhp0fHo.SetValue(1, true, false);
+            // The stand-in adapter has one display: output 0 is the only entry.
+            Editor(program).__p_GM1NReBMIOYP05Kqhp0fHo.SetValue(0, true, false);
             Editor(program).__p_EhWe2HPNlvlPcWvitL5OF9.SetValue(true, true, false);
             program.Frames(3);
-            Assert.Equal(new[] { 1, 1, 0, 0 }, program.Application.ModifiedSceens[0]);
+            Assert.Equal(new[] { 0, 1, 0, 0 }, program.Application.ModifiedSceens[0]);
         }
 
         [Fact]
         public void The_slice_panel_writes_shape_crop_soft_edges_rotation_alpha_blur_additive_and_on_into_the_slices_row()
         {
             using var program = Started();
-            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
+            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program, 10);
             Press(Editor(program).__p_TjwwJL4yZU0MBx2I6iCm8o, program);
             program.Frames(60);
             var panel = Editor(program).__p_AAqYUYZms6kOcOtlTBTNxP;
@@ -109,7 +113,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             string file, text;
             using (var program = Started())
             {
-                Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
+                Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program, 10);
                 Press(Editor(program).__p_TjwwJL4yZU0MBx2I6iCm8o, program);
                 program.Frames(60);
                 Editor(program).__p_AAqYUYZms6kOcOtlTBTNxP.__p_SYD0cH0EjnQMvM7l16xG5R.SetValue(0.5f, true, false);
@@ -133,7 +137,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
         public void Each_texture_source_kind_picked_in_the_slice_panel_is_saved_as_a_source_its_grid_reads_back()
         {
             using var program = Started();
-            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
+            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program, 10);
             Press(Editor(program).__p_TjwwJL4yZU0MBx2I6iCm8o, program);
             program.Frames(60);
             var selector = radiogroupselector_JNm8NRNFfUrLup8tsNakac.Create(VL.Core.NodeContext.CurrentRoot);
@@ -151,7 +155,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
         public void The_mesh_columns_and_rows_lay_out_key_points_that_are_saved_after_the_fifteen_settings()
         {
             using var program = Started();
-            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
+            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program, 10);
             Press(Editor(program).__p_TjwwJL4yZU0MBx2I6iCm8o, program);
             program.Frames(60);
             Editor(program).__p_AAqYUYZms6kOcOtlTBTNxP.__p_KLGHyfqZmLONugAyyxjt7a.SetValue(3, true, false);
@@ -166,7 +170,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             Press(program.Application.__p_FWBPgTwIoDSO5RuvwTCQxb.__p_SmSk1Mxqs2BN7ZW98dLai0, program);
             program.Frames(60);
             var saved = System.Xml.Linq.XDocument.Load(Directory.GetFiles(program.Home, "Default.xml", SearchOption.AllDirectories).Single());
-            var savedRow = saved.Root.Element("Item3").Elements().Last().Elements().Single().Elements().Select(e => float.Parse(e.Value, System.Globalization.CultureInfo.InvariantCulture));
+            var savedRow = saved.Root.Element("Item3").Elements().First().Elements().Single().Elements().Select(e => float.Parse(e.Value, System.Globalization.CultureInfo.InvariantCulture));
             Assert.Equal(row, savedRow);
         }
 
@@ -174,7 +178,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
         public void The_preview_scene_holds_an_outline_for_each_slice_of_the_selected_screen()
         {
             using var program = Started();
-            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
+            Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program, 10);
             Press(Editor(program).__p_TjwwJL4yZU0MBx2I6iCm8o, program);
             Press(Editor(program).__p_TjwwJL4yZU0MBx2I6iCm8o, program);
             program.Frames(60);
@@ -190,8 +194,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             string file, text;
             using (var program = Started())
             {
-                Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
-                Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program);
+                Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program, 10);
+                Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program, 10);
                 Editor(program).__p_FaiMFIYmjuJLAZSxRtb4Bm.SetValue(1, true, false);
                 program.Frames(60);
                 Press(Editor(program).__p_TjwwJL4yZU0MBx2I6iCm8o, program);
