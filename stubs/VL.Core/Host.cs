@@ -46,7 +46,6 @@ namespace VL.Lib.Animation
     public interface IClock
     {
         Time Time { get; }
-        double TimeDifference { get; }
     }
 
     public readonly record struct Time(double Seconds)
@@ -59,15 +58,8 @@ namespace VL.Lib.Animation
     public sealed class FrameClock : IClock
     {
         public Time Time { get; private set; }
-        public double TimeDifference { get; private set; }
-        public long Frame { get; private set; }
 
-        public void SetFrameTime(Time time)
-        {
-            TimeDifference = Frame == 0 ? 0 : time.Seconds - Time.Seconds;
-            Time = time;
-            Frame++;
-        }
+        public void SetFrameTime(Time time) => Time = time;
     }
 }
 
@@ -102,8 +94,6 @@ namespace VL.Lib.IO
 
         /// <summary>The path as this machine's file system takes it.</summary>
         public string Local => Name.Replace('\\', System.IO.Path.DirectorySeparatorChar);
-
-        public bool IsDirectory => Name.EndsWith("\\") || Name.EndsWith("/") || System.IO.Directory.Exists(Local);
 
         public static Path operator +(Path a, string b) => new Path(a.Name + b);
         public bool Equals(Path other) => other is not null && string.Equals(Local.TrimEnd('/'), other.Local.TrimEnd('/'), StringComparison.Ordinal);

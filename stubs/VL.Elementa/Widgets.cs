@@ -14,8 +14,7 @@ namespace _VL_Elementa_Widget_Toggle_.Elementa.Widget
 {
     public sealed class Toggle_JneaUEkydbXN7navQ8p2Xr : ValueWidget<Toggle_JneaUEkydbXN7navQ8p2Xr, bool>
     {
-        public string DisplayText { get; private set; }
-        public Toggle_JneaUEkydbXN7navQ8p2Xr SetDisplayText(string text) { DisplayText = text; return this; }
+        public Toggle_JneaUEkydbXN7navQ8p2Xr SetDisplayText(string text) => this;
         public Toggle_JneaUEkydbXN7navQ8p2Xr GetOutput(out IElementum_I output) => GetWidget(out output);
     }
 }
@@ -27,8 +26,7 @@ namespace _VL_Elementa_Widget_Bang_.Elementa.Widget
     {
         bool given, banged;
 
-        public string DisplayText { get; private set; }
-        public Bang_Aofqdqkh6ZUNoryskg2z2G SetDisplayText(string text) { DisplayText = text; return this; }
+        public Bang_Aofqdqkh6ZUNoryskg2z2G SetDisplayText(string text) => this;
         public Bang_Aofqdqkh6ZUNoryskg2z2G GetOutput(out IElementum_I output) => GetWidget(out output);
 
         public Bang_Aofqdqkh6ZUNoryskg2z2G SetValue(bool value, bool set, bool reset)
@@ -46,8 +44,7 @@ namespace _VL_Elementa_Widget_Press_.Elementa.Widget
 {
     public sealed class Press_FzL4zWmh22LNd7rUotrxdY : ValueWidget<Press_FzL4zWmh22LNd7rUotrxdY, bool>
     {
-        public string DisplayText { get; private set; }
-        public Press_FzL4zWmh22LNd7rUotrxdY SetDisplayText(string text) { DisplayText = text; return this; }
+        public Press_FzL4zWmh22LNd7rUotrxdY SetDisplayText(string text) => this;
     }
 }
 
@@ -55,8 +52,7 @@ namespace _VL_Elementa_Widget_Slider_.Elementa.Widget
 {
     public sealed class Slider_J9XGTLavRGIMGgTqGDlmn9 : RangeWidget<Slider_J9XGTLavRGIMGgTqGDlmn9, float>
     {
-        public global::Elementa.Orientation Orientation { get; private set; }
-        public Slider_J9XGTLavRGIMGgTqGDlmn9 SetOrientation(global::Elementa.Orientation orientation) { Orientation = orientation; return this; }
+        public Slider_J9XGTLavRGIMGgTqGDlmn9 SetOrientation(global::Elementa.Orientation orientation) => this;
     }
 }
 
@@ -98,17 +94,7 @@ namespace _VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget
         }
     }
 
-    /// <summary>The up-down element: where it lies and the value it shows.</summary>
-    public sealed class IntegerUpDown_Spectral_C : Widget<IntegerUpDown_Spectral_C>
-    {
-        public int Value { get; private set; }
-
-        internal IntegerUpDown_Spectral_C Of(RectangleF bounds, int value)
-        {
-            Value = value;
-            return SetPositionSize(bounds.TopLeft, new Vector2(bounds.Width, bounds.Height), RectangleAnchor.TopLeft);
-        }
-    }
+    public sealed class IntegerUpDown_Spectral_C : ValueElement<IntegerUpDown_Spectral_C, int> { }
 }
 
 namespace _VL_Elementa_Widget_RadioGroup_.Elementa.Widget
@@ -119,11 +105,10 @@ namespace _VL_Elementa_Widget_RadioGroup_.Elementa.Widget
         int elementCount;
 
         public Spread<string> Labels { get; private set; } = Spread<string>.Empty;
-        public global::Elementa.Orientation Orientation { get; private set; }
 
         public RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetElementCount(int count) { elementCount = count; return this; }
         public RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetLabels(Spread<string> labels) { Labels = labels ?? Spread<string>.Empty; return this; }
-        public RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetOrientation(global::Elementa.Orientation orientation) { Orientation = orientation; return this; }
+        public RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetOrientation(global::Elementa.Orientation orientation) => this;
 
         protected override int Constrain(int value)
         {
@@ -135,14 +120,13 @@ namespace _VL_Elementa_Widget_RadioGroup_.Elementa.Widget
 
 namespace _VL_Elementa_Widget_Dropdown_.Elementa.Widget
 {
-    /// <summary>Its value is the entry it was given or holds, within its entries: else (none given) its first entry; the labels name the entries.</summary>
+    /// <summary>Its value is the entry it was given or holds, within its entries: else (none given) its first entry.</summary>
     public sealed class Dropdown_FYxb6jIhFIkQds4Htg9s7p<T> : ValueWidget<Dropdown_FYxb6jIhFIkQds4Htg9s7p<T>, T>
     {
         public Spread<T> Entries { get; private set; } = Spread<T>.Empty;
-        public Spread<string> Labels { get; private set; } = Spread<string>.Empty;
 
         public Dropdown_FYxb6jIhFIkQds4Htg9s7p<T> SetEntries(Spread<T> entries) { Entries = entries ?? Spread<T>.Empty; return this; }
-        public Dropdown_FYxb6jIhFIkQds4Htg9s7p<T> SetLabels(Spread<string> labels) { Labels = labels ?? Spread<string>.Empty; return this; }
+        public Dropdown_FYxb6jIhFIkQds4Htg9s7p<T> SetLabels(Spread<string> labels) => this;
 
         protected override T Constrain(T value) => Entries.Count > 0 && !Entries.Contains(value) ? Entries[0] : value;
     }
@@ -182,17 +166,7 @@ namespace _VL_Elementa_Widget_Vector2D_.Elementa.Widget
         }
     }
 
-    /// <summary>The Vector2D element: where it lies and the value it shows.</summary>
-    public sealed class Vector2D_Spectral_C : Widget<Vector2D_Spectral_C>
-    {
-        public Vector2 Value { get; private set; }
-
-        internal Vector2D_Spectral_C Of(RectangleF bounds, Vector2 value)
-        {
-            Value = value;
-            return SetPositionSize(bounds.TopLeft, new Vector2(bounds.Width, bounds.Height), RectangleAnchor.TopLeft);
-        }
-    }
+    public sealed class Vector2D_Spectral_C : ValueElement<Vector2D_Spectral_C, Vector2> { }
 }
 
 namespace _VL_Elementa_Widget_Panel_.Elementa.Widget
@@ -204,12 +178,11 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget
         public static Panel_C Create(VL.Core.NodeContext Node_Context, string Name_In) => new Panel_C();
 
         public IElementum_I Input { get; private set; }
-        public global::Elementa.AxisConstraint AxisConstraint { get; private set; }
 
         internal override System.Collections.Generic.IEnumerable<IElementum_I> Held => new[] { Input };
 
         public Panel_C SetInput(IElementum_I input) { Input = input; return this; }
-        public Panel_C SetAxisConstraint(global::Elementa.AxisConstraint axisConstraint) { AxisConstraint = axisConstraint; return this; }
+        public Panel_C SetAxisConstraint(global::Elementa.AxisConstraint axisConstraint) => this;
         public Panel_C Update() => this;
     }
 }
@@ -226,13 +199,11 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
 
     public sealed class RoundRectangle_FQNXXzR0OPWOIkQrnkmgge : Widget<RoundRectangle_FQNXXzR0OPWOIkQrnkmgge>
     {
-        public Vector2 Radius { get; private set; }
-        public RoundRectangle_FQNXXzR0OPWOIkQrnkmgge SetRadius(Vector2 radius) { Radius = radius; return this; }
+        public RoundRectangle_FQNXXzR0OPWOIkQrnkmgge SetRadius(Vector2 radius) => this;
     }
 
     public sealed class Image_DKr3qkRmju4OOtqvvJ1G6o : Widget<Image_DKr3qkRmju4OOtqvvJ1G6o>
     {
-        public IImage Image { get; private set; }
-        public Image_DKr3qkRmju4OOtqvvJ1G6o SetImage(IImage image, SizeMode sizeMode) { Image = image; return this; }
+        public Image_DKr3qkRmju4OOtqvvJ1G6o SetImage(IImage image, SizeMode sizeMode) => this;
     }
 }
