@@ -16,6 +16,8 @@ namespace Elementa
     {
         public Spread<IElementum_I> Input { get; private set; } = Spread<IElementum_I>.Empty;
 
+        internal override IEnumerable<IElementum_I> Held => Input;
+
         public TSelf SetInput(Spread<IElementum_I> input) { Input = input ?? Spread<IElementum_I>.Empty; return Self; }
         public TSelf SetMargin(float margin) => Self;
         public TSelf GetElementum(out IElementum_I elementum) { elementum = this; return Self; }

@@ -1,6 +1,7 @@
 // Stand-in for the VL.Elementa widgets (_VL_Elementa_Widget_*). A widget keeps the value it was given or last set;
 // with no pointer input nobody changes it, and a bang is false unless it is set.
 using System;
+using System.Linq;
 using Stride.Core.Mathematics;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Collections;
@@ -119,11 +120,15 @@ namespace _VL_Elementa_Widget_RadioGroup_.Elementa.Widget
 
 namespace _VL_Elementa_Widget_Dropdown_.Elementa.Widget
 {
-    /// <summary>Its value is the entry it was given or holds.</summary>
+    /// <summary>Its value is the entry it was given or holds, within its entries: else (none given) its first entry.</summary>
     public sealed class Dropdown_FYxb6jIhFIkQds4Htg9s7p<T> : ValueWidget<Dropdown_FYxb6jIhFIkQds4Htg9s7p<T>, T>
     {
-        public Dropdown_FYxb6jIhFIkQds4Htg9s7p<T> SetEntries(Spread<T> entries) => this;
+        public Spread<T> Entries { get; private set; } = Spread<T>.Empty;
+
+        public Dropdown_FYxb6jIhFIkQds4Htg9s7p<T> SetEntries(Spread<T> entries) { Entries = entries ?? Spread<T>.Empty; return this; }
         public Dropdown_FYxb6jIhFIkQds4Htg9s7p<T> SetLabels(Spread<string> labels) => this;
+
+        protected override T Constrain(T value) => Entries.Count > 0 && !Entries.Contains(value) ? Entries[0] : value;
     }
 }
 
@@ -173,6 +178,8 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget
         public static Panel_C Create(VL.Core.NodeContext Node_Context, string Name_In) => new Panel_C();
 
         public IElementum_I Input { get; private set; }
+
+        internal override System.Collections.Generic.IEnumerable<IElementum_I> Held => new[] { Input };
 
         public Panel_C SetInput(IElementum_I input) { Input = input; return this; }
         public Panel_C SetAxisConstraint(global::Elementa.AxisConstraint axisConstraint) => this;
