@@ -221,6 +221,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>> assignedRows;
             VL.Lib.Collections.Spread<int> deviceIndices;
             VL.Lib.Collections.Spread<int> written;
+            string[] groupNames = new string[] { __slot_ALNByk2hFmiNzrLVfNGp7t, __slot_OiQEa7c8BiKPrIPA9MM7co, __slot_JuiJZf2cS8XLYNFeNSrmYT };
+            VL.Lib.Collections.Spread<string>[] groupMemberNames = new VL.Lib.Collections.Spread<string>[] { __slot_FB0WwQeaySbLJfiypc3PRG, __slot_OgZcx8H0x91NuRZNyZ1Ymt, __slot_KLrsTbHznWdLMyrChSSbxL };
             // The member of each one-of group that a control turned on this frame, -1 for none.
             int[] pickedMembers = new int[] { -1, -1, -1 };
             bool controllerLearned = false;
@@ -299,6 +301,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     bool touched = deviceIndex >= 0 && number >= 0 && number < deviceTouched.Count && deviceTouched[number];
 
                     float value = assignment.Value;
+                    bool isToggle;
+                    _CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(mode, toggleMode, out isToggle);
                     if (touched)
                     {
                         bool isAbsolute;
@@ -307,8 +311,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                         _CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(mode, endlessMode, out isEndless);
                         bool isEndlessIncrease;
                         _CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(mode, endlessIncreaseMode, out isEndlessIncrease);
-                        bool isToggle;
-                        _CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(mode, toggleMode, out isToggle);
                         if (isAbsolute)
                             value = input;
                         // An endless encoder turns up with values below 64 and down above.
@@ -321,10 +323,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                             value = value > 0.5f ? 0f : 1f;
                         _CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp<float, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(value, 0f, 1f, out value);
                     }
-                    bool isSwitch;
-                    _CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(mode, toggleMode, out isSwitch);
                     // Notes and toggles write 0 or 1; the other controller modes write 0 to 100.
-                    float scale = isNote || isSwitch ? 1f : 100f;
+                    float scale = isNote || isToggle ? 1f : 100f;
                     float scaled;
                     _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(value, scale, out scaled);
                     int writeValue = (int)System.Math.Round(scaled);
@@ -350,12 +350,11 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     _VL_Reactive_.Reactive.Channel._Operations_.Value<int>(ensured, out var _, out fieldValue);
                     if (touched && writeValue == 1)
                     {
-                        int groupIndex = group == __slot_ALNByk2hFmiNzrLVfNGp7t ? 0 : group == __slot_OiQEa7c8BiKPrIPA9MM7co ? 1 : group == __slot_JuiJZf2cS8XLYNFeNSrmYT ? 2 : -1;
+                        int groupIndex = System.Array.IndexOf(groupNames, group);
                         if (groupIndex >= 0)
                         {
-                            var members = groupIndex == 0 ? __slot_FB0WwQeaySbLJfiypc3PRG : groupIndex == 1 ? __slot_OgZcx8H0x91NuRZNyZ1Ymt : __slot_KLrsTbHznWdLMyrChSSbxL;
                             int member;
-                            _VL_Collections_.Collections.Spread._Operations_.IndexOf<string>(members, parameter, out member);
+                            _VL_Collections_.Collections.Spread._Operations_.IndexOf<string>(groupMemberNames[groupIndex], parameter, out member);
                             if (member >= 0)
                                 pickedMembers[groupIndex] = member;
                         }
@@ -394,8 +393,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<bool>> groupFlags;
             VL.Lib.Collections.Spread<int> groupPicks;
             VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>> groupMembers;
-            string[] groupNames = new string[] { __slot_ALNByk2hFmiNzrLVfNGp7t, __slot_OiQEa7c8BiKPrIPA9MM7co, __slot_JuiJZf2cS8XLYNFeNSrmYT };
-            VL.Lib.Collections.Spread<string>[] groupMemberNames = new VL.Lib.Collections.Spread<string>[] { __slot_FB0WwQeaySbLJfiypc3PRG, __slot_OgZcx8H0x91NuRZNyZ1Ymt, __slot_KLrsTbHznWdLMyrChSSbxL };
             try
             {
                 for (int groupIndex = 0; groupIndex < groupNames.Length; groupIndex++)
