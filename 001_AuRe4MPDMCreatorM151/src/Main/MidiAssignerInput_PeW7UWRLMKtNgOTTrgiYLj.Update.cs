@@ -473,9 +473,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                         output.SysEx = output.SysEx.Update(false, "F0 47 7f 29 60 00 04 42 09 07 01 f7", out var sysExMessages);
                         var target = output.Output;
                         output.Subscription = new System.Reactive.Disposables.CompositeDisposable(System.ObservableExtensions.Subscribe(sysExMessages, target.Send), System.ObservableExtensions.Subscribe(allNotesOffMessages, target.Send));
-                        if (opened)
-                            outputIterator.Update(output);
-                        else
+                        if (!opened)
                             outputIterator.Add(output);
                     }
                     output.SysEx = output.SysEx.Update(sendSysEx, "F0 47 7f 29 60 00 04 42 09 07 01 f7", out var _);
@@ -564,13 +562,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                         _VL_IO_Midi_.IO.Midi.MidiInputDevice._Operations_.Create(nodeContext, device, out inputDevice);
                         var received = new System.Collections.Concurrent.ConcurrentQueue<Sanford.Multimedia.Midi.IMidiMessage>();
                         var input = new VL.Lib.IO.Midi.MidiIn(inputDevice);
-                        var initialValues = VL.Core.Utils.CollectionBuilders.GetBuilder<float>((VL.Lib.Collections.Spread<float>)null, 128);
-                        for (int number = 0; number < 128; number++)
-                            initialValues.Add(0f);
-                        state = new __GPADvXA2rMBLvCNyIZA44k() { Device = device, Input = input, Received = received, Subscription = System.ObservableExtensions.Subscribe(input.Messages, received.Enqueue), Values = initialValues.Commit() };
-                        if (opened)
-                            iterator.Update(state);
-                        else
+                        state = new __GPADvXA2rMBLvCNyIZA44k() { Device = device, Input = input, Received = received, Subscription = System.ObservableExtensions.Subscribe(input.Messages, received.Enqueue), Values = VL.Lib.Collections.Spread<float>.Empty };
+                        if (!opened)
                             iterator.Add(state);
                     }
                     float[] deviceValues = new float[128];
