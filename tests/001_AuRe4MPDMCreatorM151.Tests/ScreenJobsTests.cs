@@ -325,7 +325,9 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             // The middle key lies at the quad's centre.
             Drag(program, new(0, 0), new(0.1f, 0.1f), down => mouse.LeftButton = down);
             var moved = Rows(program)[0].Skip(15).ToArray();
-            Assert.True(moved[12] > grid[12] && moved[13] > grid[13]);
+            // The drag adds the mouse's move to the key's x and y.
+            Near(grid[12] + 0.1f, moved[12]);
+            Near(grid[13] + 0.1f, moved[13]);
             Assert.Equal(grid.Take(12).Concat(grid.Skip(14)), moved.Take(12).Concat(moved.Skip(14)));
             Assert.Equal(new Stride.Core.Mathematics.Vector2(-0.5f, 0.5f), Quad(program)[0]);
 

@@ -281,12 +281,14 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             {
                 savedKeys = savedKeysBuilder.Commit();
             }
-            // The key points dragged in the preview arrive on the KeyPoseModif channel.
+            // The key points dragged in the preview arrive on the KeyPoseModif channel. The manager
+            // takes them when Reload or a count starts a reset, so that the reset changes the row the
+            // preview puts its keys back to (taken at each drag step, they came back as older poses).
             NodeContext keyPoseContext = context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "CPoZwxk0DdxP38iDoCdgwT");
-            _CoreLibBasics_.Control._Operations_.Receive_Global<Spread<Vector3>>(keyPoseContext, __slot_CPoZwxk0DdxP38iDoCdgwT, __slot_IEW6k4qxgTOPquFLfTj1NE, true, out Spread<Vector3> modifiedKeys, out bool keysModified);
+            _CoreLibBasics_.Control._Operations_.Receive_Global<Spread<Vector3>>(keyPoseContext, __slot_CPoZwxk0DdxP38iDoCdgwT, __slot_IEW6k4qxgTOPquFLfTj1NE, true, out Spread<Vector3> modifiedKeys, out _);
             var bsplineManager = __p_M92iZ09Il7dOePB2wnHRwt;
             bsplineManager = bsplineManager.Update(modifiedKeys, meshResX, meshResY, savedKeys, loadKeys, out Spread<Vector3> keyPose);
-            if (keysModified)
+            if (meshChanged)
             {
                 bsplineManager = bsplineManager.SetKeyPose();
             }
