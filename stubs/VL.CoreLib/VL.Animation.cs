@@ -1,5 +1,5 @@
 // Stand-in for the CoreLib animation nodes (_CoreLibBasics_.Animation, _VL_Animation_.Animation): the host's
-// frame clock, frame differences, low-pass filter, Delay and Damper (2d) on a clock.
+// frame clock, frame differences, low-pass filter, Delay and Damper (one value and 2d) on a clock.
 using System;
 using System.Collections.Generic;
 using Stride.Core.Mathematics;
@@ -120,29 +120,29 @@ namespace _VL_Animation_.Animation
         }
     }
 
-    /// <summary>Moves a position towards its goal as a critically damped spring that takes about the filter time
+    /// <summary>Moves a value towards its goal as a critically damped spring that takes about the filter time
     /// (seconds on its clock). Cyclic goes the shorter way round the unit range; Jump and Reset take the goal at once.</summary>
-    public sealed class Damper__2D_SSikkhLCtlgLWqNuUJ8Odr
+    public sealed class Damper_Qhw7aQNplhrMCum2sxpG8z
     {
         VL.Lib.Animation.IClock clock;
         double lastTime = double.NaN;
-        Vector2 position, velocity;
+        float position, velocity;
 
-        public static Damper__2D_SSikkhLCtlgLWqNuUJ8Odr Create(NodeContext Node_Context, VL.Lib.Animation.IClock Clock_In) => new Damper__2D_SSikkhLCtlgLWqNuUJ8Odr { clock = Clock_In };
-        public static Damper__2D_SSikkhLCtlgLWqNuUJ8Odr CreateDefault() => new Damper__2D_SSikkhLCtlgLWqNuUJ8Odr();
+        public static Damper_Qhw7aQNplhrMCum2sxpG8z Create(NodeContext Node_Context, VL.Lib.Animation.IClock Clock_In) => new Damper_Qhw7aQNplhrMCum2sxpG8z { clock = Clock_In };
+        public static Damper_Qhw7aQNplhrMCum2sxpG8z CreateDefault() => new Damper_Qhw7aQNplhrMCum2sxpG8z();
 
-        public Damper__2D_SSikkhLCtlgLWqNuUJ8Odr Update(Vector2 Goal_Position_In, float Filter_Time_In, bool Cyclic_In, bool Jump_In, bool Reset_In, out Vector2 Position_Out, out Vector2 Velocity_Out, out Vector2 Acceleration_Out, out _VL_Animation_.Animation.Functions.IOscillatorFunction_I<Vector2> Function_Out, out bool On_Target_Out)
+        public Damper_Qhw7aQNplhrMCum2sxpG8z Update(float Goal_Position_In, float Filter_Time_In, bool Cyclic_In, bool Jump_In, bool Reset_In, out float Position_Out, out float Velocity_Out, out float Acceleration_Out, out _VL_Animation_.Animation.Functions.IOscillatorFunction_I<float> Function_Out, out bool On_Target_Out)
         {
             var now = (clock ??= AppHost.Current.Clock).Time.Seconds;
             var dt = double.IsNaN(lastTime) ? 0f : (float)Math.Max(0, now - lastTime);
             lastTime = now;
             var previousVelocity = velocity;
             var change = position - Goal_Position_In;
-            if (Cyclic_In) change = new Vector2(change.X - MathF.Round(change.X), change.Y - MathF.Round(change.Y));
+            if (Cyclic_In) change -= MathF.Round(change);
             if (Jump_In || Reset_In || Filter_Time_In <= 0f)
             {
                 position = Goal_Position_In;
-                velocity = Vector2.Zero;
+                velocity = 0f;
             }
             else if (dt > 0f)
             {
@@ -155,9 +155,30 @@ namespace _VL_Animation_.Animation
             }
             Position_Out = position;
             Velocity_Out = velocity;
-            Acceleration_Out = dt > 0f ? (velocity - previousVelocity) / dt : Vector2.Zero;
+            Acceleration_Out = dt > 0f ? (velocity - previousVelocity) / dt : 0f;
             Function_Out = null;
-            On_Target_Out = (position - Goal_Position_In).LengthSquared() < 1e-10f && velocity.LengthSquared() < 1e-10f;
+            On_Target_Out = MathF.Abs(position - Goal_Position_In) < 1e-5f && MathF.Abs(velocity) < 1e-5f;
+            return this;
+        }
+    }
+
+    /// <summary>The one-value Damper on each component of a 2d position.</summary>
+    public sealed class Damper__2D_SSikkhLCtlgLWqNuUJ8Odr
+    {
+        Damper_Qhw7aQNplhrMCum2sxpG8z x, y;
+
+        public static Damper__2D_SSikkhLCtlgLWqNuUJ8Odr Create(NodeContext Node_Context, VL.Lib.Animation.IClock Clock_In) => new Damper__2D_SSikkhLCtlgLWqNuUJ8Odr { x = Damper_Qhw7aQNplhrMCum2sxpG8z.Create(Node_Context, Clock_In), y = Damper_Qhw7aQNplhrMCum2sxpG8z.Create(Node_Context, Clock_In) };
+        public static Damper__2D_SSikkhLCtlgLWqNuUJ8Odr CreateDefault() => new Damper__2D_SSikkhLCtlgLWqNuUJ8Odr { x = Damper_Qhw7aQNplhrMCum2sxpG8z.CreateDefault(), y = Damper_Qhw7aQNplhrMCum2sxpG8z.CreateDefault() };
+
+        public Damper__2D_SSikkhLCtlgLWqNuUJ8Odr Update(Vector2 Goal_Position_In, float Filter_Time_In, bool Cyclic_In, bool Jump_In, bool Reset_In, out Vector2 Position_Out, out Vector2 Velocity_Out, out Vector2 Acceleration_Out, out _VL_Animation_.Animation.Functions.IOscillatorFunction_I<Vector2> Function_Out, out bool On_Target_Out)
+        {
+            x.Update(Goal_Position_In.X, Filter_Time_In, Cyclic_In, Jump_In, Reset_In, out var positionX, out var velocityX, out var accelerationX, out _, out _);
+            y.Update(Goal_Position_In.Y, Filter_Time_In, Cyclic_In, Jump_In, Reset_In, out var positionY, out var velocityY, out var accelerationY, out _, out _);
+            Position_Out = new Vector2(positionX, positionY);
+            Velocity_Out = new Vector2(velocityX, velocityY);
+            Acceleration_Out = new Vector2(accelerationX, accelerationY);
+            Function_Out = null;
+            On_Target_Out = (Position_Out - Goal_Position_In).LengthSquared() < 1e-10f && Velocity_Out.LengthSquared() < 1e-10f;
             return this;
         }
     }

@@ -1,6 +1,6 @@
 #pragma warning disable 414, 649, 578, 612
 
-namespace _LorroZa4MPDMCreatorM1_5_1_.Main
+namespace _AuRe4MPDMCreatorM1_5_1_.Main
 {
     // ▼ TextureMixer ▼
     [System.SerializableAttribute()]
