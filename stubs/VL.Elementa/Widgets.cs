@@ -21,7 +21,7 @@ namespace _VL_Elementa_Widget_Toggle_.Elementa.Widget
 
 namespace _VL_Elementa_Widget_Bang_.Elementa.Widget
 {
-    /// <summary>A bang is true for the update in which it is set (its value turning true, or set with a true value), read once.</summary>
+    /// <summary>A bang is true once it is set (its value turning true, or set with a true value), kept until it is read once.</summary>
     public sealed class Bang_Aofqdqkh6ZUNoryskg2z2G : Widget<Bang_Aofqdqkh6ZUNoryskg2z2G>
     {
         bool given, banged;
@@ -31,7 +31,7 @@ namespace _VL_Elementa_Widget_Bang_.Elementa.Widget
 
         public Bang_Aofqdqkh6ZUNoryskg2z2G SetValue(bool value, bool set, bool reset)
         {
-            banged = value && !reset && (set || !given);
+            banged |= value && !reset && (set || !given);
             given = value;
             return this;
         }

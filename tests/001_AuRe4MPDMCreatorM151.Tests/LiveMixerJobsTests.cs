@@ -158,5 +158,29 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             program.Start().Frames(180);
             Assert.Equal(new[] { 1280, 720 }, program.Application.MixerOutputSize);
         }
+
+        [Fact]
+        public void A_click_on_TAKE_goes_into_the_model()
+        {
+            using var program = OpenLiveMixer();
+            program.Application.__p_LiveMixerUI.__p_JXJT3W2UmF5LjcN9cYl0g3.SetValue(true, true, false);
+            program.Frames(2);
+            Assert.Equal(1, Model(program).PDLiveMixer.PDMixerControls.Take);
+        }
+
+        [Fact]
+        public void The_transition_time_and_the_PIP_alpha_set_on_their_sliders_go_into_the_model_and_show_back()
+        {
+            using var program = OpenLiveMixer();
+            var mixer = program.Application.__p_LiveMixerUI;
+            mixer.__p_CxfJTHfzmIMQbySqKrlHWg.SetValue(70f, true, false);
+            mixer.__p_DEUEmytcsFyQaqMFsuUFEf.SetValue(60f, true, false);
+            program.Frames(3);
+            var controls = Model(program).PDLiveMixer.PDMixerControls;
+            Assert.Equal((70, 60), (controls.TransitionTime, controls.FXPIPAlpha));
+            mixer.__p_CxfJTHfzmIMQbySqKrlHWg.GetValue(out var transition);
+            mixer.__p_DEUEmytcsFyQaqMFsuUFEf.GetValue(out var alpha);
+            Assert.Equal((70f, 60f), (transition, alpha));
+        }
     }
 }
