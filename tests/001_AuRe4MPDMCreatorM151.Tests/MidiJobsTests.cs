@@ -190,5 +190,36 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             _CoreLibBasics_.Control._Operations_.Receive_Global<object>(program.Host.NodeContext, GameControllerManager_BtVr7vcH9WZMy2PSicrXbO.__slot_E0vzxAK0eY4MX3uOTVxr5V, null, true, out var published, out _);
             Assert.Equal(floatNames, published);
         }
+
+        [Fact]
+        public void A_fader_moved_over_frames_teaches_only_the_first_waiting_row_and_the_next_control_the_second()
+        {
+            using var program = new ProgramHarness().Start();
+            var korg = new MidiOut(new MidiOutputDevice("Korg nanoKONTROL2"));
+            var file = WriteMidiFile(program.Home, Row("Controller", "", "", "Absolute", "PDMixerControls", "TransitionTime"), Row("Controller", "", "", "Absolute", "PDMixerControls", "FXPIPAlpha"));
+            program.Application.__p_LiveMixerUI.__p_Jl2L7M9PQUTLIJVCerLsOm.__p_IZJplWAfsStLBIkxS6QUe7.SetValue(file, true, false);
+            program.Frames(150);
+            for (int value = 10; value <= 40; value += 10)
+            {
+                korg.Send(new ChannelMessage(ChannelCommand.Controller, 0, 22, value));
+                program.Frames(1);
+            }
+            korg.Send(new ChannelMessage(ChannelCommand.Controller, 0, 23, 64));
+            program.Frames(1);
+            var rows = program.Application.__p_LFu6UMLD2FjPa8bG9ZeUor.__p_ID8cEQ12oU0QZZukVUk4V0.MidiAssignements;
+            Assert.Equal(new[] { "22", "23" }, rows.Select(row => row[2]));
+        }
+
+        [Fact]
+        public void Each_connected_MIDI_input_is_read_once()
+        {
+            using var program = new ProgramHarness().Start();
+            var korg = new MidiOut(new MidiOutputDevice("Korg nanoKONTROL2"));
+            var novation = new MidiOut(new MidiOutputDevice("Novation Launch Control"));
+            program.Frames(3);
+            var midi = program.Application.__p_LFu6UMLD2FjPa8bG9ZeUor;
+            Assert.Contains("Novation Launch Control", midi.DevicesList);
+            Assert.Equal(midi.DevicesList, midi.__p_ID8cEQ12oU0QZZukVUk4V0.__slot_Ul3A0wQWpiXOm3xYjWgs4n);
+        }
     }
 }

@@ -180,7 +180,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
 
             VL.Lib.Collections.Spread<string> devices;
             // Only the first DeviceCount_In devices of the list are opened.
-            _VL_Collections_.Collections.Spread._Operations_.GetSpread<string>(DevicesList_In, 0, DeviceCount_In, out devices);
+            _VL_Collections_.Collections.Spread._Operations_.SplitAt<string>(DevicesList_In, DeviceCount_In, out devices, out var _);
 
             // Controllers of each device
             var controllerLoop = this.__loop_GPADvXA2rMBLvCNyIZA44k ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
@@ -225,8 +225,10 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             VL.Lib.Collections.Spread<string>[] groupMemberNames = new VL.Lib.Collections.Spread<string>[] { __slot_FB0WwQeaySbLJfiypc3PRG, __slot_OgZcx8H0x91NuRZNyZ1Ymt, __slot_KLrsTbHznWdLMyrChSSbxL };
             // The member of each one-of group that a control turned on this frame, -1 for none.
             int[] pickedMembers = new int[] { -1, -1, -1 };
-            bool controllerLearned = false;
-            bool noteLearned = false;
+            // A move teaches one waiting row: a control that already stands in a row, and a note let
+            // go, teach no further row.
+            bool controllerLearned = controllerMoved && StandsInRow(devices, controllerDevice, controllerNumber, false, noteType);
+            bool noteLearned = noteMoved && (noteValues[noteDevice][noteNumber] == 0f || StandsInRow(devices, noteDevice, noteNumber, true, noteType));
             try
             {
                 foreach (var savedRow in SavedParameters_In)
@@ -536,6 +538,17 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             __result__.__p_GQEf0PJF9V8QQXVLL42Mv8 = allNotesOffSender;
             __result__.__loop_OtCjoZWQinIL8emgoxGNsq = outputLoop;
             return __result__;
+        }
+
+        /// <summary>
+        /// Whether a row of the last assignments holds the control (a note or a controller) of the device.
+        /// </summary>
+        bool StandsInRow(VL.Lib.Collections.Spread<string> devices, int device, int number, bool isNote, string noteType)
+        {
+            foreach (var row in this.MidiAssignements)
+                if ((row[0] == noteType) == isNote && row[1] == devices[device] && row[2] == number.ToString())
+                    return true;
+            return false;
         }
 
         /// <summary>
