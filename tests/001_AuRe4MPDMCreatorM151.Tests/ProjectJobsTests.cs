@@ -62,7 +62,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             Assert.Equal(2, app.SreenCount);
             Assert.Equal("[[[X:0.5 Y:0.25,X:1 Y:0.25]],[]]", Text(app.FinalQuads));
             // The editor has the first screen selected: its slice panel takes the slice's row and hands it back in full.
-            Assert.Equal("[[[0,2,0,0,0,0,0,0,0,0,1,1,0,0,0]],[]]", Text(app.finalParameters));
+            Assert.Equal("[[[0,3,0,0,0,0,0,0,0,0,1,1,0,0,0]],[]]", Text(app.finalParameters));
         }
 
         [Fact]
@@ -172,6 +172,17 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             Assert.Equal("[[],[],[],[],[],[]]", Saved(program.Application));
             Assert.Equal("[[0,0,0]]", screens);
             Assert.Equal(screens, Text(program.Application.FinalScreens));
+        }
+
+        [Fact]
+        public void A_second_project_loaded_shows_the_corners_of_its_own_selected_slice()
+        {
+            using var program = StartWith(ScreenJobsTests.OneSlice("-0.9,0.4;0.9,0.4;0.9,-0.4;-0.9,-0.4"));
+            File.WriteAllText(Path.Combine(Folder(program), "Show.xml"), ScreenJobsTests.OneSlice("-0.7,0.45;0.7,0.45;0.7,-0.45;-0.7,-0.45"));
+            program.Frames(200);
+            program.Application.__p_FWBPgTwIoDSO5RuvwTCQxb.__p_Q0MyAPUVEOaMizvmSGMvCD.SetValue(program.Application.ProjectsPath.Name + "\\Show.xml", true, false);
+            program.Frames(200);
+            Assert.Equal("[X:-0.7 Y:0.45,X:0.7 Y:0.45,X:0.7 Y:-0.45,X:-0.7 Y:-0.45]", Text(program.Application.FinalQuads[0][0]));
         }
     }
 }

@@ -222,13 +222,16 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
         }
     
         // A project as the program saves it: one screen, one slice with its four corners and its row.
+        internal static string OneSlice(string corners, string row = "0,2,0,0,1,1,0,0,20,1,1,1,0,1,0")
+            => "<Object><Item1><Item><Item>0</Item><Item>0</Item><Item>0</Item><Item>0</Item></Item></Item1><Item2><Item><Item>"
+                + string.Concat(corners.Split(';').Select(c => $"<Item><X>{c.Split(',')[0]}</X><Y>{c.Split(',')[1]}</Y></Item>"))
+                + "</Item></Item></Item2><Item3><Item><Item>" + string.Concat(row.Split(',').Select(v => $"<Item>{v}</Item>")) + "</Item></Item></Item3></Object>";
+
         static ProgramHarness Reopened(string corners, string row = "0,2,0,0,1,1,0,0,20,1,1,1,0,1,0")
         {
             var program = new ProgramHarness();
             var folder = Directory.CreateDirectory(Path.Combine(program.Home, "Documents", "WelmeRix", "PD")).FullName;
-            File.WriteAllText(Path.Combine(folder, "Default.xml"), "<Object><Item1><Item><Item>0</Item><Item>0</Item><Item>0</Item><Item>0</Item></Item></Item1><Item2><Item><Item>"
-                + string.Concat(corners.Split(';').Select(c => $"<Item><X>{c.Split(',')[0]}</X><Y>{c.Split(',')[1]}</Y></Item>"))
-                + "</Item></Item></Item2><Item3><Item><Item>" + string.Concat(row.Split(',').Select(v => $"<Item>{v}</Item>")) + "</Item></Item></Item3></Object>");
+            File.WriteAllText(Path.Combine(folder, "Default.xml"), OneSlice(corners, row));
             program.Start().Frames(200);
             return program;
         }
@@ -334,6 +337,29 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             Press(reload, program);
             program.Frames(60);
             Assert.Equal(grid, Rows(program)[0].Skip(15));
+        }
+
+        [Fact]
+        public void Selecting_another_screen_shows_that_screens_settings_not_the_last_ones()
+        {
+            using var program = Started();
+            for (int i = 0; i < 3; i++) Press(Editor(program).__p_D2296qnZCw3MTlIV3RT6t4, program, 10);
+            Editor(program).__p_FaiMFIYmjuJLAZSxRtb4Bm.SetValue(3, true, false);
+            program.Frames(3);
+            Editor(program).__p_Osd6i2VDp8hNYURRlLSbGI.SetValue(true, true, false);
+            program.Frames(3);
+            Assert.Equal(new[] { 0, 0, 1, 0 }, program.Application.ModifiedSceens[2]);
+
+            Editor(program).__p_FaiMFIYmjuJLAZSxRtb4Bm.SetValue(1, true, false);
+            program.Frames(3);
+            Assert.Equal(new[] { 0, 0, 0, 0 }, program.Application.ModifiedSceens[0]);
+        }
+
+        [Fact]
+        public void A_row_saved_with_an_INTERNAL_source_loads_with_that_source()
+        {
+            using var program = Reopened("-0.5,0.5;0.5,0.5;0.5,-0.5;-0.5,-0.5", "0,1,0,0,1,1,0,0,20,1,1,1,0,1,0");
+            Assert.Equal(1f, Rows(program)[0][1]);
         }
     }
 }

@@ -332,16 +332,16 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
 				movedQuad = movedQuadBuilder.Commit();
 			}
 			SpreadOps.GetSlice<Spread<Vector2>>(quads, __v_KnqwGFlRIGSQOq7Uauz6HR, slice, out Spread<Vector2> currentQuad);
-			Vector3 cornerTarget = selectedCornerPosition;
+			// Only a dragged corner is written into the current quad. The corner is read from the
+			// quads drawn last call, which in the frame LoadPoint takes new quads are still the old
+			// ones: written back undragged (index -1 wraps to the last), it brought an old corner.
+			Spread<Vector2> editedQuad = currentQuad;
 			if (moveCorner)
 			{
-				Vector3Ops.OperatorPlus(selectedCornerPosition, mouseDelta3, out cornerTarget);
+				Vector3Ops.OperatorPlus(selectedCornerPosition, mouseDelta3, out Vector3 cornerTarget);
+				Vector3Ops.XY(cornerTarget, out Vector2 cornerTarget2D);
+				SpreadOps.SetSlice<Vector2>(currentQuad, cornerTarget2D, selectedCorner, out editedQuad);
 			}
-			Vector3Ops.XY(cornerTarget, out Vector2 cornerTarget2D);
-			// With no corner selected the index is -1, and GetSlice and SetSlice wrap it to the
-			// last corner. The last corner's position is then written back into the current quad
-			// without any mouse offset added.
-			SpreadOps.SetSlice<Vector2>(currentQuad, cornerTarget2D, selectedCorner, out Spread<Vector2> editedQuad);
 			SpreadOps.SetSlice<Spread<Vector2>>(quads, editedQuad, slice, out Spread<Spread<Vector2>> quadsAfterCorner);
 			Spread<Spread<Vector2>> quadsAfterMove = quadsAfterCorner;
 			if (moveQuad)

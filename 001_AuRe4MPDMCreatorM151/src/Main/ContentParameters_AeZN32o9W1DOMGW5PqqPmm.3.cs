@@ -42,7 +42,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             var textures0 = this.Texture;
             var activeChannel0 = __slot_LAE5eHKg8nfOIaUc6asF5W;
             var activeDefault0 = __slot_SdjSCz4Ex50My2Qipf6AVI;
-            var parameter0 = __slot_EhwQCSOVSa8N3GsftvdjWY;
             var enableInteraction0 = this.EnableInteraction;
             var offset0 = __slot_SdryIOlFqJKMH5aazKoDEW;
             var selector2 = this.Selector;
@@ -107,10 +106,26 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             // The radio group yields one selected flag per grid, returned in the order 0, 3, 2, 4,
             // 1; each flag is passed only to the grid with the matching number.
             radioGroup = radioGroup.Update(radioParam, out int radioIndex, out bool selected0, out bool selected3, out bool selected2, out bool selected4, out bool selected1);
+            // The five offsets are placed in index order 0 to 4; swapping entries here would shift
+            // a different grid's parameter.
+            var offsetBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(this.__pin_group_Input_In_AlOqaglsUW7QF5DBsZhHfn, 5);
+            offsetBuilder.Add(offset0);
+            offsetBuilder.Add(offset1);
+            offsetBuilder.Add(offset2);
+            offsetBuilder.Add(offset3);
+            offsetBuilder.Add(offset4);
+            var offsets = offsetBuilder.Commit();
+            // radioIndex picks one of the five offsets in the order offset0 to offset4 as built
+            // above, so that order has to match the order in which the radio group numbers its
+            // entries.
+            _CoreLibBasics_.Control._Operations_.@Switch<int, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(radioIndex, offsets, out int selectedOffset);
+            // Every grid works in a local range: the saved parameter is shifted down by the offset
+            // of the radio-selected grid. For example, with a saved parameter of 37 and a selected
+            // offset of 30, the grids receive 7.
+            _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus(savedParam, selectedOffset, out int gridParameter);
+            var parameter0 = gridParameter;
             var gridSelected0 = selected0;
             var grid0 = this.__p_HvaBOxvQ5tpQXWInGEhnER;
-            // Grid 0 takes its parameter from a stored slot instead of the offset-adjusted value
-            // that grids 1 to 4 receive.
             grid0 = grid0.Update(enableInteraction0, receivedTextures0, receivedActive0, gridSelected0, parameter0, out _VL_Elementa_Core_.Elementa.Core.IElementum_I gridElement0, out int gridValue0);
             var panel0 = this.__p_HkohcHnXmN2NXxnfazobal;
             panel0 = panel0.SetInput(gridElement0);
@@ -146,23 +161,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             bool receivedActive1, activeRead1;
             global::_CoreLibBasics_.Control._Operations_.@Receive_Global<bool>(activeContext1, activeChannel1, activeDefault1, hashActive1, out receivedActive1, out activeRead1);
             var gridSelected1 = selected1;
-            // The five offsets are placed in index order 0 to 4; swapping entries here would shift
-            // a different grid's parameter.
-            var offsetBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(this.__pin_group_Input_In_AlOqaglsUW7QF5DBsZhHfn, 5);
-            offsetBuilder.Add(offset0);
-            offsetBuilder.Add(offset1);
-            offsetBuilder.Add(offset2);
-            offsetBuilder.Add(offset3);
-            offsetBuilder.Add(offset4);
-            var offsets = offsetBuilder.Commit();
-            // radioIndex picks one of the five offsets in the order offset0 to offset4 as built
-            // above, so that order has to match the order in which the radio group numbers its
-            // entries.
-            _CoreLibBasics_.Control._Operations_.@Switch<int, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(radioIndex, offsets, out int selectedOffset);
-            // Every grid except the first works in a local range: the saved parameter is shifted
-            // down by the offset of the radio-selected grid. For example, with a saved parameter
-            // of 37 and a selected offset of 30, the grids receive 7.
-            _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus(savedParam, selectedOffset, out int gridParameter);
             var parameter1 = gridParameter;
             var grid1 = this.__p_LQd5FjyAxxoLHKUhLSJCsN;
             grid1 = grid1.Update(enableInteraction1, receivedTextures1, receivedActive1, gridSelected1, parameter1, out _VL_Elementa_Core_.Elementa.Core.IElementum_I gridElement1, out int gridValue1);

@@ -194,6 +194,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(savedFullscreen, 1, out bool savedFullscreenOn);
             _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(savedNdi, 1, out bool savedNdiOn);
             _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(savedLiveMixer, 1, out bool savedLiveMixerOn);
+            bool screenChanged = selectedOutput != Selectedoutput;
 
             // Output dropdown: one entry per display
             var screenParamUI = __p_ECGIvmRewSHL5hzyBKuGxs;
@@ -207,20 +208,20 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             outputDropdown = outputDropdown.SetLabels(outputLabels);
             // The widgets take a screen's saved setting whenever another screen is selected;
             // otherwise they keep what they hold.
-            outputDropdown = outputDropdown.SetValue(savedOutput, false, false);
+            outputDropdown = outputDropdown.SetValue(savedOutput, screenChanged, false);
             outputDropdown = outputDropdown.SetExternalComponents(outputDropdownComponents);
             outputDropdown = outputDropdown.GetValue(out int output);
             outputDropdown = outputDropdown.GetWidget(out ElementumI outputDropdownElement);
 
             // FULLSCREEN, NDI OUT, LIVE MIXER
             var fullscreenToggle = __p_EhWe2HPNlvlPcWvitL5OF9;
-            fullscreenToggle = fullscreenToggle.SetValue(savedFullscreenOn, false, false);
+            fullscreenToggle = fullscreenToggle.SetValue(savedFullscreenOn, screenChanged, false);
             fullscreenToggle = fullscreenToggle.GetValue(out bool fullscreen);
             var ndiToggle = __p_Osd6i2VDp8hNYURRlLSbGI;
-            ndiToggle = ndiToggle.SetValue(savedNdiOn, false, false);
+            ndiToggle = ndiToggle.SetValue(savedNdiOn, screenChanged, false);
             ndiToggle = ndiToggle.GetValue(out bool ndi);
             var liveMixerToggle = __p_Bu242LXmhJxLsnAYCIxL5f;
-            liveMixerToggle = liveMixerToggle.SetValue(savedLiveMixerOn, false, false);
+            liveMixerToggle = liveMixerToggle.SetValue(savedLiveMixerOn, screenChanged, false);
             liveMixerToggle = liveMixerToggle.GetValue(out bool liveMixer);
             var screenSettingsBuilder = CollectionBuilders.GetBuilder<int>(__pin_group_Input_In_R2XW7T9hwBhLW0P3uBxPot, 4);
             screenSettingsBuilder.Add(output);
