@@ -1,6 +1,6 @@
 // Stand-in for the VL.BadMapper projection mapping library (_VL_BadMapper_, _BMSpline_): sources,
-// a mesh mapping holds its mesh, transformation, colour and name; the projection mapping turns each mapping
-// into an entity of the scene.
+// a homography camera holds its corners, a mesh mapping holds its source, camera, mesh, transformation, colour
+// and name; the projection mapping turns each mapping into an entity of the scene.
 // No calibration is computed here: a source that was given no texture is not projected.
 using System.Collections.Generic;
 using System.Linq;
@@ -37,10 +37,16 @@ namespace _VL_BadMapper_.Mapping
         public void IsProjected(out bool isProjected) => isProjected = texture != null;
     }
 
-    /// <summary>A camera given by the corners of the picture on screen; no calibration is computed here.</summary>
+    /// <summary>A camera given by the corners of the picture on screen; it holds them, no calibration is computed here.</summary>
     public sealed class HomographyCamera_C : StandInNode<HomographyCamera_C>, ICameraProvider_I
     {
-        public HomographyCamera_C Update(int mode, IReadOnlyList<Vector2> corners) => this;
+        public IReadOnlyList<Vector2> Corners { get; private set; }
+
+        public HomographyCamera_C Update(int mode, IReadOnlyList<Vector2> corners)
+        {
+            Corners = corners;
+            return this;
+        }
     }
 
     /// <summary>A mesh mapped with a source and a camera.</summary>
@@ -51,9 +57,13 @@ namespace _VL_BadMapper_.Mapping
         public Color4 Color { get; private set; }
         public string Name { get; private set; }
         public Mesh Mesh { get; private set; }
+        public IProjectionSource_I Source { get; private set; }
+        public ICameraProvider_I Camera { get; private set; }
 
         public MeshMapping_C Update(IProjectionSource_I source, Matrix transformation, bool show, Color4 color, string name, Mesh mesh, ICameraProvider_I camera)
         {
+            Source = source;
+            Camera = camera;
             Transformation = transformation;
             Show = show;
             Color = color;

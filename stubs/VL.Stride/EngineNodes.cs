@@ -124,6 +124,8 @@ namespace _VL_Stride_Engine_.Stride
             output = window;
             return this;
         }
+
+        public SceneWindow_Hcvhp04ldd6NeZxLwOrv9k SetViewportSettings(ViewportSettings settings) => this;
     }
 }
 
@@ -309,7 +311,7 @@ namespace _VL_Stride_Engine_.Stride.Rendering.Compositing
     {
         public ViewportGrid_OI7jzbEjOMhMLk0v4a8boG Update(Int2 grid, Spread<IGraphicsRendererBase> renderers, Spread<Entity> entities, out ViewportSettings settings)
         {
-            settings = new ViewportSettings(grid.X, (renderers ?? Spread<IGraphicsRendererBase>.Empty).Count);
+            settings = new ViewportSettings(grid.X, renderers ?? Spread<IGraphicsRendererBase>.Empty, entities ?? Spread<Entity>.Empty);
             return this;
         }
     }

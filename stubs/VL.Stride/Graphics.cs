@@ -1,6 +1,7 @@
 // Stand-in for Stride.Graphics: textures, formats, render state descriptions and the display outputs.
 // A texture is its description (size and format) with no pixels: nothing is drawn here.
 using System;
+using System.Collections.Generic;
 using Stride.Core.Mathematics;
 
 namespace Stride.Graphics
@@ -14,7 +15,7 @@ namespace Stride.Graphics
         D24_UNorm_S8_UInt = 45,
     }
 
-    /// <summary>A texture: its size and format, and the file it was made from if any.</summary>
+    /// <summary>A texture: its size and format, and the file or the inputs it was made from if any.</summary>
     public class Texture : IDisposable
     {
         public Texture(int width, int height, PixelFormat format, string source = null)
@@ -31,6 +32,8 @@ namespace Stride.Graphics
         public Int2 Size => new Int2(Width, Height);
         /// <summary>The file the texture was created from, or null.</summary>
         public string Source { get; }
+        /// <summary>The inputs of the node that drew the texture, or none.</summary>
+        public IReadOnlyList<object> DrawnFrom { get; init; } = Array.Empty<object>();
 
         public void Dispose() { }
         public override string ToString() => $"Texture {Width}x{Height} {Format}";

@@ -2,7 +2,7 @@
 // (CompilationHelper.CreateNodeById): texture effects, meshes, draw shaders and render states.
 // Each node keeps the values written to its input pins; its output is made from them when it is
 // read, and kept while no input changes. A texture effect gives a texture of the size and format
-// it is asked for (or those of its input), with no pixels.
+// it is asked for (or those of its input), with no pixels; a filter's or mixer's holds its inputs.
 using System;
 using System.Linq;
 using Stride.Core.Mathematics;
@@ -87,15 +87,15 @@ namespace VL.Stride
         static void Register(string name, string category, object[] defaults, Func<object[], object> makeOutput)
             => NodeFactoryRegistry.Register(name, category, context => new StandInVLNode(context, defaults, makeOutput));
 
-        /// <summary>A texture of the given size and format, or of the input's where those are unset.</summary>
-        static Texture Like(Texture input, Int2 size, PixelFormat format)
+        /// <summary>A texture of the given size and format, or of the input's where those are unset, drawn from the given values.</summary>
+        static Texture Like(Texture input, Int2 size, PixelFormat format, params object[] drawnFrom)
         {
             if (input == null && (size.X <= 0 || size.Y <= 0)) return null;
-            return new Texture(size.X > 0 ? size.X : input.Width, size.Y > 0 ? size.Y : input.Height, format != PixelFormat.None ? format : input.Format);
+            return new Texture(size.X > 0 ? size.X : input.Width, size.Y > 0 ? size.Y : input.Height, format != PixelFormat.None ? format : input.Format) { DrawnFrom = (object[])drawnFrom.Clone() };
         }
 
-        /// <summary>A texture like the first texture among the inputs: a mixer or filter of textures.</summary>
-        static object Filter(object[] inputs) => Like(inputs.OfType<Texture>().FirstOrDefault(), default, PixelFormat.None);
+        /// <summary>A texture like the first texture among the inputs, drawn from them: a mixer or filter of textures.</summary>
+        static object Filter(object[] inputs) => Like(inputs.OfType<Texture>().FirstOrDefault(), default, PixelFormat.None, inputs);
 
         public static void RegisterTextureNodes()
         {

@@ -1,7 +1,9 @@
 // Stand-in for the rendering and texture nodes of VL.Stride (_VL_Stride_Rendering_*, _VL_Stride_TextureFX_,
-// _VL_Stride_Assets_Windows_): renderers draw nothing, materials hold their colour, texture effects
-// give a texture of the size and format they are asked for, with no pixels.
+// _VL_Stride_Assets_Windows_): renderers draw nothing and hold their effect, materials hold their colour,
+// texture effects give a texture of the size and format they are asked for, with no pixels, that holds
+// what it is drawn from.
 using System.Collections.Generic;
+using System.Linq;
 using Stride.Core.Mathematics;
 using Stride.Graphics;
 using Stride.Rendering;
@@ -12,15 +14,15 @@ using VL.Stride.Shaders.ShaderFX;
 
 namespace VL.Stride.Textures
 {
-    /// <summary>Keeps the output texture of a texture effect, made anew when its size or format changes.</summary>
+    /// <summary>Keeps the output texture of a texture effect, made anew when its size, format or what it is drawn from changes.</summary>
     public struct OutputTexture
     {
         Texture texture;
 
-        public Texture Get(int width, int height, PixelFormat format)
+        public Texture Get(int width, int height, PixelFormat format, params object[] drawnFrom)
         {
-            if (texture == null || texture.Width != width || texture.Height != height || texture.Format != format)
-                texture = new Texture(width, height, format);
+            if (texture == null || texture.Width != width || texture.Height != height || texture.Format != format || !texture.DrawnFrom.SequenceEqual(drawnFrom))
+                texture = new Texture(width, height, format) { DrawnFrom = drawnFrom };
             return texture;
         }
     }
@@ -28,10 +30,12 @@ namespace VL.Stride.Textures
 
 namespace _VL_Stride_Rendering_.Stride.Rendering
 {
-    /// <summary>Draws a mesh with an effect and render states; nothing is drawn here.</summary>
+    /// <summary>Draws a mesh with an effect and render states; it holds its effect, nothing is drawn here.</summary>
     public sealed class MeshRenderer_C : StandInNode<MeshRenderer_C>, IGraphicsRendererBase
     {
-        public MeshRenderer_C SetEffect(IEffect effect) => this;
+        public IEffect Effect { get; private set; }
+
+        public MeshRenderer_C SetEffect(IEffect effect) { Effect = effect; return this; }
         public MeshRenderer_C SetBlendState(BlendStateDescription state) => this;
         public MeshRenderer_C SetRasterizerState(RasterizerStateDescription state) => this;
         public MeshRenderer_C SetDepthStencilState(DepthStencilStateDescription state) => this;
@@ -86,7 +90,7 @@ namespace _VL_Stride_Rendering_TextureFX_.Stride.Textures.Source
         public Circle_RSEO9V6PrgSQR7QssyMhJh Update(Vector2 position, float radius, Matrix transformation, Color4 backgroundColor, Color4 color,
             bool stroke, Color4 strokeColor, float strokeWidth, float strokeOffset, bool fill, Int2 outputSize, PixelFormat outputFormat, out Texture texture)
         {
-            texture = output.Get(outputSize.X, outputSize.Y, outputFormat);
+            texture = output.Get(outputSize.X, outputSize.Y, outputFormat, position, radius, transformation, backgroundColor, color, stroke, strokeColor, strokeWidth, strokeOffset, fill);
             return this;
         }
     }
@@ -100,7 +104,7 @@ namespace _VL_Stride_Rendering_TextureFX_.Stride.Textures.Source
             bool stroke, Color4 strokeColor, float strokeWidth, SkiaSharp.SKStrokeJoin strokeJoin, float strokeOffset, Vector2 scale, bool fill,
             Int2 outputSize, PixelFormat outputFormat, out Texture texture)
         {
-            texture = output.Get(outputSize.X, outputSize.Y, outputFormat);
+            texture = output.Get(outputSize.X, outputSize.Y, outputFormat, position, size, cornerRadius, transformation, backgroundColor, color, stroke, strokeColor, strokeWidth, strokeJoin, strokeOffset, scale, fill);
             return this;
         }
     }
@@ -128,7 +132,7 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Mixer
         public Blend_AFu86hoz4AgPNxFpUGXY6q GetOutput(out Texture texture)
         {
             var size = input ?? input2;
-            texture = size == null ? null : output.Get(size.Width, size.Height, format == PixelFormat.None ? size.Format : format);
+            texture = size == null ? null : output.Get(size.Width, size.Height, format == PixelFormat.None ? size.Format : format, input, input2);
             return this;
         }
     }

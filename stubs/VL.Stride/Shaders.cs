@@ -49,17 +49,19 @@ namespace VL.Stride.Rendering
 
     public enum DrawerRenderStage { Opaque, Transparent }
 
-    /// <summary>The viewports a scene texture renders into.</summary>
+    /// <summary>The viewports a scene texture or window renders into: a renderer and an entity each.</summary>
     public sealed class ViewportSettings
     {
-        public ViewportSettings(int columns, int count)
+        public ViewportSettings(int columns, IReadOnlyList<global::Stride.Rendering.IGraphicsRendererBase> renderers, IReadOnlyList<global::Stride.Engine.Entity> entities)
         {
             Columns = columns;
-            Count = count;
+            Renderers = renderers;
+            Entities = entities;
         }
 
         public int Columns { get; }
-        public int Count { get; }
+        public IReadOnlyList<global::Stride.Rendering.IGraphicsRendererBase> Renderers { get; }
+        public IReadOnlyList<global::Stride.Engine.Entity> Entities { get; }
     }
 }
 

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using VL.Lib.Collections;
@@ -334,6 +335,48 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             Press(reload, program);
             program.Frames(60);
             Assert.Equal(grid, Rows(program)[0].Skip(15));
+        }
+
+        // What screen 0's window is handed: its slice's renderer beside its mapped entity; from them the corners the
+        // mapping's camera holds and all that the renderer's texture is drawn from.
+        static (IReadOnlyList<Stride.Core.Mathematics.Vector2> corners, List<object> drawn) Output(ProgramHarness program)
+        {
+            var viewports = program.Application.__p_F9R8DqKIgDvPnaN3UNB5ZZ.Viewports[0];
+            var mapping = viewports.Entities.Single().Components.OfType<_VL_BadMapper_.Mapping.MeshMapping_C>().Single();
+            var renderer = (_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C)viewports.Renderers.Single();
+            return (((_VL_BadMapper_.Mapping.HomographyCamera_C)mapping.Camera).Corners, Drawn(((VL.Stride.Rendering.ShaderEffect)renderer.Effect).Inputs[1]).ToList());
+        }
+
+        static IEnumerable<object> Drawn(object value) => value is Stride.Graphics.Texture t ? t.DrawnFrom.SelectMany(Drawn).Prepend(t) : new[] { value };
+
+        [Fact]
+        public void A_screens_window_follows_its_slices_moved_corner_and_shows_its_new_alpha_and_source()
+        {
+            // The slice is off, so its renderer shows its source (texture 5), not the white calibration texture.
+            using var program = Reopened("-0.5,0.5;0.5,0.5;0.5,-0.5;-0.5,-0.5", "0,5,0,0,1,1,0,0,20,0,1,1,0,1,0");
+            var source = program.Application.SharedTextureSpread[5];
+            var (corners, drawn) = Output(program);
+            Assert.Contains(source, drawn);
+
+            var mouse = program.Application.__p_POSN9gR76WVMvP2BiZMMdG.__p_EHFvbXOs1TBMJcjgXQq5ld.__p_PGVxhQZFxqwOWFElvHxCbA;
+            Drag(program, new(-0.5f, 0.5f), new(0.1f, 0.1f), down => mouse.LeftButton = down);
+            var panel = Editor(program).__p_AAqYUYZms6kOcOtlTBTNxP;
+            panel.__p_SYD0cH0EjnQMvM7l16xG5R.SetValue(0.5f, true, false);
+            panel.__p_FKQAwIIczP6Ou5I06LtT5y.SetValue(2, true, false);
+            program.Frames(10);
+            // The screens show the project as saved: save it and load it again.
+            Press(program.Application.__p_FWBPgTwIoDSO5RuvwTCQxb.__p_SmSk1Mxqs2BN7ZW98dLai0, program, 60);
+            Press(program.Application.__p_FWBPgTwIoDSO5RuvwTCQxb.__p_GXlgjXvppZNOes5fZsVYuH, program, 200);
+
+            var (moved, redrawn) = Output(program);
+            Assert.NotEqual(corners[0], moved[0]);
+            // The camera takes the corner mapped from the preview's -0.8..0.8 and -0.5..0.5 to -1..1.
+            Near(Quad(program)[0].X * 1.25f, moved[0].X);
+            Near(Quad(program)[0].Y * 2, moved[0].Y);
+            Assert.DoesNotContain(source, redrawn);
+            Assert.Contains(program.Application.SharedTextureSpread[(int)Rows(program)[0][1]], redrawn);
+            // The mask's colour carries the alpha.
+            Assert.Contains(redrawn, d => d is Stride.Core.Mathematics.Color4 color && color.A == 0.5f);
         }
     }
 }

@@ -16,7 +16,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
     /// Renders every output screen in a window of its own. A screen's entry (one Spread&lt;int&gt;
     /// per screen, as ScreenCreator and the output editor make them) names its display at index 0
     /// and its fullscreen flag at index 1. A screen shows its own slices, mapped the way the
-    /// preview maps them; the screen whose edit mode is 1 shows the preview's scene instead, so an
+    /// preview maps them: its window is handed each slice's renderer beside its mapped entity, through
+    /// a viewport grid. The screen whose edit mode is 1 shows the preview's scene instead, so an
     /// edit is seen on its output while it is made.
     /// </summary>
     [System.Serializable]
@@ -46,6 +47,13 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
         /// </summary>
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "EndLrSLRSNYPz97u15Nd4x", Name = "Scenes")]
         public Spread<SceneInstance> Scenes;
+
+        /// <summary>
+        /// One entry per screen, in screen order: the viewports its window renders, none while the
+        /// screen shows the preview.
+        /// </summary>
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "Ck2SUdq9IkxLsWb6TXfRkV", Name = "Viewports")]
+        public Spread<VL.Stride.Rendering.ViewportSettings> Viewports;
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "Vml8oNIDMjXvjFTA1Qzjjc", Name = "WhiteTexture")]
         public Texture WhiteTexture;
@@ -104,6 +112,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             SavedQuads = SpreadOps.CreateDefault<Spread<Spread<Vector2>>>();
             Savedparams = SpreadOps.CreateDefault<Spread<Spread<float>>>();
             Scenes = SpreadOps.CreateDefault<SceneInstance>();
+            Viewports = SpreadOps.CreateDefault<VL.Stride.Rendering.ViewportSettings>();
             return this;
         }
 
@@ -134,7 +143,9 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             var screenLoop = __loop_ROgx0IiDeNPofMxuGxTniB ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(Spread<object>));
             var screenIterator = screenLoop.GetIterator(context);
             var scenesBuilder = CollectionBuilders.GetBuilder<SceneInstance>(Scenes, 16);
+            var viewportsBuilder = CollectionBuilders.GetBuilder<VL.Stride.Rendering.ViewportSettings>(Viewports, 16);
             Spread<SceneInstance> scenes;
+            Spread<VL.Stride.Rendering.ViewportSettings> viewports;
             try
             {
                 var editModeSpan = VL.Core.CompilerServices.CollectionExtensions.AsSpan<int>(EditModes_In);
@@ -157,6 +168,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                         {
                             __p_O0kQALJVFVEWYMfCl76OOK = QuadParameterdecons_Feo6nC7NRuUO9uUoijZV86.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "O0kQALJVFVEWYMfCl76OOK")),
                             __p_SSwhVSumONt50vvQplJnhy = _VL_BadMapper_.Mapping.ProjectionMapping_G2Mgwgr9JR3MKEZF2h5PKv.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "SSwhVSumONt50vvQplJnhy")),
+                            __p_Mx4bTeY7TQlLrCgHo1Xv2W = _VL_Stride_Engine_.Stride.Rendering.Compositing.ViewportGrid_OI7jzbEjOMhMLk0v4a8boG.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Mx4bTeY7TQlLrCgHo1Xv2W")),
                             __p_H32gZpx9HWEi3MjiMr522B = _VL_Stride_Engine_.Stride.RootScene_GcBzJdp7uHFN7DqiDqkHlb.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "H32gZpx9HWEi3MjiMr522B")),
                             __p_RFnNtauV7IrNERZ7pYmAYJ = _VL_Stride_Engine_.Stride.SceneWindow_Hcvhp04ldd6NeZxLwOrv9k.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "RFnNtauV7IrNERZ7pYmAYJ"), bounds, false, false, true, __v_PqdFUEjPeDK37sxhxUs0mx, __v_OzBKbXutxpCUzTUL4O5ykw),
                             __p_RSUYDwHEfa6CjD7to36ZyX = _VL_Stride_Engine_.Stride.Windowing.SetWindowState_CQ3b19fgqbALCHnftJDcxp.Create(context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "RSUYDwHEfa6CjD7to36ZyX"))
@@ -175,6 +187,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     var sliceLoop = screenState.__loop_AITJ0axeMVmUIzySIMj1aV ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(Spread<object>));
                     var sliceIterator = sliceLoop.GetIterator(context);
                     var mappingsBuilder = CollectionBuilders.GetBuilder<_VL_BadMapper_.Mapping.IMappings_I>(screenState.__cp_NZubrDM5Oxe5QpivfOZ3XQ, 16);
+                    var renderersBuilder = CollectionBuilders.GetBuilder<Stride.Rendering.IGraphicsRendererBase>(screenState.__cp_JqY5zAoBbB8OTo7PNpZv0s, 16);
                     try
                     {
                         // A slice needs its corners and its parameter row: with either missing
@@ -202,32 +215,41 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                             _CoreLibBasics_.Primitive.Float32._Operations_.Frac(xResolutions[row], out int xResolution, out float _);
                             _CoreLibBasics_.Primitive.Float32._Operations_.Frac(yResolutions[row], out int yResolution, out float _);
                             var selector = sliceState.__p_WHVktK0lbA2UxzNn3sggnC;
-                            selector = selector.Update(meshTypes[row], texture, crop, screenQuads[slice % quadsCount], pillows[row], rotations[row], resolutions[row], sliceOns[row], label, isOn, additiveModes[row], alphas[row], radius, xResolution, yResolution, keyModPoses[row], whiteTexture, out var _, out _VL_BadMapper_.Mapping.MeshMapping_C meshMapping);
+                            selector = selector.Update(meshTypes[row], texture, crop, screenQuads[slice % quadsCount], pillows[row], rotations[row], resolutions[row], sliceOns[row], label, isOn, additiveModes[row], alphas[row], radius, xResolution, yResolution, keyModPoses[row], whiteTexture, out Stride.Rendering.IGraphicsRendererBase renderer, out _VL_BadMapper_.Mapping.MeshMapping_C meshMapping);
                             sliceState.__p_WHVktK0lbA2UxzNn3sggnC = selector;
                             sliceIterator.Update(sliceState);
+                            // Mappings and renderers are added in the same iteration, so index n in
+                            // both spreads belongs to the same slice.
                             mappingsBuilder.Add(meshMapping);
+                            renderersBuilder.Add(renderer);
                         }
                     }
                     finally
                     {
                         screenState.__loop_AITJ0axeMVmUIzySIMj1aV = sliceIterator.Commit();
                         screenState.__cp_NZubrDM5Oxe5QpivfOZ3XQ = mappingsBuilder.Commit();
+                        screenState.__cp_JqY5zAoBbB8OTo7PNpZv0s = renderersBuilder.Commit();
                     }
                     var projectionMapping = screenState.__p_SSwhVSumONt50vvQplJnhy;
                     projectionMapping = projectionMapping.Update(screenState.__cp_NZubrDM5Oxe5QpivfOZ3XQ, out Spread<Stride.Rendering.IGraphicsRendererBase> _, out Spread<Entity> mappedEntities, out Spread<Stride.Rendering.IGraphicsRendererBase> _);
+                    var viewportGrid = screenState.__p_Mx4bTeY7TQlLrCgHo1Xv2W;
+                    viewportGrid = viewportGrid.Update(__v_Q5VDEvBn1ZrL7xOyXs2Wkc, screenState.__cp_JqY5zAoBbB8OTo7PNpZv0s, mappedEntities, out VL.Stride.Rendering.ViewportSettings viewportSettings);
                     var rootScene = screenState.__p_H32gZpx9HWEi3MjiMr522B;
                     rootScene = rootScene.Update(mappedEntities, __v_UV6L0foKniS2CnoyL0vxdY, true, out SceneInstance screenScene);
 
-                    // The screen being edited shows the preview's scene, the others their own.
+                    // The screen being edited shows the preview's scene (its mappings drawn there),
+                    // the others their own scene and viewports.
                     var scene = screenScene;
                     if (isEditMode)
                     {
                         scene = PreviewRoot_In;
+                        viewportSettings = null;
                     }
                     _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(screen, 1, out int screenNumber);
                     _CoreLibBasics_.Primitive.Object._Operations_.ToString(screenNumber, out string screenNumberText);
                     _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(__slot_KReKxcFaf6pRybDdKu3UkB, screenNumberText, out string title);
                     var sceneWindow = screenState.__p_RFnNtauV7IrNERZ7pYmAYJ;
+                    sceneWindow = sceneWindow.SetViewportSettings(viewportSettings);
                     sceneWindow = sceneWindow.Update(scene, null, true, title, __v_Fv3AD0EMHq4qvYJnlGt2py, true, null, false, __v_BQW5f0f2pmX6XdQtDuY2cg, _VL_Stride_Engine_.Stride.Input.EditMode_C.CreateDefault(), false, "VLEffectMain", __v_BK9RCEAVHDL5NFX9uves8E, true, out GameWindow gameWindow);
                     // The window covers its display; while its screen is edited it has a frame and
                     // can be resized, as the preview window can.
@@ -235,11 +257,13 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     var windowState = screenState.__p_RSUYDwHEfa6CjD7to36ZyX;
                     windowState = windowState.Update(gameWindow, true, true, title, true, position, true, size, fullscreen, isEditMode, isNotEditMode, out GameWindow _);
                     screenState.__p_SSwhVSumONt50vvQplJnhy = projectionMapping;
+                    screenState.__p_Mx4bTeY7TQlLrCgHo1Xv2W = viewportGrid;
                     screenState.__p_H32gZpx9HWEi3MjiMr522B = rootScene;
                     screenState.__p_RFnNtauV7IrNERZ7pYmAYJ = sceneWindow;
                     screenState.__p_RSUYDwHEfa6CjD7to36ZyX = windowState;
                     screenIterator.Update(screenState);
                     scenesBuilder.Add(scene);
+                    viewportsBuilder.Add(viewportSettings);
                 }
             }
             finally
@@ -247,13 +271,14 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                 // Screens that are gone take their windows and nodes with them.
                 screenLoop = screenIterator.Commit();
                 scenes = scenesBuilder.Commit();
+                viewports = viewportsBuilder.Commit();
             }
 
             var result = this;
             if (context.IsImmutable)
             {
                 if (!(Same(savedScreens, SavedScreens) && Same(savedQuads, SavedQuads) && Same(savedParams, Savedparams)
-                    && Same(scenes, Scenes) && Same(adapterInfo, __p_PHMLzfJKzYFWHLXnGFG5hn) && Same(screenLoop, __loop_ROgx0IiDeNPofMxuGxTniB)))
+                    && Same(scenes, Scenes) && Same(viewports, Viewports) && Same(adapterInfo, __p_PHMLzfJKzYFWHLXnGFG5hn) && Same(screenLoop, __loop_ROgx0IiDeNPofMxuGxTniB)))
                 {
                     result = new ScreensRenderers_AFa0xPTFxZQOAvw2vwtSxd(this);
                     Store(result);
@@ -271,6 +296,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                 target.SavedQuads = savedQuads;
                 target.Savedparams = savedParams;
                 target.Scenes = scenes;
+                target.Viewports = viewports;
                 target.__p_PHMLzfJKzYFWHLXnGFG5hn = adapterInfo;
                 target.__loop_ROgx0IiDeNPofMxuGxTniB = screenLoop;
             }
@@ -307,6 +333,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             SavedQuads = other.SavedQuads;
             Savedparams = other.Savedparams;
             Scenes = other.Scenes;
+            Viewports = other.Viewports;
             WhiteTexture = other.WhiteTexture;
             __p_PHMLzfJKzYFWHLXnGFG5hn = other.__p_PHMLzfJKzYFWHLXnGFG5hn;
             __p_QbuV3V7iOyJlWTei5Wjj8m = other.__p_QbuV3V7iOyJlWTei5Wjj8m;
@@ -320,16 +347,17 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                 CompilationHelper.GetValueOrExisting(values, nameof(SavedQuads), ref SavedQuads),
                 CompilationHelper.GetValueOrExisting(values, nameof(Savedparams), ref Savedparams),
                 CompilationHelper.GetValueOrExisting(values, nameof(Scenes), ref Scenes),
+                CompilationHelper.GetValueOrExisting(values, nameof(Viewports), ref Viewports),
                 CompilationHelper.GetValueOrExisting(values, nameof(WhiteTexture), ref WhiteTexture));
         }
 
-        internal ScreensRenderers_AFa0xPTFxZQOAvw2vwtSxd __WITH__(Spread<Spread<int>> SavedScreens, Spread<Spread<Spread<Vector2>>> SavedQuads, Spread<Spread<Spread<float>>> Savedparams, Spread<SceneInstance> Scenes, Texture WhiteTexture)
+        internal ScreensRenderers_AFa0xPTFxZQOAvw2vwtSxd __WITH__(Spread<Spread<int>> SavedScreens, Spread<Spread<Spread<Vector2>>> SavedQuads, Spread<Spread<Spread<float>>> Savedparams, Spread<SceneInstance> Scenes, Spread<VL.Stride.Rendering.ViewportSettings> Viewports, Texture WhiteTexture)
         {
             var result = this;
             if (this.__GetContext__().IsImmutable)
             {
                 if (Same(SavedScreens, this.SavedScreens) && Same(SavedQuads, this.SavedQuads) && Same(Savedparams, this.Savedparams)
-                    && Same(Scenes, this.Scenes) && Same(WhiteTexture, this.WhiteTexture))
+                    && Same(Scenes, this.Scenes) && Same(Viewports, this.Viewports) && Same(WhiteTexture, this.WhiteTexture))
                     return result;
                 result = new ScreensRenderers_AFa0xPTFxZQOAvw2vwtSxd(this);
             }
@@ -337,6 +365,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             result.SavedQuads = SavedQuads;
             result.Savedparams = Savedparams;
             result.Scenes = Scenes;
+            result.Viewports = Viewports;
             result.WhiteTexture = WhiteTexture;
             return result;
 
@@ -353,6 +382,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                 return Savedparams;
             if (key == nameof(Scenes))
                 return Scenes;
+            if (key == nameof(Viewports))
+                return Viewports;
             if (key == nameof(WhiteTexture))
                 return WhiteTexture;
             return null;
@@ -369,6 +400,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                 CompilationHelper.ShieldedDisposeForManagedFields(__p_O0kQALJVFVEWYMfCl76OOK);
                 CompilationHelper.ShieldedDisposeForManagedFields(__loop_AITJ0axeMVmUIzySIMj1aV);
                 CompilationHelper.ShieldedDisposeForManagedFields(__p_SSwhVSumONt50vvQplJnhy);
+                CompilationHelper.ShieldedDisposeForManagedFields(__p_Mx4bTeY7TQlLrCgHo1Xv2W);
                 CompilationHelper.ShieldedDisposeForManagedFields(__p_H32gZpx9HWEi3MjiMr522B);
                 CompilationHelper.ShieldedDisposeForManagedFields(__p_RFnNtauV7IrNERZ7pYmAYJ);
                 CompilationHelper.ShieldedDisposeForManagedFields(__p_RSUYDwHEfa6CjD7to36ZyX);
@@ -383,8 +415,14 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             [VL.AppServices.CompilerServices.ElementAttribute(IsAutoGenerated = true)]
             public Spread<_VL_BadMapper_.Mapping.IMappings_I> __cp_NZubrDM5Oxe5QpivfOZ3XQ;
 
+            [VL.AppServices.CompilerServices.ElementAttribute(IsAutoGenerated = true)]
+            public Spread<Stride.Rendering.IGraphicsRendererBase> __cp_JqY5zAoBbB8OTo7PNpZv0s;
+
             [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "SSwhVSumONt50vvQplJnhy", Name = "ProjectionMapping", IsManaged = true, IsAutoGenerated = true)]
             public _VL_BadMapper_.Mapping.ProjectionMapping_G2Mgwgr9JR3MKEZF2h5PKv __p_SSwhVSumONt50vvQplJnhy;
+
+            [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "Mx4bTeY7TQlLrCgHo1Xv2W", Name = "ViewportGrid", IsManaged = true, IsAutoGenerated = true)]
+            public _VL_Stride_Engine_.Stride.Rendering.Compositing.ViewportGrid_OI7jzbEjOMhMLk0v4a8boG __p_Mx4bTeY7TQlLrCgHo1Xv2W;
 
             [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "H32gZpx9HWEi3MjiMr522B", Name = "RootScene", IsManaged = true, IsAutoGenerated = true)]
             public _VL_Stride_Engine_.Stride.RootScene_GcBzJdp7uHFN7DqiDqkHlb __p_H32gZpx9HWEi3MjiMr522B;
@@ -425,6 +463,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
         public static Spread<Spread<float>> __v_TezngxlbKm5itppj7ZTlGt = SpreadOps.CreateDefault<Spread<float>>();
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "RNKH9fUX80kN0ouQ2skjVi", IsAutoGenerated = true)]
         public static VL.Lib.Mathematics.RectangleAnchor __v_RNKH9fUX80kN0ouQ2skjVi = CompilationHelper.Deserialize<VL.Lib.Mathematics.RectangleAnchor>("Center", false, "KuwrnNSDZh4NdA5IkEXoRC", "RNKH9fUX80kN0ouQ2skjVi");
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "Q5VDEvBn1ZrL7xOyXs2Wkc", Name = "Viewport Grid Resolution", IsAutoGenerated = true)]
+        public static Int2 __v_Q5VDEvBn1ZrL7xOyXs2Wkc = CompilationHelper.Deserialize<Int2>("1, 1", false, "KuwrnNSDZh4NdA5IkEXoRC", "Q5VDEvBn1ZrL7xOyXs2Wkc");
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "UV6L0foKniS2CnoyL0vxdY", IsAutoGenerated = true)]
         public static Spread<Scene> __v_UV6L0foKniS2CnoyL0vxdY = SpreadOps.CreateDefault<Scene>();
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "Fv3AD0EMHq4qvYJnlGt2py", IsAutoGenerated = true)]
