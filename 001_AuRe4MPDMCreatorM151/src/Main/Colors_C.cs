@@ -75,10 +75,10 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
           // The slot values are read into locals first, and only then assigned to the fields.
           // Instance fields never point at the static slots themselves, because Color4 is a value
           // type and each assignment copies it.
-          Stride.Core.Mathematics.Color4 color2Default = __slot_AQHnGmyjbCaNLgqv2OqgI5;
-          Stride.Core.Mathematics.Color4 color3Default = __slot_NZTtLbd3w38POo2TDfoaEu;
-          Stride.Core.Mathematics.Color4 color4Default = __slot_IjQoxafb62xMdSf3oJL8Xa;
-          Stride.Core.Mathematics.Color4 color5Default = __slot_K37GDAWx2YGM3asucUaL6u;
+          Stride.Core.Mathematics.Color4 whiteDefault = __slot_AQHnGmyjbCaNLgqv2OqgI5;
+          Stride.Core.Mathematics.Color4 color2Default = __slot_NZTtLbd3w38POo2TDfoaEu;
+          Stride.Core.Mathematics.Color4 color3Default = __slot_IjQoxafb62xMdSf3oJL8Xa;
+          Stride.Core.Mathematics.Color4 color4Default = __slot_K37GDAWx2YGM3asucUaL6u;
           // Spreads are immutable, so sharing the static colour spread between instances cannot
           // let one instance alter another's gradient.
           VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4> gradient1Colors = __slot_VfBL7zEj2F3MtsdXOhYd3O;
@@ -87,13 +87,13 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
           Stride.Core.Mathematics.Vector2 gradient2Start = __slot_B79xHIySNmTQFQs3Bmias1;
           VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4> gradient2Colors = __slot_HovyZyDV8wvO855ESRF0FN;
           Stride.Core.Mathematics.Vector2 gradient2End = __slot_LtEbAklVyYMPaNEyJjJsle;
-          // white is the only colour not taken from a static slot. It takes the RGBA default
+          // Color5 is the only colour not taken from a static slot. It takes the RGBA default
           // value, so it does not follow any preset.
-          white = _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault();
+          white = whiteDefault;
           Color2 = color2Default;
           Color3 = color3Default;
           Color4 = color4Default;
-          Color5 = color5Default;
+          Color5 = _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault();
           // This read of the field is overwritten at once by Create. A new generator is made on
           // every __Create__ call.
           _VL_Skia_.Graphics.Skia.Paint.Shaders.LinearGradient_V3CJqBhcxesM3sTgreJOlz linearGradient1 = __p_H7AOlok6pMQLC7soUB5fpM;
