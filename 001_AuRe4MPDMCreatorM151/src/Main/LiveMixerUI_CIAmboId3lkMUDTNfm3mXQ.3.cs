@@ -464,10 +464,9 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             // none exists.
             _VL_Collections_.Collections.Spread._Operations_.IndexOf<int>(selectorValues, 1, out selectedIndex);
             bool selectionFound;
-            // Only an index above 0 counts as found, so a selection at index 0 never updates the
-            // hold. When nothing is found, the hold keeps the last index it stored and the radio
-            // group stays on it.
-            _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreaterThan(selectedIndex, 0, out selectionFound);
+            // Any index of 0 or above counts as found. When nothing is found, the hold keeps the
+            // last index it stored and the radio group stays on it.
+            _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreaterThan(selectedIndex, -1, out selectionFound);
             _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<int> selectorHold = this.__p_F9V1cnNScxgMTMpeaKKfvw;
             selectorHold = selectorHold.SetValue(selectedIndex, selectionFound);
             int heldSelection;
