@@ -366,6 +366,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             // 4, 5 and 12 are set once in __Create__.
             CompilationHelper.WritePin<Stride.Graphics.Texture>(Input_BlurGlow.Inputs[0], ref Switch);
             CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(Input_BlurGlow.Inputs[6], ref Radius_In);
+            Input_BlurGlow.Update();
             Stride.Graphics.Texture BlurGlow_Output;
             CompilationHelper.ReadPin<Stride.Graphics.Texture>(Input_BlurGlow.Outputs[0], out BlurGlow_Output);
             _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q Blend = this.__p_AWiho0ALUWCOviMwgZvMLj;
