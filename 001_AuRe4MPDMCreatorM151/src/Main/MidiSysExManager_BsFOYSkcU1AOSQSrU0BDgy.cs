@@ -120,7 +120,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
 				global::VL.Lib.Collections.Spread<string>SplitStringInput;
 				// The split options come from an uninitialised static enum field, so they are
 				// StringSplitOptions.None. Doubled or trailing spaces therefore yield empty
-				// tokens, and each one still adds a byte.
+				// tokens, which add no byte because they do not parse.
 				_CoreLibBasics_.Primitive.String._Operations_.Split_String(__input__, separator, option, out SplitStringInput);
 				
 				var
@@ -143,11 +143,12 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
 							success;
 						byte
 							value;
-						// Each token appends exactly one byte whether or not it parsed, so the
-						// message length always equals the token count. The default input has 12
+						// Only tokens that parse as hex append a byte, so the message length
+						// equals the count of valid tokens. The default input has 12
 						// tokens and gives 12 bytes.
 						_CoreLibBasics_.Primitive.Byte._Operations_.TryParse_Hex(element, out success, out value);
-						spreadBuilder.Add(value);
+						if (success)
+							spreadBuilder.Add(value);
 						
 						__i2__++;
 					}
