@@ -99,7 +99,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
 
 		protected override object? __ReadProperty__(string key)
 		{
-			if (key == "__p_Jwp6B65AstzI2QxEmt5h2I")
+			if (key == nameof(__p_Jwp4G99ZksoM9SdGvd1m4M))
 				return __p_Jwp4G99ZksoM9SdGvd1m4M;
 			// Any key other than the node field yields null.
 			return null;
