@@ -162,14 +162,14 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
 
         /// <summary>
         /// Called once per frame with the full settings table. All fourteen outputs have one entry
-        /// per row of the stored table, in row order, and all are empty when the table is empty.
+        /// per row of the input table, in row order, and all are empty when the table is empty.
         /// </summary>
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "VYVgREeBIzuOiSZnSE9YAG", Name = "Update")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public QuadParameterdecons_Feo6nC7NRuUO9uUoijZV86 Update(Spread<Spread<float>> QuadParams_In, out Spread<int> MeshType_Out, out Spread<int> TextureType_Out, out Spread<Vector2> cropposition_Out, out Spread<Vector2> CropSize_Out, out Spread<float> pillow_Out, out Spread<float> Rotation_Out, out Spread<int> Resolution_Out, out Spread<int> SliceOn_Out, out Spread<float> XResolution_Out, out Spread<float> YResolution_Out, out Spread<int> AdditiveMode_Out, out Spread<float> Alpha_Out, out Spread<float> Blur_Out, out Spread<Spread<Vector3>> KeyModPose_Out)
         {
             var context = this.__GetContext__();
-            var quadParams = this.QuadParams;
+            var quadParams = QuadParams_In;
             // A null manager, as left by __Create__ and __CreateDefault__, is replaced here by a
             // fresh one with no per-row states.
             var lifetimeManager = this.__loop_MkJAKXFnqtEOGEDhd6raSA ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(Spread<object>));
@@ -199,9 +199,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             Spread<Spread<Vector3>> keyModPoses;
             try
             {
-                // Iterates the rows stored on this instance from the previous call. QuadParams_In
-                // is stored only at the end of the method, so this call's outputs reflect the
-                // previous input, one call behind.
+                // Iterates the rows of QuadParams_In, so this call's outputs reflect this call's
+                // input. QuadParams_In is stored on the instance only at the end of the method.
                 var rows = VL.Core.CompilerServices.CollectionExtensions.AsSpan<Spread<float>>(quadParams);
                 for (int rowIndex = 0; rowIndex < rows.Length; rowIndex++)
                 {
