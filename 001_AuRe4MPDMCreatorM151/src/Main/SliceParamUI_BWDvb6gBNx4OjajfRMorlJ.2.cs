@@ -85,7 +85,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
 				// The field is set before __CreateDefault__ runs, so any nested CreateDefault call
 				// made during that setup sees it as non-null and is reported instead of recursing
 				// without end.
-				return __instanceBeingConstructed__ = new SliceParamUI_BWDvb6gBNx4OjajfRMorlJ(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("KuwrnNSDZh4NdA5IkEXoRC", "BWDvb6gBNx4OjajfRMorlJ"), VL.Core.PatchedObject.NewIdentity()).__CreateDefault__();
+				__instanceBeingConstructed__ = new SliceParamUI_BWDvb6gBNx4OjajfRMorlJ(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("KuwrnNSDZh4NdA5IkEXoRC", "BWDvb6gBNx4OjajfRMorlJ"), VL.Core.PatchedObject.NewIdentity());
+				return __instanceBeingConstructed__.__CreateDefault__();
 			}
 			finally
 			{
