@@ -465,7 +465,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             var dragToggle = __p_BxITJuVsjXzMaIUaAx9bqy;
             // Flip runs before Reset, so if a press and a release both report in one call, the
             // drag ends off. dragActive stays true from the press call until the release call.
-            if (pressed)
+            if (pressed && anyHovered)
             {
                 dragToggle = dragToggle.Flip();
             }
