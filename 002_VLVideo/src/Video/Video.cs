@@ -100,6 +100,7 @@ namespace _VL_Video_.Video
         [return: Pin(IsState = true)]
         public VideoPlayer_Url_P Dispose_()
         {
+            VideoPlayer?.Dispose();
             // Returns the receiver so the node can be chained as state.
             return this;
         }
@@ -442,6 +443,7 @@ namespace _VL_Video_.Video
         [return: Pin(IsState = true)]
         public VideoIn_P Dispose_()
         {
+            VideoCapture?.Dispose();
             return this;
         }
         
