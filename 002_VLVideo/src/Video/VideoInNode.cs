@@ -83,7 +83,10 @@ namespace _VL_Video_.Video
         [VL.Core.CompilerServices.NameAttribute("Dispose")]
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         public _VL_Video_.Video.VideoInNode Dispose_()
-            => this as _VL_Video_.Video.VideoInNode;
+        {
+            this.VideoCapture?.Dispose();
+            return this as _VL_Video_.Video.VideoInNode;
+        }
 
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         public VideoInNode __CreateDefault__()
