@@ -56,7 +56,10 @@ namespace _VL_Video_.Video
         [VL.Core.CompilerServices.NameAttribute("Dispose")]
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         public _VL_Video_.Video.VideoPlayerUrlNode Dispose_()
-            => this as _VL_Video_.Video.VideoPlayerUrlNode;
+        {
+            this.VideoPlayer?.Dispose();
+            return this as _VL_Video_.Video.VideoPlayerUrlNode;
+        }
 
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         public VideoPlayerUrlNode __CreateDefault__()
