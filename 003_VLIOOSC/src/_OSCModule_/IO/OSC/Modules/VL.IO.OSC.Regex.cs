@@ -377,8 +377,9 @@ namespace _OSCModule_.IO.OSC.Modules
                 using (var __f__ = Owner.__GetAppHost__().MakeCurrentIfNone())
                 {
                     _ = (string)inputs[0];
-                    // Only restores the stored state; the warning itself is not disposed here.
-                    VL.AppServices.CompilationHelper.Restore<__Ue6qKfmMJ7zO4SKAvDSrMz>(stateInput, Context);
+                    // Restores the stored state and disposes the warning it holds.
+                    var state = VL.AppServices.CompilationHelper.Restore<__Ue6qKfmMJ7zO4SKAvDSrMz>(stateInput, Context);
+                    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(state);
                 }
             }
 
