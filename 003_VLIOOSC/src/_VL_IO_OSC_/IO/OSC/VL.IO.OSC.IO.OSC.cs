@@ -216,9 +216,9 @@ namespace _VL_IO_OSC_.IO.OSC
                 {
                     using (this.__GetAppHost__().MakeCurrentIfNone())
                     {
-                        // Only restores the state and does not dispose the model itself; disposal
-                        // follows the holder's IDisposable.
-                        global::VL.AppServices.CompilationHelper.Restore<__NYgvGjWohQkNFKNz4qD3BV>(stateInput_43, nc_16);
+                        // Restores the state and disposes the model it holds.
+                        var stateInput_given_43 = global::VL.AppServices.CompilationHelper.Restore<__NYgvGjWohQkNFKNz4qD3BV>(stateInput_43, nc_16);
+                        global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(stateInput_given_43.__p_VATg5owLXc7M4NgCmOGzQs);
                     }
                 });
             __customRegion_KGzNdj8xtMSOKcLbg7pH5e.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(
