@@ -44,7 +44,8 @@ namespace _AuRe4MPDMCreatorM1_5_5_.Main
 			
 			try
 			{
-				return __instanceBeingConstructed__ = new CameraInteract_IGNkgWBfmuwMygwFsAm1iT(NodeContext.CurrentRoot.WithDefinitionId("KuwrnNSDZh4NdA5IkEXoRC", "IGMyfYEfazaKdwmRqRp1pS"), PatchedObject.NewIdentity()).__CreateDefault__();
+				__instanceBeingConstructed__ = new CameraInteract_IGNkgWBfmuwMygwFsAm1iT(NodeContext.CurrentRoot.WithDefinitionId("KuwrnNSDZh4NdA5IkEXoRC", "IGMyfYEfazaKdwmRqRp1pS"), PatchedObject.NewIdentity());
+				return __instanceBeingConstructed__.__CreateDefault__();
 			}
 			finally
 			{
