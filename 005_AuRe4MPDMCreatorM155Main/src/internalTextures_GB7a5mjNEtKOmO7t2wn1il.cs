@@ -35,8 +35,8 @@ namespace _AuRe4MPDMCreatorM1_5_5_.Main
         public VL.Lib.Collections.Spread<Stride.Graphics.Texture> Masks;
 
         /// <summary>
-        /// Project root folder. Update builds the paths from this stored value, so a change applies
-        /// on the call after it is stored.
+        /// Project root folder as passed to the last Update call. Update builds the paths from the
+        /// value passed in, so a change applies in the same call.
         /// </summary>
         [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 17708u, DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "Nntoj2xyCsfL3SJEdXmiZZ", Name = "ProjectsPath")]
         public VL.Lib.IO.Path ProjectsPath;
@@ -154,10 +154,9 @@ namespace _AuRe4MPDMCreatorM1_5_5_.Main
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
         public internalTextures_GB7a5mjNEtKOmO7t2wn1il Update(VL.Lib.IO.Path ProjectsPath_In, bool Refresh_In, out Spread<Stride.Graphics.Texture> Masks_Out, out Spread<Stride.Graphics.Texture> Grids_Out)
         {
-            // The folder is read from the stored field, not from ProjectsPath_In. A new path
-            // passed in this call is only stored at the end, so textures follow it one call later.
-            // On the very first call the field holds the default path set by __Create__.
-            var projectsPath = ProjectsPath;
+            // The folder is read from ProjectsPath_In, so a new path passed in this call applies
+            // to the textures of this same call. It is stored in the field at the end.
+            var projectsPath = ProjectsPath_In;
             var emptyImageName = __slot_I0fL6OBvnDXOIbTbKUwhUu;
             var colorBarsImageName = __slot_UmXEvzt8frUMCvXPs5ur5J;
 
@@ -411,8 +410,8 @@ namespace _AuRe4MPDMCreatorM1_5_5_.Main
             __p_SCdAwTTxXCrPLDLFsJyjIY = onOpen;
             __p_DLf96SqekmOPlk13K8DEfe = firstUserFileTexture;
             __p_FNyUe9gI8TiNCNPDeVXElB = secondUserFileTexture;
-            // Masks starts as an empty spread and ProjectsPath as the default path. Until Update
-            // has stored a real path, the folders are resolved from that default.
+            // Masks starts as an empty spread and ProjectsPath as the default path until Update
+            // stores the path it is given.
             Masks = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Graphics.Texture>();
             ProjectsPath = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
             return @this;
