@@ -100,7 +100,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                 return VL.AppServices.CompilationHelper.ReportRecursive(__instanceBeingConstructed__);
             try
             {
-                return __instanceBeingConstructed__ = new _AuRe4MPDMCreatorM1_5_1_.Main.BoundsAndSizes_BI6evhO6WBAOo0fBKiw6Ae(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("KuwrnNSDZh4NdA5IkEXoRC", "BI0gewQ6IBZPs0oYCzw9Jh"), VL.Core.PatchedObject.NewIdentity()).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new _AuRe4MPDMCreatorM1_5_1_.Main.BoundsAndSizes_BI6evhO6WBAOo0fBKiw6Ae(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("KuwrnNSDZh4NdA5IkEXoRC", "BI0gewQ6IBZPs0oYCzw9Jh"), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
             }
             finally
             {

@@ -177,8 +177,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             {
                 // The field is set before __CreateDefault__ runs, so any nested CreateDefault
                 // reached while that call fills the slots finds the guard already set.
-                return __instanceBeingConstructed__ = new MidiAssignerInput_PeW7UWRLMKtNgOTTrgiYLj(
-                    NodeContext.CurrentRoot.WithDefinitionId("KuwrnNSDZh4NdA5IkEXoRC", "PeM9LRRRCHcFxHXPhsaUBm"), NewIdentity()).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new MidiAssignerInput_PeW7UWRLMKtNgOTTrgiYLj(
+                    NodeContext.CurrentRoot.WithDefinitionId("KuwrnNSDZh4NdA5IkEXoRC", "PeM9LRRRCHcFxHXPhsaUBm"), NewIdentity())).__CreateDefault__();
             }
             finally
             {
