@@ -133,7 +133,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             // Masks is built once in __Create__ and only read here, so the five mask textures do
             // not depend on ProjectsPath or on anything passed to Update.
             var Masks_Cons_Output = Masks;
-            var ProjectsPath_Pad = ProjectsPath;
+            var ProjectsPath_Pad = ProjectsPath_In;
             var ColorBarsFileName = __slot_UmXEvzt8frUMCvXPs5ur5J;
             var EmptyGridFileName = __slot_I0fL6OBvnDXOIbTbKUwhUu;
             // The image folder path is built by plain string joining, not by a path combine. With
@@ -352,8 +352,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             this.Masks = Cons_1_Output;
             this.__p_DJdqz3QcW5lPBymBYk9UxH = FileTexture_FileTexture_Fork_1804;
             this.__p_UrKqrcEuKx1LHR8FQVkdKx = FileTexture_FileTexture_Fork_1806;
-            // ProjectsPath starts as the default path. Until a real path arrives through Update,
-            // the grid files are looked up under "\Img" relative to that default.
+            // ProjectsPath starts as the default path until Update stores the path it is given.
             this.ProjectsPath = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
             return OutputNode;
         }
