@@ -51,6 +51,13 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Tests
             var selector = Model(program).PDLiveMixer.PDControlSelector;
             Assert.Equal((0, 0, 0, 1), (selector.SelectSource1, selector.SelectSource2, selector.SelectSource3, selector.SelectSource4));
             Assert.Equal(3, mixer.ControlSelector);
+
+            // The first control entry chosen in the model (as MIDI control does) shows on the selector too.
+            SetModel(program, "PDLiveMixer.PDControlSelector.SelectSource4", 0);
+            SetModel(program, "PDLiveMixer.PDControlSelector.SelectSource1", 1);
+            program.Frames(3);
+            mixer.__p_TQ3BIa8CYxhNbiiyvitraS.GetValue(out var shown);
+            Assert.Equal((0, 0), (mixer.ControlSelector, shown));
         }
 
         [Fact]
