@@ -59,148 +59,148 @@ namespace _OSCModule_.IO.OSC.Modules
         {
             var nc_7 = __GetContext__();
             var closure = new RegionClosure(this, nc_7);
-            var @as = Input_In;
-            var dm = 0;
-            var by = false;
-            var ci = __cache_OVloXRnRA0kLZyY0leYiIh;
-            if (ci == null)
+            var input = Input_In;
+            var forceRebuild = 0;
+            var disposeCachedOutputs = false;
+            var cache = __cache_OVloXRnRA0kLZyY0leYiIh;
+            if (cache == null)
             {
                 // The cache starts with ("", false) as its outputs before any computation has been
                 // stored.
-                ci = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<string>, (string, bool)>(("", false));
+                cache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<string>, (string, bool)>(("", false));
             }
-            var cj = System.ValueTuple.Create(@as);
-            var ck = ci.Outputs;
-            // Recompute only when the input tuple differs from the cached one. dm stays 0, so the
-            // input comparison alone decides. Otherwise the previously cached outputs in ck are
+            var cacheInputs = System.ValueTuple.Create(input);
+            var outputs = cache.Outputs;
+            // Recompute only when the input tuple differs from the cached one. forceRebuild stays 0, so the
+            // input comparison alone decides. Otherwise the previously cached outputs are
             // reused unchanged.
-            var cl = (dm != 0 || ci.InputsChanged(cj));
-            string cm;
-            bool cn, co, cp, cq;
-            string cr;
-            _CoreLibBasics_.Primitive.ManageProcess_P cs;
-            VL.Lib.Primitive.ProcessLifespan ct;
-            bool cu;
-            VL.AppServices.CompilerServices.CustomRegion.CustomRegion cv;
-            bool cw;
-            ValidateIPAddress_P cx;
-            __CAKvGTdWoQKOLwpWFPtnXX cy;
-            string cz;
-            var dc = default(bool);
-            var dh = default(bool);
-            if (cl)
+            var inputsChanged = (forceRebuild != 0 || cache.InputsChanged(cacheInputs));
+            string message;
+            bool invalid, inputsUnchanged, invalidForWarning, warningEnabled;
+            string warningText;
+            _CoreLibBasics_.Primitive.ManageProcess_P process;
+            VL.Lib.Primitive.ProcessLifespan lifespan;
+            bool restart;
+            VL.AppServices.CompilerServices.CustomRegion.CustomRegion region;
+            bool result;
+            ValidateIPAddress_P node;
+            __CAKvGTdWoQKOLwpWFPtnXX state;
+            string pattern;
+            var matched = default(bool);
+            var notMatched = default(bool);
+            if (inputsChanged)
             {
-                if (by) {ci.DisposeOutputs();}
+                if (disposeCachedOutputs) {cache.DisposeOutputs();}
                 // Restores the IsMatch node kept in the cache state, so a compiled regex is not
                 // rebuilt on every recompute. It is created only when no state exists yet.
-                cy = VL.AppServices.CompilationHelper.Restore<__CAKvGTdWoQKOLwpWFPtnXX>(ci.State, nc_7);
-                if (cy == null)
+                state = VL.AppServices.CompilationHelper.Restore<__CAKvGTdWoQKOLwpWFPtnXX>(cache.State, nc_7);
+                if (state == null)
                 {
-                    cy = new __CAKvGTdWoQKOLwpWFPtnXX();
-                    _VL_Regex_.Text.RegularExpressions.IsMatch_P di;
-                    di = cy.__p_LFifMs0EVsoOTrXCzrc0yT;
-                    di = _VL_Regex_.Text.RegularExpressions.IsMatch_P.Create(nc_7.CreateSubContext("STdokmNqJSEQSjoRA8JegL","LFpgJz2AAmbDGmPWnka6uC"));
-                    cy.__p_LFifMs0EVsoOTrXCzrc0yT = di;
+                    state = new __CAKvGTdWoQKOLwpWFPtnXX();
+                    _VL_Regex_.Text.RegularExpressions.IsMatch_P createdIsMatch;
+                    createdIsMatch = state.__p_LFifMs0EVsoOTrXCzrc0yT;
+                    createdIsMatch = _VL_Regex_.Text.RegularExpressions.IsMatch_P.Create(nc_7.CreateSubContext("STdokmNqJSEQSjoRA8JegL","LFpgJz2AAmbDGmPWnka6uC"));
+                    state.__p_LFifMs0EVsoOTrXCzrc0yT = createdIsMatch;
                 }
-                cz = ValidateIPAddress_P.__slot_G7WOdHjbSumOeeN48w3UOc;
-                var @do = ValidateIPAddress_P.__slot_INUkEuLTyyLO0x6DZbKQ22;
+                pattern = ValidateIPAddress_P.__slot_G7WOdHjbSumOeeN48w3UOc;
+                var messageFormat = ValidateIPAddress_P.__slot_INUkEuLTyyLO0x6DZbKQ22;
                 var _ = ValidateIPAddress_P.__slot_MsuzmEmX9NCMYkeXNl183y;
-                var da = cy.__p_LFifMs0EVsoOTrXCzrc0yT;
-                var db = ValidateIPAddress_P.__v_FBuUG7AYLHEOddtb63QQ92;
-                da = da.Update(@as, cz, db, out dc);
-                string dd;
-                string de;
-                string df;
-                string dg;
-                dd = "";
-                de = "";
-                df = "";
-                _CoreLibBasics_.Primitive.String._Operations_.Format_Version_1<System.String>(@do, @as, dd, de, df, out dg);
+                var isMatch = state.__p_LFifMs0EVsoOTrXCzrc0yT;
+                var options = ValidateIPAddress_P.__v_FBuUG7AYLHEOddtb63QQ92;
+                isMatch = isMatch.Update(input, pattern, options, out matched);
+                string input2;
+                string input3;
+                string input4;
+                string formattedMessage;
+                input2 = "";
+                input3 = "";
+                input4 = "";
+                _CoreLibBasics_.Primitive.String._Operations_.Format_Version_1<System.String>(messageFormat, input, input2, input3, input4, out formattedMessage);
                 // The second cached output is the negation of the match, and it is what Result and
                 // the warning gate read.
-                _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(dc, out dh);
+                _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(matched, out notMatched);
                 // In an immutable context the state object is copied only when the IsMatch node
                 // instance actually changed. Otherwise the existing object is reused, keeping
                 // identity stable.
                 if (__GetContext__().IsImmutable)
                 {
-                    __CAKvGTdWoQKOLwpWFPtnXX dp;
-                    if (object.Equals(da, cy.__p_LFifMs0EVsoOTrXCzrc0yT)) {dp = cy;} else {
-                        dp = new __CAKvGTdWoQKOLwpWFPtnXX(cy);
-                        dp.__p_LFifMs0EVsoOTrXCzrc0yT = da;
+                    __CAKvGTdWoQKOLwpWFPtnXX updatedState;
+                    if (object.Equals(isMatch, state.__p_LFifMs0EVsoOTrXCzrc0yT)) {updatedState = state;} else {
+                        updatedState = new __CAKvGTdWoQKOLwpWFPtnXX(state);
+                        updatedState.__p_LFifMs0EVsoOTrXCzrc0yT = isMatch;
                     }
-                    cy = dp;
+                    state = updatedState;
                 }
                 else
                 {
-                    cy.__p_LFifMs0EVsoOTrXCzrc0yT = da;
+                    state.__p_LFifMs0EVsoOTrXCzrc0yT = isMatch;
                 }
                 // The cache stores (message, negated match) together with the IsMatch state, so
                 // both are restored as a pair when the input repeats.
-                ck = (dg, dh);
-                ci = ci.Update(cj, nc_7.IsImmutable, by, cy, ck);
+                outputs = (formattedMessage, notMatched);
+                cache = cache.Update(cacheInputs, nc_7.IsImmutable, disposeCachedOutputs, state, outputs);
             }
             else
             {
-                ci.Update(cj, nc_7.IsImmutable, by);
+                cache.Update(cacheInputs, nc_7.IsImmutable, disposeCachedOutputs);
             }
-            var dq = (ck);
-            cm = dq.Item1;
-            cn = dq.Item2;
-            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(cl, out co);
-            cp = cn;
+            var cachedOutputs = (outputs);
+            message = cachedOutputs.Item1;
+            invalid = cachedOutputs.Item2;
+            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(inputsChanged, out inputsUnchanged);
+            invalidForWarning = invalid;
             // The warning process runs only when the input did not change this frame and the
             // cached flag is true. On the frame the input changes, the process is off for that one
             // update. Because CreatePatch reads the message only at creation, a new bad address
             // then gets a warning recreated with the new text.
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(co, cp, out cq);
-            cr = cm;
-            cs = __p_VSBaM8Y4keyPkunP7m4MRT;
-            ct = ValidateIPAddress_P.__v_UqZRfWm0saFN2ta4zu3W08;
-            cu = false;
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(inputsUnchanged, invalidForWarning, out warningEnabled);
+            warningText = message;
+            process = __p_VSBaM8Y4keyPkunP7m4MRT;
+            lifespan = ValidateIPAddress_P.__v_UqZRfWm0saFN2ta4zu3W08;
+            restart = false;
             // The region object is reused across updates and created only on first use. Its single
             // string input carries the formatted message to the warning patch.
-            cv = __customRegion_VSBaM8Y4keyPkunP7m4MRT ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
-            cv.newPatchSymbol = 42201005;
-            cv.BeginChanges();
-            cv.AddInput("", typeof(string), 0, false);
-            cv.SetInputValues(new object[]{cr});
-            cv.SetIncomingLinkValues(new object[0]);
-            cv.EndChanges();
+            region = __customRegion_VSBaM8Y4keyPkunP7m4MRT ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+            region.newPatchSymbol = 42201005;
+            region.BeginChanges();
+            region.AddInput("", typeof(string), 0, false);
+            region.SetInputValues(new object[]{warningText});
+            region.SetIncomingLinkValues(new object[0]);
+            region.EndChanges();
             // The delegates point at a closure bound to this update's context, so the patch
             // callbacks run under the current node context.
-            cv.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(closure.UpdatePatch);
-            cv.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(closure.DisposePatch);
-            cv.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(closure.CreatePatch);
-            _CoreLibBasics_.Primitive.ManageProcess_P ds = cs;
-            bool dj = cq;
-            VL.Lib.Primitive.ProcessLifespan dk = ct;
-            bool dl = cu;
-            cs = ds.Update(cv, dj, dk, dl);
-            cw = cn;
-            Result_Out = cw;
-            cx = this;
+            region.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(closure.UpdatePatch);
+            region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(closure.DisposePatch);
+            region.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(closure.CreatePatch);
+            _CoreLibBasics_.Primitive.ManageProcess_P processNode = process;
+            bool enabled = warningEnabled;
+            VL.Lib.Primitive.ProcessLifespan lifespanIn = lifespan;
+            bool restartIn = restart;
+            process = processNode.Update(region, enabled, lifespanIn, restartIn);
+            result = invalid;
+            Result_Out = result;
+            node = this;
             // The same copy-on-write rule applies to the node itself. A new instance is returned
             // only if the cache, region or process reference differs, while mutable contexts write
             // the fields in place.
             if (__GetContext__().IsImmutable)
             {
-                ValidateIPAddress_P dt;
-                if (object.Equals(ci, __cache_OVloXRnRA0kLZyY0leYiIh) && object.Equals(cv, __customRegion_VSBaM8Y4keyPkunP7m4MRT) && object.Equals(cs, __p_VSBaM8Y4keyPkunP7m4MRT)) {dt = cx;} else {
-                    dt = new ValidateIPAddress_P(this);
-                    dt.__cache_OVloXRnRA0kLZyY0leYiIh = ci;
-                    dt.__customRegion_VSBaM8Y4keyPkunP7m4MRT = cv;
-                    dt.__p_VSBaM8Y4keyPkunP7m4MRT = cs;
+                ValidateIPAddress_P copy;
+                if (object.Equals(cache, __cache_OVloXRnRA0kLZyY0leYiIh) && object.Equals(region, __customRegion_VSBaM8Y4keyPkunP7m4MRT) && object.Equals(process, __p_VSBaM8Y4keyPkunP7m4MRT)) {copy = node;} else {
+                    copy = new ValidateIPAddress_P(this);
+                    copy.__cache_OVloXRnRA0kLZyY0leYiIh = cache;
+                    copy.__customRegion_VSBaM8Y4keyPkunP7m4MRT = region;
+                    copy.__p_VSBaM8Y4keyPkunP7m4MRT = process;
                 }
-                cx = dt;
+                node = copy;
             }
             else
             {
-                __cache_OVloXRnRA0kLZyY0leYiIh = ci;
-                __customRegion_VSBaM8Y4keyPkunP7m4MRT = cv;
-                __p_VSBaM8Y4keyPkunP7m4MRT = cs;
+                __cache_OVloXRnRA0kLZyY0leYiIh = cache;
+                __customRegion_VSBaM8Y4keyPkunP7m4MRT = region;
+                __p_VSBaM8Y4keyPkunP7m4MRT = process;
             }
-            return cx;
+            return node;
         }
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "STdokmNqJSEQSjoRA8JegL", PersistentId = "OVloXRnRA0kLZyY0leYiIh", Name = "Cache", IsManaged = true, IsAutoGenerated = true)]
@@ -242,26 +242,26 @@ namespace _OSCModule_.IO.OSC.Modules
         {
             // Guards against stack overflow when node creation nests deeply.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var @as = Node_Context;
-            var m = __p_VSBaM8Y4keyPkunP7m4MRT;
-            m = _CoreLibBasics_.Primitive.ManageProcess_P.Create(@as.CreateSubContext("STdokmNqJSEQSjoRA8JegL","VSBmW4I7wcsYrfkN4w0GOT"));
-            var by = this;
-            __p_VSBaM8Y4keyPkunP7m4MRT = m;
+            var context = Node_Context;
+            var process = __p_VSBaM8Y4keyPkunP7m4MRT;
+            process = _CoreLibBasics_.Primitive.ManageProcess_P.Create(context.CreateSubContext("STdokmNqJSEQSjoRA8JegL","VSBmW4I7wcsYrfkN4w0GOT"));
+            var result = this;
+            __p_VSBaM8Y4keyPkunP7m4MRT = process;
             // The cache and region are left null here. Update creates them lazily on its first
             // call.
             __cache_OVloXRnRA0kLZyY0leYiIh = null;
             __customRegion_VSBaM8Y4keyPkunP7m4MRT = null;
-            return by;
+            return result;
         }
 
         [VL.Core.Import.SmellAttribute(VL.Core.SymbolSmell.Advanced | VL.Core.SymbolSmell.Experimental | VL.Core.SymbolSmell.Obsolete | VL.Core.SymbolSmell.Hidden)][return: VL.Core.Import.PinAttribute(IsState = true)]
         public ValidateIPAddress_P __CreateDefault__()
         {
-            var m = this;
+            var result = this;
             __cache_OVloXRnRA0kLZyY0leYiIh = null;
             __p_VSBaM8Y4keyPkunP7m4MRT = _CoreLibBasics_.Primitive.ManageProcess_P.CreateDefault();
             __customRegion_VSBaM8Y4keyPkunP7m4MRT = null;
-            return m;
+            return result;
         }
 
         /// <summary>
@@ -440,17 +440,17 @@ namespace _OSCModule_.IO.OSC.Modules
         /// </summary>
         internal ValidateIPAddress_P __WITH__(VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<string>, (string, bool)> __cache_OVloXRnRA0kLZyY0leYiIh, _CoreLibBasics_.Primitive.ManageProcess_P __p_VSBaM8Y4keyPkunP7m4MRT, VL.AppServices.CompilerServices.CustomRegion.CustomRegion __customRegion_VSBaM8Y4keyPkunP7m4MRT)
         {
-            var m = this;
+            var result = this;
             if (__GetContext__().IsImmutable)
             {
-                ValidateIPAddress_P @as;
-                if (object.Equals(__cache_OVloXRnRA0kLZyY0leYiIh, this.__cache_OVloXRnRA0kLZyY0leYiIh) && object.Equals(__p_VSBaM8Y4keyPkunP7m4MRT, this.__p_VSBaM8Y4keyPkunP7m4MRT) && object.Equals(__customRegion_VSBaM8Y4keyPkunP7m4MRT, this.__customRegion_VSBaM8Y4keyPkunP7m4MRT)) {@as = m;} else {
-                    @as = new ValidateIPAddress_P(this);
-                    @as.__cache_OVloXRnRA0kLZyY0leYiIh = __cache_OVloXRnRA0kLZyY0leYiIh;
-                    @as.__p_VSBaM8Y4keyPkunP7m4MRT = __p_VSBaM8Y4keyPkunP7m4MRT;
-                    @as.__customRegion_VSBaM8Y4keyPkunP7m4MRT = __customRegion_VSBaM8Y4keyPkunP7m4MRT;
+                ValidateIPAddress_P copy;
+                if (object.Equals(__cache_OVloXRnRA0kLZyY0leYiIh, this.__cache_OVloXRnRA0kLZyY0leYiIh) && object.Equals(__p_VSBaM8Y4keyPkunP7m4MRT, this.__p_VSBaM8Y4keyPkunP7m4MRT) && object.Equals(__customRegion_VSBaM8Y4keyPkunP7m4MRT, this.__customRegion_VSBaM8Y4keyPkunP7m4MRT)) {copy = result;} else {
+                    copy = new ValidateIPAddress_P(this);
+                    copy.__cache_OVloXRnRA0kLZyY0leYiIh = __cache_OVloXRnRA0kLZyY0leYiIh;
+                    copy.__p_VSBaM8Y4keyPkunP7m4MRT = __p_VSBaM8Y4keyPkunP7m4MRT;
+                    copy.__customRegion_VSBaM8Y4keyPkunP7m4MRT = __customRegion_VSBaM8Y4keyPkunP7m4MRT;
                 }
-                m = @as;
+                result = copy;
             }
             else
             {
@@ -458,7 +458,7 @@ namespace _OSCModule_.IO.OSC.Modules
                 this.__p_VSBaM8Y4keyPkunP7m4MRT = __p_VSBaM8Y4keyPkunP7m4MRT;
                 this.__customRegion_VSBaM8Y4keyPkunP7m4MRT = __customRegion_VSBaM8Y4keyPkunP7m4MRT;
             }
-            return m;
+            return result;
         }
 
         /// <summary>
