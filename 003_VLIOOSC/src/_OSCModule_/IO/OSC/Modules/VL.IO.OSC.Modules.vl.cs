@@ -111,93 +111,93 @@ namespace _OSCModule_.IO.OSC.Modules
             var _self_ = this.__GetContext__();
             #pragma warning disable 162, 1522
             var __state__ = default(Binding_P.__JPv8MiKNPMtOX6BERme06e);
-            int by = 0;
-            bool ci = true;
+            int forceRebuild = 0;
+            bool disposeCachedOutputs = true;
             // On the first call the cached output is a default binding, so Binding is never null
             // before the inputs are first seen.
-            var cj = this.__cache_OnHgS7bExLoMtzzT61mcrv ?? new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<OSCModule_C, VL.Core.Reactive.BindingType, string, string, string>, System.ValueTuple<OSCBinding_Runtime_C>>(System.ValueTuple.Create<OSCBinding_Runtime_C>(OSCBinding_Runtime_C.CreateDefault()));
-            OSCModule_C cl = Module_In;
-            VL.Core.Reactive.BindingType cm = Binding_Type_In;
-            System.String cn = Configuration_Name_In;
-            System.String co = Channel_Path_In;
-            System.String cp = OSC_Address_In;
+            var cache = this.__cache_OnHgS7bExLoMtzzT61mcrv ?? new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<OSCModule_C, VL.Core.Reactive.BindingType, string, string, string>, System.ValueTuple<OSCBinding_Runtime_C>>(System.ValueTuple.Create<OSCBinding_Runtime_C>(OSCBinding_Runtime_C.CreateDefault()));
+            OSCModule_C module = Module_In;
+            VL.Core.Reactive.BindingType bindingType = Binding_Type_In;
+            System.String configurationName = Configuration_Name_In;
+            System.String channelPath = Channel_Path_In;
+            System.String oscAddress = OSC_Address_In;
             // All five inputs form the cache key; changing any of them, including only the
             // address, rebuilds the binding.
-            var cq = new System.ValueTuple<OSCModule_C, VL.Core.Reactive.BindingType, string, string, string>(cl, cm, cn, co, cp);
-            var cr = cj.Outputs;
+            var cacheInputs = new System.ValueTuple<OSCModule_C, VL.Core.Reactive.BindingType, string, string, string>(module, bindingType, configurationName, channelPath, oscAddress);
+            var outputs = cache.Outputs;
             // Always zero, so rebuilding depends only on an input change.
-            if (by > 0 || cj.InputsChanged(cq))
+            if (forceRebuild > 0 || cache.InputsChanged(cacheInputs))
             {
-                if (ci)
+                if (disposeCachedOutputs)
                 {
                     // The old runtime binding is disposed before the new one is built, so a
                     // channel is never bound twice by this node.
-                    cj.DisposeOutputs();
+                    cache.DisposeOutputs();
                 }
-                __state__ = VL.AppServices.CompilationHelper.Restore<Binding_P.__JPv8MiKNPMtOX6BERme06e>(cj.State, _self_);
+                __state__ = VL.AppServices.CompilationHelper.Restore<Binding_P.__JPv8MiKNPMtOX6BERme06e>(cache.State, _self_);
                 if (__state__ is null)
                 {
                     __state__ = new Binding_P.__JPv8MiKNPMtOX6BERme06e();
                     __state__.Input = 0f;
-                    OSCBinding_R cs = default(OSCBinding_R);
+                    OSCBinding_R createdBinding = default(OSCBinding_R);
                     // The inner binding is created once per fresh state and reused on later
                     // rebuilds that restore the same state.
-                    cs = __state__.__p_E8Fs6eHCasSNnRJ6JPYb3J ?? OSCBinding_R.Create(_self_.CreateSubContext("STdokmNqJSEQSjoRA8JegL", "E8Oi1uKBhtBYlGF7TUOm5A"));
-                    __state__.__p_E8Fs6eHCasSNnRJ6JPYb3J = cs;
+                    createdBinding = __state__.__p_E8Fs6eHCasSNnRJ6JPYb3J ?? OSCBinding_R.Create(_self_.CreateSubContext("STdokmNqJSEQSjoRA8JegL", "E8Oi1uKBhtBYlGF7TUOm5A"));
+                    __state__.__p_E8Fs6eHCasSNnRJ6JPYb3J = createdBinding;
                 }
                 // Only the type of this value is used below; it fixes the channel value type to
                 // float.
-                float ct = __state__.Input;
-                System.String cu;
+                float input = __state__.Input;
+                System.String address;
                 // An empty OSC address is replaced by one derived from the channel path; a
                 // non-empty address is passed through as given.
-                _Operations_.DeriveAddressFromChannelNameIfEmpty(cp, co, out cu);
-                OSCBinding_R cv = default(OSCBinding_R);
+                _Operations_.DeriveAddressFromChannelNameIfEmpty(oscAddress, channelPath, out address);
+                OSCBinding_R oscBinding = default(OSCBinding_R);
                 // Receives the channel path, configuration name and resolved address, not the raw
                 // address input.
-                cv = __state__.__p_E8Fs6eHCasSNnRJ6JPYb3J.Update(cm, co, cn, cu, true);
-                OSCBinding_R cw = cv;
-                System.Type cx;
-                _CoreLibBasics_.Primitive.TypeHelpers._Operations_.TypeOf<System.Single>(ct, out cx);
-                VL.Lib.Reactive.IChannel<System.Object> cy;
-                OSCBinding_Runtime_C cz;
+                oscBinding = __state__.__p_E8Fs6eHCasSNnRJ6JPYb3J.Update(bindingType, channelPath, configurationName, address, true);
+                OSCBinding_R model = oscBinding;
+                System.Type valueType;
+                _CoreLibBasics_.Primitive.TypeHelpers._Operations_.TypeOf<System.Single>(input, out valueType);
+                VL.Lib.Reactive.IChannel<System.Object> channel;
+                OSCBinding_Runtime_C runtimeBinding;
                 // Builds the runtime binding from the module and the model; the channel output is
                 // not used here.
-                _OSCModule_.IO.OSC.Modules.OSCBinding_Runtime._Operations_.FromModel(cl, cw, cx, out cy, out cz);
+                _OSCModule_.IO.OSC.Modules.OSCBinding_Runtime._Operations_.FromModel(module, model, valueType, out channel, out runtimeBinding);
                 if (this.__GetContext__().IsImmutable)
                 {
                     // Copies the state only when the inner binding object changed, so unchanged
                     // immutable snapshots stay shared.
-                    __state__ = System.Object.Equals(cv, __state__.__p_E8Fs6eHCasSNnRJ6JPYb3J) ? __state__ : new Binding_P.__JPv8MiKNPMtOX6BERme06e(__state__);
-                    __state__.__p_E8Fs6eHCasSNnRJ6JPYb3J = cv;
+                    __state__ = System.Object.Equals(oscBinding, __state__.__p_E8Fs6eHCasSNnRJ6JPYb3J) ? __state__ : new Binding_P.__JPv8MiKNPMtOX6BERme06e(__state__);
+                    __state__.__p_E8Fs6eHCasSNnRJ6JPYb3J = oscBinding;
                 }
                 else
                 {
-                    __state__.__p_E8Fs6eHCasSNnRJ6JPYb3J = cv;
+                    __state__.__p_E8Fs6eHCasSNnRJ6JPYb3J = oscBinding;
                 }
-                cr = System.ValueTuple.Create<OSCBinding_Runtime_C>(cz);
+                outputs = System.ValueTuple.Create<OSCBinding_Runtime_C>(runtimeBinding);
                 // Stores inputs, state and output together; the next call rebuilds only if the key
                 // tuple differs.
-                cj = cj.Update(cq, _self_.IsImmutable, ci, __state__, cr);
+                cache = cache.Update(cacheInputs, _self_.IsImmutable, disposeCachedOutputs, __state__, outputs);
             }
             else
             {
                 // Unchanged inputs keep the cached runtime binding.
-                cj.Update(cq, _self_.IsImmutable, ci);
+                cache.Update(cacheInputs, _self_.IsImmutable, disposeCachedOutputs);
             }
-            OSCBinding_Runtime_C da = cr.Item1;
-            Binding_Out = da;
-            var cs0 = this;
+            OSCBinding_Runtime_C binding = outputs.Item1;
+            Binding_Out = binding;
+            var result = this;
             if (this.__GetContext__().IsImmutable)
             {
-                cs0 = System.Object.Equals(cj, this.__cache_OnHgS7bExLoMtzzT61mcrv) ? cs0 : new Binding_P(this);
-                cs0.__cache_OnHgS7bExLoMtzzT61mcrv = cj;
+                result = System.Object.Equals(cache, this.__cache_OnHgS7bExLoMtzzT61mcrv) ? result : new Binding_P(this);
+                result.__cache_OnHgS7bExLoMtzzT61mcrv = cache;
             }
             else
             {
-                this.__cache_OnHgS7bExLoMtzzT61mcrv = cj;
+                this.__cache_OnHgS7bExLoMtzzT61mcrv = cache;
             }
-            return cs0;
+            return result;
             #pragma warning restore 162, 1522
         }
         
