@@ -118,98 +118,98 @@ namespace _OSCModule_.IO.OSC.Modules
             // Stays null unless the type input changed on this call; the cached state is reused
             // otherwise.
             var __state__ = default(ArgsAndData_DynamicProcess_P.__Kzpi1Jv9onLQGmiB0o1wqV);
-            System.Type @as = Type_In;
+            System.Type type = Type_In;
             // Always zero, so only a change of the type input triggers a rebuild.
-            int dd = 0;
-            bool by = true;
+            int forceRebuild = 0;
+            bool disposeCachedOutputs = true;
             // First call starts with an empty cache whose output is null, so Output is null until
             // a type has been seen.
-            var ci = this.__cache_ARe1OOAnzSfONmFxTjNXBY ?? new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<System.Type>, System.ValueTuple<IArgsAndData_NonGeneric_I>>(System.ValueTuple.Create<IArgsAndData_NonGeneric_I>(default(IArgsAndData_NonGeneric_I)));
-            var cj = System.ValueTuple.Create<System.Type>(@as);
-            var ck = ci.Outputs;
+            var cache = this.__cache_ARe1OOAnzSfONmFxTjNXBY ?? new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<System.Type>, System.ValueTuple<IArgsAndData_NonGeneric_I>>(System.ValueTuple.Create<IArgsAndData_NonGeneric_I>(default(IArgsAndData_NonGeneric_I)));
+            var cacheInputs = System.ValueTuple.Create<System.Type>(type);
+            var outputs = cache.Outputs;
             // The processor is rebuilt only when the Type input differs from the last call; an
             // unchanged type returns the cached instance.
-            if (dd > 0 || ci.InputsChanged(cj))
+            if (forceRebuild > 0 || cache.InputsChanged(cacheInputs))
             {
-                if (by)
+                if (disposeCachedOutputs)
                 {
                     // The previous processor is disposed before the new one is created, so two
                     // instances for different types never live at once.
-                    ci.DisposeOutputs();
+                    cache.DisposeOutputs();
                 }
-                __state__ = VL.AppServices.CompilationHelper.Restore<ArgsAndData_DynamicProcess_P.__Kzpi1Jv9onLQGmiB0o1wqV>(ci.State, _self_);
+                __state__ = VL.AppServices.CompilationHelper.Restore<ArgsAndData_DynamicProcess_P.__Kzpi1Jv9onLQGmiB0o1wqV>(cache.State, _self_);
                 if (__state__ is null)
                 {
                     __state__ = new ArgsAndData_DynamicProcess_P.__Kzpi1Jv9onLQGmiB0o1wqV();
                     __state__.__pin_group_Input_In_UbwO310aaNxNmVgwAJy7Ou = default(VL.Lib.Collections.Spread<VL.Core.IVLTypeInfo>);
                 }
-                var cl = __slot_Ob2VyxhU2dgP1RioJPdzfQ;
-                VL.Core.IVLFactory cm;
-                System.Type cn;
+                var typeName = __slot_Ob2VyxhU2dgP1RioJPdzfQ;
+                VL.Core.IVLFactory nameFactory;
+                System.Type genericType;
                 // Resolves the named generic definition first; its type info is what gets closed
                 // with the chosen type below.
-                _System_Reflection_.System.Reflection.IVLFactory._Operations_.GetTypeByName(_System_Reflection_.System.Reflection.IVLFactory._Operations_.CreateDefault_H(), cl, out cm, out cn);
-                VL.Core.IVLFactory co;
-                VL.Core.IVLTypeInfo cp;
-                _System_Reflection_.System.Reflection.IVLFactory._Operations_.GetTypeInfo(_System_Reflection_.System.Reflection.IVLFactory._Operations_.CreateDefault_H(), cn, out co, out cp);
-                VL.Core.IVLFactory cq;
-                VL.Core.IVLTypeInfo cr;
-                _System_Reflection_.System.Reflection.IVLFactory._Operations_.GetTypeInfo(_System_Reflection_.System.Reflection.IVLFactory._Operations_.CreateDefault_H(), @as, out cq, out cr);
+                _System_Reflection_.System.Reflection.IVLFactory._Operations_.GetTypeByName(_System_Reflection_.System.Reflection.IVLFactory._Operations_.CreateDefault_H(), typeName, out nameFactory, out genericType);
+                VL.Core.IVLFactory typeFactory;
+                VL.Core.IVLTypeInfo genericTypeInfo;
+                _System_Reflection_.System.Reflection.IVLFactory._Operations_.GetTypeInfo(_System_Reflection_.System.Reflection.IVLFactory._Operations_.CreateDefault_H(), genericType, out typeFactory, out genericTypeInfo);
+                VL.Core.IVLFactory inputTypeFactory;
+                VL.Core.IVLTypeInfo typeInfo;
+                _System_Reflection_.System.Reflection.IVLFactory._Operations_.GetTypeInfo(_System_Reflection_.System.Reflection.IVLFactory._Operations_.CreateDefault_H(), type, out inputTypeFactory, out typeInfo);
                 // The builder reuses the previous single-element spread when its content is equal,
                 // so the stored pin group keeps its identity across rebuilds.
-                var cs = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Core.IVLTypeInfo>(__state__.__pin_group_Input_In_UbwO310aaNxNmVgwAJy7Ou, 1);
-                cs.Add(cr);
-                var ct = cs.Commit();
-                VL.Lib.Collections.Spread<VL.Core.IVLTypeInfo> cu;
-                _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Core.IVLTypeInfo>(ct, out cu);
-                System.Collections.Generic.IReadOnlyList<VL.Core.IVLTypeInfo> cv = cu;
-                VL.Core.IVLTypeInfo cw;
+                var builder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Core.IVLTypeInfo>(__state__.__pin_group_Input_In_UbwO310aaNxNmVgwAJy7Ou, 1);
+                builder.Add(typeInfo);
+                var typeInfos = builder.Commit();
+                VL.Lib.Collections.Spread<VL.Core.IVLTypeInfo> typeArguments;
+                _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Core.IVLTypeInfo>(typeInfos, out typeArguments);
+                System.Collections.Generic.IReadOnlyList<VL.Core.IVLTypeInfo> typeArgumentList = typeArguments;
+                VL.Core.IVLTypeInfo closedTypeInfo;
                 // Closes the generic definition over exactly one type argument, the Type input,
                 // e.g. a float type yields the definition instantiated for float.
-                _System_Reflection_.System.Reflection.IVLTypeInfo._Operations_.MakeGenericVLTypeInfo(cp, cv, out cw);
-                var cx = __v_IcGRuJ4gSTCQG89iiOARd8;
-                System.Collections.Generic.IReadOnlyDictionary<string,object> cy = default(System.Collections.Generic.IReadOnlyDictionary<string,object>);
-                IArgsAndData_NonGeneric_I cz;
+                _System_Reflection_.System.Reflection.IVLTypeInfo._Operations_.MakeGenericVLTypeInfo(genericTypeInfo, typeArgumentList, out closedTypeInfo);
+                var context = __v_IcGRuJ4gSTCQG89iiOARd8;
+                System.Collections.Generic.IReadOnlyDictionary<string,object> values = default(System.Collections.Generic.IReadOnlyDictionary<string,object>);
+                IArgsAndData_NonGeneric_I processor;
                 // HardCast throws rather than returning null if the created instance does not
                 // implement the expected interface.
-                _CoreLibBasics_.Primitive.Object._Operations_.HardCast<IArgsAndData_NonGeneric_I>(cw.CreateInstance(cx, cy), out cz);
+                _CoreLibBasics_.Primitive.Object._Operations_.HardCast<IArgsAndData_NonGeneric_I>(closedTypeInfo.CreateInstance(context, values), out processor);
                 if (this.__GetContext__().IsImmutable)
                 {
                     // Copies the state only when the spread actually changed, keeping immutable
                     // snapshots shared where possible.
-                    __state__ = System.Object.Equals(ct, __state__.__pin_group_Input_In_UbwO310aaNxNmVgwAJy7Ou) ? __state__ : new ArgsAndData_DynamicProcess_P.__Kzpi1Jv9onLQGmiB0o1wqV(__state__);
-                    __state__.__pin_group_Input_In_UbwO310aaNxNmVgwAJy7Ou = ct;
+                    __state__ = System.Object.Equals(typeInfos, __state__.__pin_group_Input_In_UbwO310aaNxNmVgwAJy7Ou) ? __state__ : new ArgsAndData_DynamicProcess_P.__Kzpi1Jv9onLQGmiB0o1wqV(__state__);
+                    __state__.__pin_group_Input_In_UbwO310aaNxNmVgwAJy7Ou = typeInfos;
                 }
                 else
                 {
-                    __state__.__pin_group_Input_In_UbwO310aaNxNmVgwAJy7Ou = ct;
+                    __state__.__pin_group_Input_In_UbwO310aaNxNmVgwAJy7Ou = typeInfos;
                 }
-                ck = System.ValueTuple.Create<IArgsAndData_NonGeneric_I>(cz);
+                outputs = System.ValueTuple.Create<IArgsAndData_NonGeneric_I>(processor);
                 // Stores new inputs, state and output together so the next call compares against
                 // this type.
-                ci = ci.Update(cj, _self_.IsImmutable, by, __state__, ck);
+                cache = cache.Update(cacheInputs, _self_.IsImmutable, disposeCachedOutputs, __state__, outputs);
             }
             else
             {
                 // Unchanged inputs: only bookkeeping is updated and the existing processor is
                 // kept.
-                ci.Update(cj, _self_.IsImmutable, by);
+                cache.Update(cacheInputs, _self_.IsImmutable, disposeCachedOutputs);
             }
-            IArgsAndData_NonGeneric_I da = ck.Item1;
-            Output_Out = da;
-            var cm0 = this;
+            IArgsAndData_NonGeneric_I output = outputs.Item1;
+            Output_Out = output;
+            var result = this;
             // The returned node is a copy in immutable contexts when the cache changed, otherwise
             // this instance.
             if (this.__GetContext__().IsImmutable)
             {
-                cm0 = System.Object.Equals(ci, this.__cache_ARe1OOAnzSfONmFxTjNXBY) ? cm0 : new ArgsAndData_DynamicProcess_P(this);
-                cm0.__cache_ARe1OOAnzSfONmFxTjNXBY = ci;
+                result = System.Object.Equals(cache, this.__cache_ARe1OOAnzSfONmFxTjNXBY) ? result : new ArgsAndData_DynamicProcess_P(this);
+                result.__cache_ARe1OOAnzSfONmFxTjNXBY = cache;
             }
             else
             {
-                this.__cache_ARe1OOAnzSfONmFxTjNXBY = ci;
+                this.__cache_ARe1OOAnzSfONmFxTjNXBY = cache;
             }
-            return cm0;
+            return result;
             #pragma warning restore 162, 1522
         }
         
