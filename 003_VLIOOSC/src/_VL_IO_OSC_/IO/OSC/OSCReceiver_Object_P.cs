@@ -27,8 +27,8 @@ namespace _VL_IO_OSC_.IO.OSC
         
         where AdM : struct, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T>,       global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<bool>        {
             Node_Context = Node_Context.WithDefinitionId("PYeC1D5pKUjQHdP2zDAMaB", "AKuDPC5rAJYTOdT2evoBuc");
-            var m = new _VL_IO_OSC_.IO.OSC.OSCReceiver_Object_P<T2, T>(Node_Context, VL.Core.PatchedObject.NewIdentity());
-            return m.__Create__<AdM>(Node_Context);
+            var instance = new _VL_IO_OSC_.IO.OSC.OSCReceiver_Object_P<T2, T>(Node_Context, VL.Core.PatchedObject.NewIdentity());
+            return instance.__Create__<AdM>(Node_Context);
         }
         
         [VL.Core.CompilerServices.CreateDefaultAttribute]
@@ -67,98 +67,98 @@ namespace _VL_IO_OSC_.IO.OSC
             
             var nc_10 = base.__GetContext__();
             
-            var m = Input_In;
+            var messages = Input_In;
             var __auto_1 = Object_In_In;
             var Old_Value_2 = Base_Address_In;
-            var as_1 = this.__p_LfF2DiZA6NrLddXEAuEbz5;
-            var by_1 = false;
+            var forEachIn = this.__p_LfF2DiZA6NrLddXEAuEbz5;
+            var reset = false;
 
             // Runs once per incoming batch on the stream. It starts from the Object In value
             // captured when Update was last called, not from the previous output, so each batch is
             // applied to a fresh copy of that input.
-            var ck_1 = new System.Func<object, T2, System.Tuple<object, (T, bool)>>((s_7, Input_1_In_8) =>
+            var updateBatch = new System.Func<object, T2, System.Tuple<object, (T, bool)>>((s_7, Input_1_In_8) =>
             {
                 // The callback may fire on a stream thread with no current app host, so one is
                 // made current for the duration of the batch.
-                using (VL.Core.AppHost.Frame cv_3 = base.__GetAppHost__().MakeCurrentIfNone())
+                using (VL.Core.AppHost.Frame frame = base.__GetAppHost__().MakeCurrentIfNone())
                 {
-                    var da = VL.AppServices.CompilationHelper.Restore<__AZpfkrMK1MCMyEH3BYCQKk>(s_7, nc_10);
+                    var state = VL.AppServices.CompilationHelper.Restore<__AZpfkrMK1MCMyEH3BYCQKk>(s_7, nc_10);
                     
-                    var db = Input_1_In_8;
+                    var batch = Input_1_In_8;
                     // Each batch starts from the Object In captured for this Update call. Results
                     // from earlier batches are not carried forward into the next one.
-                    var dc = __auto_1;
-                    var dd = false;
+                    var target = __auto_1;
+                    var batchOnData = false;
 
                     // A default manager means no batch has been processed yet, so an empty list is
                     // created to hold per-message entries.
-                    var de = da.__loop_Ey8BNGhFc5iMglyLA5Q92l.IsDefault ? new VL.AppServices.CompilerServices.Intrinsics.LifetimeManager(new System.Collections.Generic.List<object>()) : da.__loop_Ey8BNGhFc5iMglyLA5Q92l;
-                    var df = de.GetIterator(nc_10);
+                    var lifetimeManager = state.__loop_Ey8BNGhFc5iMglyLA5Q92l.IsDefault ? new VL.AppServices.CompilerServices.Intrinsics.LifetimeManager(new System.Collections.Generic.List<object>()) : state.__loop_Ey8BNGhFc5iMglyLA5Q92l;
+                    var iterator = lifetimeManager.GetIterator(nc_10);
                     try
                     {
-                        int dj = 0;
-                        foreach (var ee in db)
+                        int messageIndex = 0;
+                        foreach (var message in batch)
                         {
                             
                             // Each message needs its own per-iteration state entry; entries left
                             // over from an earlier call with more messages are reused in order,
                             // and missing ones are created with a default slot and added.
-                            if (!df.MoveNext<__Q9h6uZyKxNyP3vtJNuflNE>(out var dl))
+                            if (!iterator.MoveNext<__Q9h6uZyKxNyP3vtJNuflNE>(out var entry))
                             {
-                                dl = new __Q9h6uZyKxNyP3vtJNuflNE() { __slot_ErNRvfRbK78OPEo7dTTTBp = _CoreLibBasics_.Primitive.Object._Operations_.CreateDefault() };
-                                df.Add(dl);
+                                entry = new __Q9h6uZyKxNyP3vtJNuflNE() { __slot_ErNRvfRbK78OPEo7dTTTBp = _CoreLibBasics_.Primitive.Object._Operations_.CreateDefault() };
+                                iterator.Add(entry);
                             }
                             
-                            ee.Split(out var dm, out var dn, out var @do);
+                            message.Split(out var address, out var typeTags, out var data);
                             
-                            var dp = "";
+                            var newValue = "";
                             // Removes every occurrence of the base address, not only a leading
                             // prefix. For example, "/light/dimmer" with base "/light" becomes
                             // "/dimmer", and the trim below turns it into "dimmer". An empty base
                             // address is passed through to Replace as given.
-                            _CoreLibBasics_.Primitive.String._Operations_.Replace(dm, Old_Value_2, dp, out var dq);
+                            _CoreLibBasics_.Primitive.String._Operations_.Replace(address, Old_Value_2, newValue, out var relativeAddress);
                             
-                            var dr = '/';
+                            var trimChar = '/';
                             // Strips leading and trailing '/' so the remainder matches a property
                             // name. A nested address such as "a/b" keeps its inner slash and is
                             // looked up as one name.
-                            _CoreLibBasics_.Primitive.String._Operations_.Trim_Char(dq, dr, out var ds);
+                            _CoreLibBasics_.Primitive.String._Operations_.Trim_Char(relativeAddress, trimChar, out var propertyName);
                             
-                            var ef = (VL.Core.IVLObject)dc;
-                            object dt = _CoreLibBasics_.Primitive.Object._Operations_.CreateDefault();
+                            var lookupObject = (VL.Core.IVLObject)target;
+                            object defaultValue = _CoreLibBasics_.Primitive.Object._Operations_.CreateDefault();
                             // The lookup runs on the object as it stands after earlier messages in
-                            // the same batch, since dc is advanced at the end of each iteration.
-                            // Its found flag (dw) decides whether this message writes anything.
-                            _System_Reflection_.System.Reflection.IVLObject._Operations_.TryGetValue<object>(ef, ds, dt, out var du, out var dv, out var dw);
+                            // the same batch, since target is advanced at the end of each iteration.
+                            // Its found flag decides whether this message writes anything.
+                            _System_Reflection_.System.Reflection.IVLObject._Operations_.TryGetValue<object>(lookupObject, propertyName, defaultValue, out var lookedUpObject, out var currentValue, out var found);
                             
-                            var dx = dc;
+                            var current = target;
                             // The payload is decoded from the message's type tag and arguments
                             // even when no matching property exists; the result is then used only
                             // if the property was found.
-                            _Operations_.ParseByTypetag(dn, @do, out var dy);
+                            _Operations_.ParseByTypetag(typeTags, data, out var decodedValue);
                             
-                            T dz;
-                            if (dw)
+                            T nextTarget;
+                            if (found)
                             {
                                 // Produces an updated object with the decoded value under the
                                 // matched name. Several messages in one batch therefore
                                 // accumulate, and when two target the same property the later one
                                 // wins.
-                                _System_Reflection_.System.Reflection.IVLObject._Operations_.WithValue<T, object>(dx, ds, dy, out var ec);
-                                dz = ec;
+                                _System_Reflection_.System.Reflection.IVLObject._Operations_.WithValue<T, object>(current, propertyName, decodedValue, out var withValue);
+                                nextTarget = withValue;
                             }
                             else
                             {
                                 // An unknown address leaves the object unchanged rather than
                                 // failing the batch.
-                                dz = dx;
+                                nextTarget = current;
                             }
                             
-                            var ea = dd;
+                            var onDataSoFar = batchOnData;
                             // On Data becomes true as soon as any message in the batch matched a
                             // property. An empty batch leaves it false and returns the input
                             // object.
-                            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(dw, ea, out var eb);
+                            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(found, onDataSoFar, out var nextOnData);
                             
                             // In an immutable context the state entry is copied only when the
                             // looked-up value differs from the stored one, so unchanged entries
@@ -166,116 +166,116 @@ namespace _VL_IO_OSC_.IO.OSC
                             // place.
                             if (base.__GetContext__().IsImmutable)
                             {
-                                __Q9h6uZyKxNyP3vtJNuflNE eg;
-                                if (object.Equals(du, dl.__slot_ErNRvfRbK78OPEo7dTTTBp))
+                                __Q9h6uZyKxNyP3vtJNuflNE updatedEntry;
+                                if (object.Equals(lookedUpObject, entry.__slot_ErNRvfRbK78OPEo7dTTTBp))
                                 {
-                                    eg = dl;
+                                    updatedEntry = entry;
                                 }
                                 else
                                 {
-                                    eg = new __Q9h6uZyKxNyP3vtJNuflNE(dl);
-                                    eg.__slot_ErNRvfRbK78OPEo7dTTTBp = du;
+                                    updatedEntry = new __Q9h6uZyKxNyP3vtJNuflNE(entry);
+                                    updatedEntry.__slot_ErNRvfRbK78OPEo7dTTTBp = lookedUpObject;
                                 }
-                                dl = eg;
+                                entry = updatedEntry;
                             }
                             else
                             {
-                                dl.__slot_ErNRvfRbK78OPEo7dTTTBp = du;
+                                entry.__slot_ErNRvfRbK78OPEo7dTTTBp = lookedUpObject;
                             }
                             
-                            df.Update(dl);
+                            iterator.Update(entry);
                             
-                            dc = dz;
-                            dd = eb;
-                            dj++;
+                            target = nextTarget;
+                            batchOnData = nextOnData;
+                            messageIndex++;
                         }
                     }
                     finally
                     {
                         // Commit runs in finally so the lifetime manager is settled even if
                         // parsing or a property write throws partway through the batch.
-                        de = df.Commit();
+                        lifetimeManager = iterator.Commit();
                     }
                     
-                    _CoreLibBasics_.Primitive.ValueTuple__2_Items._Operations_.ValueTuple_Create<T, bool>(dc, dd, out var dh);
-                    var di = dh;
+                    _CoreLibBasics_.Primitive.ValueTuple__2_Items._Operations_.ValueTuple_Create<T, bool>(target, batchOnData, out var resultTuple);
+                    var output = resultTuple;
                     
                     if (base.__GetContext__().IsImmutable)
                     {
-                        __AZpfkrMK1MCMyEH3BYCQKk ei;
+                        __AZpfkrMK1MCMyEH3BYCQKk updatedState;
                         // The loop state is copied only when Commit returned a different manager.
                         // An unchanged manager keeps the same state object, so equality checks
                         // upstream see no change.
-                        if (de == da.__loop_Ey8BNGhFc5iMglyLA5Q92l)
+                        if (lifetimeManager == state.__loop_Ey8BNGhFc5iMglyLA5Q92l)
                         {
-                            ei = da;
+                            updatedState = state;
                         }
                         else
                         {
-                            ei = new __AZpfkrMK1MCMyEH3BYCQKk(da);
-                            ei.__loop_Ey8BNGhFc5iMglyLA5Q92l = de;
+                            updatedState = new __AZpfkrMK1MCMyEH3BYCQKk(state);
+                            updatedState.__loop_Ey8BNGhFc5iMglyLA5Q92l = lifetimeManager;
                         }
-                        da = ei;
+                        state = updatedState;
                     }
                     else
                     {
-                        da.__loop_Ey8BNGhFc5iMglyLA5Q92l = de;
+                        state.__loop_Ey8BNGhFc5iMglyLA5Q92l = lifetimeManager;
                     }
                     
-                    return System.Tuple.Create<object, (T, bool)>((object)da, di);
+                    return System.Tuple.Create<object, (T, bool)>((object)state, output);
                 }
             });
             
-            var cj_1 = new System.Func<object>(() =>
+            var createState = new System.Func<object>(() =>
             {
-                using (VL.Core.AppHost.Frame ej_3 = base.__GetAppHost__().MakeCurrentIfNone())
+                using (VL.Core.AppHost.Frame frame = base.__GetAppHost__().MakeCurrentIfNone())
                 {
                     return new __AZpfkrMK1MCMyEH3BYCQKk();
                 }
             });
             // ForEach subscribes to the input stream and threads per-subscription state created by
-            // cj_1 through ck_1. by_1 is passed as false.
-            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, T2, System.ValueTuple<T, bool>>(as_1, m, by_1, cj_1, ck_1, out var @as, out var ck);
+            // createState through updateBatch. reset is passed as false.
+            _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, T2, System.ValueTuple<T, bool>>(forEachIn, messages, reset, createState, updateBatch, out var forEach, out var results);
             
-            var cl_1 = this.__p_BRvRMSl1Yg5PweCu1IW7sb;
-            var cm_1 = false;
+            var holdLatestIn = this.__p_BRvRMSl1Yg5PweCu1IW7sb;
+            var resetHoldLatest = false;
             // HoldLatest keeps the last emitted tuple so the outputs stay valid between batches.
             // Until the first batch arrives it yields the default tuple seeded in __Create__.
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<System.ValueTuple<T, bool>>(cl_1, ck, cm_1, out var cl);
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<System.ValueTuple<T, bool>>(cl, out cl, out var cn, out var co);
-            _CoreLibBasics_.Primitive.ValueTuple__2_Items._Operations_.ValueTuple_Split<T, bool>(cn, out var cp, out var cq);
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<System.ValueTuple<T, bool>>(holdLatestIn, results, resetHoldLatest, out var holdLatest);
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<System.ValueTuple<T, bool>>(holdLatest, out holdLatest, out var latest, out var holdOnData);
+            _CoreLibBasics_.Primitive.ValueTuple__2_Items._Operations_.ValueTuple_Split<T, bool>(latest, out var latestObject, out var latestOnData);
             
-            var cr = cp;
-            var cs = cq;
+            var objectOut = latestObject;
+            var onDataOut = latestOnData;
             
             // write outputs
-            Object_Out_Out = cr;
-            On_Data_Out = cs;
+            Object_Out_Out = objectOut;
+            On_Data_Out = onDataOut;
             
-            var ct = this;
+            var result = this;
             
             // In an immutable context a new node instance is returned only when ForEach or
             // HoldLatest changed; otherwise the same instance is kept so identity comparisons stay
             // stable.
             if (base.__GetContext__().IsImmutable)
             {
-                _VL_IO_OSC_.IO.OSC.OSCReceiver_Object_P<T2, T> cz;
-                if (object.Equals(@as, this.__p_LfF2DiZA6NrLddXEAuEbz5) && object.Equals(cl, this.__p_BRvRMSl1Yg5PweCu1IW7sb)) { cz = ct; }
+                _VL_IO_OSC_.IO.OSC.OSCReceiver_Object_P<T2, T> copy;
+                if (object.Equals(forEach, this.__p_LfF2DiZA6NrLddXEAuEbz5) && object.Equals(holdLatest, this.__p_BRvRMSl1Yg5PweCu1IW7sb)) { copy = result; }
                 else
                 {
-                    cz = new _VL_IO_OSC_.IO.OSC.OSCReceiver_Object_P<T2, T>(this);
-                    cz.__p_LfF2DiZA6NrLddXEAuEbz5 = @as;
-                    cz.__p_BRvRMSl1Yg5PweCu1IW7sb = cl;
+                    copy = new _VL_IO_OSC_.IO.OSC.OSCReceiver_Object_P<T2, T>(this);
+                    copy.__p_LfF2DiZA6NrLddXEAuEbz5 = forEach;
+                    copy.__p_BRvRMSl1Yg5PweCu1IW7sb = holdLatest;
                 }
-                ct = cz;
+                result = copy;
             }
             else
             {
-                this.__p_LfF2DiZA6NrLddXEAuEbz5 = @as;
-                this.__p_BRvRMSl1Yg5PweCu1IW7sb = cl;
+                this.__p_LfF2DiZA6NrLddXEAuEbz5 = forEach;
+                this.__p_BRvRMSl1Yg5PweCu1IW7sb = holdLatest;
             }
             
-            return ct;
+            return result;
         }
         
         
@@ -287,37 +287,37 @@ namespace _VL_IO_OSC_.IO.OSC
             // Guards against stack overflow when creating nested or recursive nodes.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             
-            var ci = Node_Context;
-            var m = this.__p_LfF2DiZA6NrLddXEAuEbz5;
-            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, T2, System.ValueTuple<T, bool>>(ci.CreateSubContext("PYeC1D5pKUjQHdP2zDAMaB", "LfK1UqJL1LrZytPRSiTpt7"), out m);
+            var context = Node_Context;
+            var forEach = this.__p_LfF2DiZA6NrLddXEAuEbz5;
+            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, T2, System.ValueTuple<T, bool>>(context.CreateSubContext("PYeC1D5pKUjQHdP2zDAMaB", "LfK1UqJL1LrZytPRSiTpt7"), out forEach);
             
             // Default (object, false) tuple used as HoldLatest's initial value. It is built
             // through the adaptive AdM so that T gets its type's default.
-            var @as = _CoreLibBasics_.Primitive.ValueTuple__2_Items._Operations_.CreateDefault<T, bool, AdM>();
+            var initialValue = _CoreLibBasics_.Primitive.ValueTuple__2_Items._Operations_.CreateDefault<T, bool, AdM>();
             
-            var by = this.__p_BRvRMSl1Yg5PweCu1IW7sb;
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<System.ValueTuple<T, bool>>(ci.CreateSubContext("PYeC1D5pKUjQHdP2zDAMaB", "BRbQBUw3Nz1AwnCr4HZ3fp"), @as, out by);
+            var holdLatest = this.__p_BRvRMSl1Yg5PweCu1IW7sb;
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<System.ValueTuple<T, bool>>(context.CreateSubContext("PYeC1D5pKUjQHdP2zDAMaB", "BRbQBUw3Nz1AwnCr4HZ3fp"), initialValue, out holdLatest);
             
-            var cj = this;
+            var result = this;
             
-            this.__p_LfF2DiZA6NrLddXEAuEbz5 = m;
-            this.__p_BRvRMSl1Yg5PweCu1IW7sb = by;
+            this.__p_LfF2DiZA6NrLddXEAuEbz5 = forEach;
+            this.__p_BRvRMSl1Yg5PweCu1IW7sb = holdLatest;
             
-            return cj;
+            return result;
         }
         
         [VL.Core.Import.SmellAttribute((VL.Core.SymbolSmell)(8))]
         [return: VL.Core.Import.PinAttribute(IsState=true)]
         public _VL_IO_OSC_.IO.OSC.OSCReceiver_Object_P<T2, T> __CreateDefault__()
         {
-            var m = this;
+            var result = this;
             
             // The default instance holds no reactive nodes. Update and Dispose then work with null
             // fields until __Create__ runs.
             this.__p_LfF2DiZA6NrLddXEAuEbz5 = null;
             this.__p_BRvRMSl1Yg5PweCu1IW7sb = null;
             
-            return m;
+            return result;
         }
         
         /// <summary>
@@ -422,26 +422,26 @@ namespace _VL_IO_OSC_.IO.OSC
         /// </summary>
         internal _VL_IO_OSC_.IO.OSC.OSCReceiver_Object_P<T2, T> __WITH__(VL.Lib.Reactive.ForEach<object, T2, System.ValueTuple<T, bool>> __p_LfF2DiZA6NrLddXEAuEbz5, VL.Lib.Reactive.HoldLatest<System.ValueTuple<T, bool>> __p_BRvRMSl1Yg5PweCu1IW7sb)
         {
-            var m_ = this;
+            var result = this;
             
             if (this.__GetContext__().IsImmutable)
             {
-                _VL_IO_OSC_.IO.OSC.OSCReceiver_Object_P<T2, T> as_;
-                if (object.Equals(__p_LfF2DiZA6NrLddXEAuEbz5, this.__p_LfF2DiZA6NrLddXEAuEbz5) && object.Equals(__p_BRvRMSl1Yg5PweCu1IW7sb, this.__p_BRvRMSl1Yg5PweCu1IW7sb)) { as_ = m_; }
+                _VL_IO_OSC_.IO.OSC.OSCReceiver_Object_P<T2, T> copy;
+                if (object.Equals(__p_LfF2DiZA6NrLddXEAuEbz5, this.__p_LfF2DiZA6NrLddXEAuEbz5) && object.Equals(__p_BRvRMSl1Yg5PweCu1IW7sb, this.__p_BRvRMSl1Yg5PweCu1IW7sb)) { copy = result; }
                 else
                 {
-                    as_ = new _VL_IO_OSC_.IO.OSC.OSCReceiver_Object_P<T2, T>(this);
-                    as_.__p_LfF2DiZA6NrLddXEAuEbz5 = __p_LfF2DiZA6NrLddXEAuEbz5;
-                    as_.__p_BRvRMSl1Yg5PweCu1IW7sb = __p_BRvRMSl1Yg5PweCu1IW7sb;
+                    copy = new _VL_IO_OSC_.IO.OSC.OSCReceiver_Object_P<T2, T>(this);
+                    copy.__p_LfF2DiZA6NrLddXEAuEbz5 = __p_LfF2DiZA6NrLddXEAuEbz5;
+                    copy.__p_BRvRMSl1Yg5PweCu1IW7sb = __p_BRvRMSl1Yg5PweCu1IW7sb;
                 }
-                m_ = as_;
+                result = copy;
             }
             else
             {
                 this.__p_LfF2DiZA6NrLddXEAuEbz5 = __p_LfF2DiZA6NrLddXEAuEbz5;
                 this.__p_BRvRMSl1Yg5PweCu1IW7sb = __p_BRvRMSl1Yg5PweCu1IW7sb;
             }
-            return m_;
+            return result;
         }
         
         protected override object __ReadProperty__(string key)
