@@ -43,8 +43,8 @@ namespace _VL_IO_OSC_.IO.OSC
         public static   SendBytes_P Create([VL.Core.Import.PinAttribute(Name = "Node Context", Visibility = (VL.Model.PinVisibility)(2))] NodeContext Node_Context)
         {
             Node_Context = Node_Context.WithDefinitionId("PYeC1D5pKUjQHdP2zDAMaB", "Tr0CsZ7BW72Fx6Hacey6yH");
-            var r = NewIdentity();
-            var instance = new @SendBytes_P(Node_Context, r);
+            var identity = NewIdentity();
+            var instance = new @SendBytes_P(Node_Context, identity);
             return instance.@__Create__(@Node_Context);
         }
         
@@ -62,8 +62,8 @@ namespace _VL_IO_OSC_.IO.OSC
             try
             {
                 var context = NodeContext.CurrentRoot.WithDefinitionId("PYeC1D5pKUjQHdP2zDAMaB", "Tr0CsZ7BW72Fx6Hacey6yH");
-                var r = NewIdentity();
-                var instance = new @SendBytes_P(context, r);
+                var identity = NewIdentity();
+                var instance = new @SendBytes_P(context, identity);
                 // The marker is thread-static, so constructions on other threads do not see it.
                 __instanceBeingConstructed__ = instance;
                 return instance.@__CreateDefault__();
@@ -184,17 +184,17 @@ namespace _VL_IO_OSC_.IO.OSC
                     // Entries are matched by position. When the pair count grows, new ToDatagram
                     // nodes are created for the extra indices. The Commit in finally drops and
                     // disposes the unused ones when the count shrinks.
-                    if (!iterator.MoveNext(out __QNXL737f9qRNJ3sWvSUWct p))
+                    if (!iterator.MoveNext(out __QNXL737f9qRNJ3sWvSUWct entry))
                     {
-                        p = new __QNXL737f9qRNJ3sWvSUWct();
-                        iterator.Add(p);
-                        var newToDatagram = p.@__p_UhWcAdUscbLOzoG4YLd90f;
+                        entry = new __QNXL737f9qRNJ3sWvSUWct();
+                        iterator.Add(entry);
+                        var newToDatagram = entry.@__p_UhWcAdUscbLOzoG4YLd90f;
                         newToDatagram = _VL_CoreLib_IO_.IO.Socket.ToDatagram_P.Create(@ctx.CreateSubContext("PYeC1D5pKUjQHdP2zDAMaB","UhTmAmAljhUAhfL1QNq67y"));
-                        p.@__p_UhWcAdUscbLOzoG4YLd90f = newToDatagram;
+                        entry.@__p_UhWcAdUscbLOzoG4YLd90f = newToDatagram;
                     }
                     var currentAddress = address;
                     var currentPort = port;
-                    var toDatagram = p.@__p_UhWcAdUscbLOzoG4YLd90f;
+                    var toDatagram = entry.@__p_UhWcAdUscbLOzoG4YLd90f;
                     toDatagram = toDatagram.@Update(bytes, currentAddress, currentPort, out var datagram);
                     var author = "";
                     var apply = true;
@@ -206,16 +206,16 @@ namespace _VL_IO_OSC_.IO.OSC
                     // changed, rather than being mutated in place.
                     if (ctx.IsImmutable)
                     {
-                        p = !object.Equals(toDatagram, p.@__p_UhWcAdUscbLOzoG4YLd90f) ? new __QNXL737f9qRNJ3sWvSUWct(p)
+                        entry = !object.Equals(toDatagram, entry.@__p_UhWcAdUscbLOzoG4YLd90f) ? new __QNXL737f9qRNJ3sWvSUWct(entry)
                         {
                             @__p_UhWcAdUscbLOzoG4YLd90f = toDatagram,
-                        } : p;
+                        } : entry;
                     }
                     else
                     {
-                        p.@__p_UhWcAdUscbLOzoG4YLd90f = toDatagram;
+                        entry.@__p_UhWcAdUscbLOzoG4YLd90f = toDatagram;
                     }
-                    iterator.Update(p);
+                    iterator.Update(entry);
                 }
             }
             finally

@@ -149,12 +149,12 @@ namespace _VL_IO_OSC_.IO.OSC
             // Throws InsufficientExecutionStackException rather than crashing when deeply nested
             // patches create each other.
             RuntimeHelpers.EnsureSufficientExecutionStack();
-            NodeContext @as = Node_Context;
-            VL.Lib.Reactive.ForEachKeep<object, VL.Lib.IO.Socket.Datagram, VL.Lib.Collections.Spread<OSCMessage_R>> bk = __p_I2hXf2pCmCuPldQ9alrf1V;
-        	_VL_Reactive_.Reactive.ForEach_Keep._Operations_.Create_H<object, VL.Lib.IO.Socket.Datagram, VL.Lib.Collections.Spread<OSCMessage_R>>(@as.CreateSubContext("PYeC1D5pKUjQHdP2zDAMaB", "I2eKv5aMcJnIlnJ7ppai9U"), out bk);
-        	ToOSCMessages_Reactive_P by = this;
-        	__p_I2hXf2pCmCuPldQ9alrf1V = bk;
-            return by;
+            NodeContext context = Node_Context;
+            VL.Lib.Reactive.ForEachKeep<object, VL.Lib.IO.Socket.Datagram, VL.Lib.Collections.Spread<OSCMessage_R>> forEach = __p_I2hXf2pCmCuPldQ9alrf1V;
+        	_VL_Reactive_.Reactive.ForEach_Keep._Operations_.Create_H<object, VL.Lib.IO.Socket.Datagram, VL.Lib.Collections.Spread<OSCMessage_R>>(context.CreateSubContext("PYeC1D5pKUjQHdP2zDAMaB", "I2eKv5aMcJnIlnJ7ppai9U"), out forEach);
+        	ToOSCMessages_Reactive_P result = this;
+        	__p_I2hXf2pCmCuPldQ9alrf1V = forEach;
+            return result;
         }
         #endregion
         
@@ -163,11 +163,11 @@ namespace _VL_IO_OSC_.IO.OSC
         [return: VL.Core.Import.Pin(IsState = true)]
         public ToOSCMessages_Reactive_P __CreateDefault__()
         {
-            ToOSCMessages_Reactive_P m = this;
+            ToOSCMessages_Reactive_P result = this;
         	// The default instance has no ForEach node; Update passes the null field through to
         	// Update_H as it stands.
         	__p_I2hXf2pCmCuPldQ9alrf1V = null;
-            return m;
+            return result;
         }
         #endregion
         
