@@ -206,7 +206,7 @@ namespace _VL_IO_Midi_.IO.Midi
                 // the current value type.
                 MidiBinding_NonGeneric.Update(Input_In, Channel_In, Model_In);
             }
-            var t = this;
+            var result = this;
             // In an immutable context the node is never mutated; a copy is returned only when the
             // cache instance actually changed, otherwise the same node is returned.
             if (Node_Context.IsImmutable)
@@ -219,8 +219,8 @@ namespace _VL_IO_Midi_.IO.Midi
                 else
                 {
                     // Create new instance
-                    t = new BindToMidi_Model_DFAYqV6wHZZOTSp7nVxA2l(this);
-                    t.__cache_PfaS1plD7MjQDX6QmmNS2i = _cache_PfaS1plD7MjQDX6QmmNS2i;
+                    result = new BindToMidi_Model_DFAYqV6wHZZOTSp7nVxA2l(this);
+                    result.__cache_PfaS1plD7MjQDX6QmmNS2i = _cache_PfaS1plD7MjQDX6QmmNS2i;
                 }
             }
             else
@@ -228,7 +228,7 @@ namespace _VL_IO_Midi_.IO.Midi
                 // Update old instance
                 this.__cache_PfaS1plD7MjQDX6QmmNS2i = _cache_PfaS1plD7MjQDX6QmmNS2i;
             }
-            return t;
+            return result;
         }
         
         /// <summary>
@@ -238,10 +238,10 @@ namespace _VL_IO_Midi_.IO.Midi
         public BindToMidi_Model_DFAYqV6wHZZOTSp7nVxA2l __Create__(VL.Core.NodeContext Node_Context)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var t = this;
+            var result = this;
             __cache_PfaS1plD7MjQDX6QmmNS2i = default(VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<System.Type>, System.ValueTuple<global::_VL_IO_Midi_.IO.Midi.IMidiBinding_NonGeneric_I>>);
             
-            return t;
+            return result;
         }
         
         /// <summary>
@@ -250,10 +250,10 @@ namespace _VL_IO_Midi_.IO.Midi
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         public BindToMidi_Model_DFAYqV6wHZZOTSp7nVxA2l __CreateDefault__()
         {
-            var t = this;
+            var result = this;
             __cache_PfaS1plD7MjQDX6QmmNS2i = default(VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<System.Type>, System.ValueTuple<global::_VL_IO_Midi_.IO.Midi.IMidiBinding_NonGeneric_I>>);
             
-            return t;
+            return result;
         }
         
         public void Dispose()
@@ -306,7 +306,7 @@ namespace _VL_IO_Midi_.IO.Midi
         
         internal BindToMidi_Model_DFAYqV6wHZZOTSp7nVxA2l __WITH__(VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<System.Type>, System.ValueTuple<global::_VL_IO_Midi_.IO.Midi.IMidiBinding_NonGeneric_I>> __cache_PfaS1plD7MjQDX6QmmNS2i)
         {
-            var t = this;
+            var result = this;
             // Same diff as in Update: immutable contexts yield a copy only when the cache really
             // differs.
             if (this.__GetContext__().IsImmutable)
@@ -319,8 +319,8 @@ namespace _VL_IO_Midi_.IO.Midi
                 else
                 {
                     // Create new instance
-                    t = new BindToMidi_Model_DFAYqV6wHZZOTSp7nVxA2l(this);
-                    t.__cache_PfaS1plD7MjQDX6QmmNS2i = __cache_PfaS1plD7MjQDX6QmmNS2i;
+                    result = new BindToMidi_Model_DFAYqV6wHZZOTSp7nVxA2l(this);
+                    result.__cache_PfaS1plD7MjQDX6QmmNS2i = __cache_PfaS1plD7MjQDX6QmmNS2i;
                 }
             }
             else
@@ -328,7 +328,7 @@ namespace _VL_IO_Midi_.IO.Midi
                 // Update existing instance
                 this.__cache_PfaS1plD7MjQDX6QmmNS2i = __cache_PfaS1plD7MjQDX6QmmNS2i;
             }
-            return t;
+            return result;
         }
         
         /// <summary>
