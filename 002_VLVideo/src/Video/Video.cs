@@ -86,7 +86,7 @@ namespace _VL_Video_.Video
             RuntimeHelpers.EnsureSufficientExecutionStack();
         
             VideoPlayer_Url_P nodeOutput = this;
-            nodeOutput.VideoPlayer = new global::VL.Video.VideoPlayer();;
+            nodeOutput.VideoPlayer = new global::VL.Video.VideoPlayer();
             return nodeOutput;
         }
         
@@ -111,7 +111,7 @@ namespace _VL_Video_.Video
         {
             VideoPlayer_Url_P nodeOutput = this;
             // The default instance holds no player object; only Create allocates one.
-            nodeOutput.VideoPlayer = null;;
+            nodeOutput.VideoPlayer = null;
             return nodeOutput;
         }
         
@@ -404,12 +404,12 @@ namespace _VL_Video_.Video
             var videoCapture = instance.VideoCapture;
             // Every input is written on every call, whether or not it changed, so the capture
             // object always reflects the current pins.
-            videoCapture.Device = Device_In;;
-            videoCapture.Enabled = Enabled_In;;
-            videoCapture.PreferredSize = Preferred_Size_In;;
-            videoCapture.PreferredFps = Preferred_FPS_In;;
-            videoCapture.CameraControls = Camera_Controls_In;;
-            videoCapture.VideoControls = Video_Controls_In;;
+            videoCapture.Device = Device_In;
+            videoCapture.Enabled = Enabled_In;
+            videoCapture.PreferredSize = Preferred_Size_In;
+            videoCapture.PreferredFps = Preferred_FPS_In;
+            videoCapture.CameraControls = Camera_Controls_In;
+            videoCapture.VideoControls = Video_Controls_In;
             // The capture object itself is handed out as the frame source; downstream nodes hold a
             // reference to this same object and not to a snapshot.
             var output = videoCapture as global::VL.Lib.Basics.Video.IVideoSource;
@@ -432,7 +432,7 @@ namespace _VL_Video_.Video
             RuntimeHelpers.EnsureSufficientExecutionStack();
         
             VideoIn_P nodeOutput = this;
-            nodeOutput.VideoCapture = new global::VL.Video.VideoCapture();;
+            nodeOutput.VideoCapture = new global::VL.Video.VideoCapture();
             return nodeOutput;
         }
         
@@ -453,7 +453,7 @@ namespace _VL_Video_.Video
         {
             VideoIn_P nodeOutput = this;
             // The default instance holds no capture object; only Create allocates one.
-            nodeOutput.VideoCapture = null;;
+            nodeOutput.VideoCapture = null;
             return nodeOutput;
         }
         

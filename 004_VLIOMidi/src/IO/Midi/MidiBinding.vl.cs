@@ -58,10 +58,10 @@ namespace _VL_IO_Midi_.IO.Midi
         _VL_IO_Midi_.IO.Midi.IAdaptivesendMIDI<T> , 
         _VL_IO_Midi_.IO.Midi.IAdaptivereceiveMIDI<T>
         {
-            Node_Context = Node_Context.WithDefinitionId("JzJFIntts4AMlaOlsmHyRh", "IpwkpdajaHFNlN3rYBgmSr").WithIsImmutable( false );;
+            Node_Context = Node_Context.WithDefinitionId("JzJFIntts4AMlaOlsmHyRh", "IpwkpdajaHFNlN3rYBgmSr").WithIsImmutable( false );
             // The AdM argument picks the sealed subclass that carries the MIDI send and receive
             // operations for T; the caller never sees that subclass.
-            return new _VL_IO_Midi_.IO.Midi.MidiBinding_NonGeneric_C<T, AdM>(Node_Context, NewIdentity()).__Create__<AdM>(Node_Context);;
+            return new _VL_IO_Midi_.IO.Midi.MidiBinding_NonGeneric_C<T, AdM>(Node_Context, NewIdentity()).__Create__<AdM>(Node_Context);
         }
         
         [Smell(VL.Core.SymbolSmell.Constructor | VL.Core.SymbolSmell.External | VL.Core.SymbolSmell.IncompleteCode)]
@@ -107,7 +107,7 @@ namespace _VL_IO_Midi_.IO.Midi
         {
             using (var f = __GetAppHost__().MakeCurrentIfNone())
             {
-                this.Dispose();;
+                this.Dispose();
             }
         }
         
@@ -150,7 +150,7 @@ namespace _VL_IO_Midi_.IO.Midi
             // The typed binding is reassigned from its own Update result, so a binding that
             // returns a new instance replaces the old one here and the next update and Dispose act
             // on the new one.
-            GenericBinding = GenericBinding.Update<AdC>(Input_In, genericChannel, Model_In);;
+            GenericBinding = GenericBinding.Update<AdC>(Input_In, genericChannel, Model_In);
             return this;
         }
         
@@ -160,21 +160,21 @@ namespace _VL_IO_Midi_.IO.Midi
             NodeContext dynamicc_Node_Context;
             dynamicc_Node_Context = Node_Context;
             // Guards against stack overflow when creating nested bindings recurses deeply.
-            System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();;
+            System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             // The sub-context gives the typed binding its own identity beneath this node, derived
             // from the context passed in.
-            GenericBinding = global::_VL_IO_Midi_.IO.Midi.MidiBinding_Generic_C<T>.Create(dynamicc_Node_Context.CreateSubContext("JzJFIntts4AMlaOlsmHyRh", "EfPsEAN5SCWYnudx35Z6QT"));;
+            GenericBinding = global::_VL_IO_Midi_.IO.Midi.MidiBinding_Generic_C<T>.Create(dynamicc_Node_Context.CreateSubContext("JzJFIntts4AMlaOlsmHyRh", "EfPsEAN5SCWYnudx35Z6QT"));
             // A default channel is stored until the first Update replaces it with the cast input
             // channel.
-            Channel = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<T>();;
+            Channel = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<T>();
             return this;
         }
         
         [Smell(VL.Core.SymbolSmell.Constructor | VL.Core.SymbolSmell.External | VL.Core.SymbolSmell.IncompleteCode)]
         public override MidiBinding_NonGeneric_C<T> __CreateDefault__<AdM>()
         {
-            Channel = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<T>();;
-            GenericBinding = global::_VL_IO_Midi_.IO.Midi.MidiBinding_Generic_C<T>.CreateDefault();;
+            Channel = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<T>();
+            GenericBinding = global::_VL_IO_Midi_.IO.Midi.MidiBinding_Generic_C<T>.CreateDefault();
             return this;
         }
         
@@ -188,7 +188,7 @@ namespace _VL_IO_Midi_.IO.Midi
             {
                 // Only GenericBinding is disposed; Channel comes from outside on every Update and
                 // is not disposed here.
-                CompilationHelper.ShieldedDisposeForManagedFields(GenericBinding);;
+                CompilationHelper.ShieldedDisposeForManagedFields(GenericBinding);
             }
         }
         
@@ -239,8 +239,8 @@ namespace _VL_IO_Midi_.IO.Midi
         public MidiBinding_NonGeneric_C(MidiBinding_NonGeneric_C<T, AdC> other) : 
                 base(other)
         {
-            this.Channel = other.Channel;;
-            this.GenericBinding = other.GenericBinding;;
+            this.Channel = other.Channel;
+            this.GenericBinding = other.GenericBinding;
         }
         
         public MidiBinding_NonGeneric_C()
