@@ -18,7 +18,7 @@ namespace _VL_Video_.Video
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         public static VideoInNode Create(VL.Core.NodeContext Node_Context)
         {
-            Node_Context = Node_Context.WithDefinitionId((global::System.String)"GCeR2VbZxmMN6ZcU8vYNGe", (global::System.String)"OXR8XFJVvWvNN9UoFBWora");
+            Node_Context = Node_Context.WithDefinitionId("GCeR2VbZxmMN6ZcU8vYNGe", "OXR8XFJVvWvNN9UoFBWora");
             var _this = new _VL_Video_.Video.VideoInNode(Node_Context, NewIdentity());
             return _this.__Create__(Node_Context);
         }
@@ -34,7 +34,7 @@ namespace _VL_Video_.Video
 
             try
             {
-                return (__instanceBeingConstructed__ = new VideoInNode((VL.Core.NodeContext.CurrentRoot.WithDefinitionId((global::System.String)"GCeR2VbZxmMN6ZcU8vYNGe", (global::System.String)"OXR8XFJVvWvNN9UoFBWora")), NewIdentity())).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new VideoInNode((VL.Core.NodeContext.CurrentRoot.WithDefinitionId("GCeR2VbZxmMN6ZcU8vYNGe", "OXR8XFJVvWvNN9UoFBWora")), NewIdentity())).__CreateDefault__();
             }
             finally
             {
@@ -85,7 +85,7 @@ namespace _VL_Video_.Video
         public _VL_Video_.Video.VideoInNode Dispose_()
         {
             this.VideoCapture?.Dispose();
-            return this as _VL_Video_.Video.VideoInNode;
+            return this;
         }
 
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]

@@ -21,7 +21,7 @@ namespace _VL_Video_.Video
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         public static VideoPlayerNode Create(VL.Core.NodeContext Node_Context)
         {
-            Node_Context = Node_Context.WithDefinitionId((global::System.String)"GCeR2VbZxmMN6ZcU8vYNGe", (global::System.String)"RmRuCdBYm3nQIwPONOxQ8i");
+            Node_Context = Node_Context.WithDefinitionId("GCeR2VbZxmMN6ZcU8vYNGe", "RmRuCdBYm3nQIwPONOxQ8i");
             var _this = new _VL_Video_.Video.VideoPlayerNode(Node_Context, NewIdentity());
             return _this.__Create__(Node_Context);
         }
@@ -37,7 +37,7 @@ namespace _VL_Video_.Video
 
             try
             {
-                return (__instanceBeingConstructed__ = new VideoPlayerNode((VL.Core.NodeContext.CurrentRoot.WithDefinitionId((global::System.String)"GCeR2VbZxmMN6ZcU8vYNGe", (global::System.String)"RmRuCdBYm3nQIwPONOxQ8i")), NewIdentity())).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new VideoPlayerNode((VL.Core.NodeContext.CurrentRoot.WithDefinitionId("GCeR2VbZxmMN6ZcU8vYNGe", "RmRuCdBYm3nQIwPONOxQ8i")), NewIdentity())).__CreateDefault__();
             }
             finally
             {
@@ -54,7 +54,7 @@ namespace _VL_Video_.Video
                 var Node_Context_3 = Node_Context;
                 _VL_Video_.Video.VideoPlayerUrlNode __player = this.UrlPlayer;
                 {
-                    __player = _VL_Video_.Video.VideoPlayerUrlNode.Create(Node_Context_3.CreateSubContext((global::System.String)"GCeR2VbZxmMN6ZcU8vYNGe", (global::System.String)"HkqyKP45qujMMqQXlerRgo"));
+                    __player = _VL_Video_.Video.VideoPlayerUrlNode.Create(Node_Context_3.CreateSubContext("GCeR2VbZxmMN6ZcU8vYNGe", "HkqyKP45qujMMqQXlerRgo"));
                 }
 
                 instance.UrlPlayer = __player
@@ -81,7 +81,7 @@ namespace _VL_Video_.Video
             }
             finally
             {
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.UrlPlayer);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.UrlPlayer);
             }
         }
 

@@ -18,7 +18,7 @@ namespace _VL_Video_.Video
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         public static VideoPlayerUrlNode Create(VL.Core.NodeContext Node_Context)
         {
-            Node_Context = Node_Context.WithDefinitionId((global::System.String)"GCeR2VbZxmMN6ZcU8vYNGe", (global::System.String)"Tx2eBnCVsoLOuCGpt7Kmg7");
+            Node_Context = Node_Context.WithDefinitionId("GCeR2VbZxmMN6ZcU8vYNGe", "Tx2eBnCVsoLOuCGpt7Kmg7");
             var _this = new _VL_Video_.Video.VideoPlayerUrlNode(Node_Context, NewIdentity());
             return _this.__Create__(Node_Context);
         }
@@ -34,7 +34,7 @@ namespace _VL_Video_.Video
 
             try
             {
-                return (__instanceBeingConstructed__ = new VideoPlayerUrlNode((VL.Core.NodeContext.CurrentRoot.WithDefinitionId((global::System.String)"GCeR2VbZxmMN6ZcU8vYNGe", (global::System.String)"Tx2eBnCVsoLOuCGpt7Kmg7")), NewIdentity())).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new VideoPlayerUrlNode((VL.Core.NodeContext.CurrentRoot.WithDefinitionId("GCeR2VbZxmMN6ZcU8vYNGe", "Tx2eBnCVsoLOuCGpt7Kmg7")), NewIdentity())).__CreateDefault__();
             }
             finally
             {
@@ -58,7 +58,7 @@ namespace _VL_Video_.Video
         public _VL_Video_.Video.VideoPlayerUrlNode Dispose_()
         {
             this.VideoPlayer?.Dispose();
-            return this as _VL_Video_.Video.VideoPlayerUrlNode;
+            return this;
         }
 
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]

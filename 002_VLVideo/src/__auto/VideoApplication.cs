@@ -16,7 +16,7 @@ namespace _VL_Video_.__auto
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         public static VideoApplication Create(VL.Core.NodeContext Node_Context)
         {
-            Node_Context = Node_Context.WithDefinitionId((global::System.String)"GCeR2VbZxmMN6ZcU8vYNGe", (global::System.String)"QoFwRw8GlHqMUoXDnZvGg0");
+            Node_Context = Node_Context.WithDefinitionId("GCeR2VbZxmMN6ZcU8vYNGe", "QoFwRw8GlHqMUoXDnZvGg0");
             var _this = new _VL_Video_.__auto.VideoApplication(Node_Context, NewIdentity());
             return _this.__Create__(Node_Context);
         }
@@ -32,7 +32,7 @@ namespace _VL_Video_.__auto
 
             try
             {
-                return (__instanceBeingConstructed__ = new VideoApplication((VL.Core.NodeContext.CurrentRoot.WithDefinitionId((global::System.String)"GCeR2VbZxmMN6ZcU8vYNGe", (global::System.String)"QoFwRw8GlHqMUoXDnZvGg0")), NewIdentity())).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new VideoApplication((VL.Core.NodeContext.CurrentRoot.WithDefinitionId("GCeR2VbZxmMN6ZcU8vYNGe", "QoFwRw8GlHqMUoXDnZvGg0")), NewIdentity())).__CreateDefault__();
             }
             finally
             {
@@ -44,7 +44,7 @@ namespace _VL_Video_.__auto
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         public _VL_Video_.__auto.VideoApplication Update()
-            => this as _VL_Video_.__auto.VideoApplication;
+            => this;
 
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         public VideoApplication __Create__(VL.Core.NodeContext Node_Context)

@@ -169,7 +169,7 @@ namespace _VL_IO_Midi_.IO.Midi
             };
             // The process runs only while the channel is valid; shouldProcess is always false
             // here, and the lifespan comes from the static slot.
-            manageProcess = manageProcess.Update((VL.Core.PublicAPI.ICustomRegion)customRegion, isValid, lifespan, shouldProcess);
+            manageProcess = manageProcess.Update(customRegion, isValid, lifespan, shouldProcess);
             var result = this;
             if (__GetContext__().IsImmutable)
             {

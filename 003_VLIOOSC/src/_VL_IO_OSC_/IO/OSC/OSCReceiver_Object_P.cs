@@ -124,12 +124,11 @@ namespace _VL_IO_OSC_.IO.OSC
                             // looked up as one name.
                             _CoreLibBasics_.Primitive.String._Operations_.Trim_Char(relativeAddress, trimChar, out var propertyName);
                             
-                            var lookupObject = (VL.Core.IVLObject)target;
                             object defaultValue = _CoreLibBasics_.Primitive.Object._Operations_.CreateDefault();
                             // The lookup runs on the object as it stands after earlier messages in
                             // the same batch, since target is advanced at the end of each iteration.
                             // Its found flag decides whether this message writes anything.
-                            _System_Reflection_.System.Reflection.IVLObject._Operations_.TryGetValue<object>(lookupObject, propertyName, defaultValue, out var lookedUpObject, out var currentValue, out var found);
+                            _System_Reflection_.System.Reflection.IVLObject._Operations_.TryGetValue<object>(target, propertyName, defaultValue, out var lookedUpObject, out var currentValue, out var found);
                             
                             var current = target;
                             // The payload is decoded from the message's type tag and arguments
@@ -222,7 +221,7 @@ namespace _VL_IO_OSC_.IO.OSC
                         state.__loop_Ey8BNGhFc5iMglyLA5Q92l = lifetimeManager;
                     }
                     
-                    return System.Tuple.Create<object, (T, bool)>((object)state, output);
+                    return System.Tuple.Create<object, (T, bool)>(state, output);
                 }
             });
             
@@ -342,7 +341,7 @@ namespace _VL_IO_OSC_.IO.OSC
             
             void System.IDisposable.Dispose()
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__loop_Ey8BNGhFc5iMglyLA5Q92l);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__loop_Ey8BNGhFc5iMglyLA5Q92l);
             }
         }
         
@@ -380,8 +379,8 @@ namespace _VL_IO_OSC_.IO.OSC
             {
                 // HoldLatest is disposed before ForEach. Each disposal is shielded so that a
                 // failure in one does not skip the other.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_BRvRMSl1Yg5PweCu1IW7sb);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)this.__p_LfF2DiZA6NrLddXEAuEbz5);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_BRvRMSl1Yg5PweCu1IW7sb);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.__p_LfF2DiZA6NrLddXEAuEbz5);
             }
         }
         
@@ -405,7 +404,7 @@ namespace _VL_IO_OSC_.IO.OSC
         }
         
         public OSCReceiver_Object_P(_VL_IO_OSC_.IO.OSC.OSCReceiver_Object_P<T2, T> other) : 
-                base((VL.Core.PatchedObject)other)
+                base(other)
         {
             this.__p_LfF2DiZA6NrLddXEAuEbz5 = other.__p_LfF2DiZA6NrLddXEAuEbz5;
             this.__p_BRvRMSl1Yg5PweCu1IW7sb = other.__p_BRvRMSl1Yg5PweCu1IW7sb;

@@ -239,7 +239,7 @@ namespace _VL_IO_OSC_.IO.OSC
             // Runs the region only while the channel is valid; with the Short lifespan from the
             // static slot the sub-process is expected to be created when Item1 becomes true and
             // disposed when it turns false.
-            __p_KGzNdj8xtMSOKcLbg7pH5e = __p_KGzNdj8xtMSOKcLbg7pH5e.Update((global::VL.Core.PublicAPI.ICustomRegion)__customRegion_KGzNdj8xtMSOKcLbg7pH5e, resolvedBindingModel_HUHwb5eQnfwPjwJBx7UoV7.Item1, lifespan_AgvNrgPZ7xPNRz8LAz4u4o, false);
+            __p_KGzNdj8xtMSOKcLbg7pH5e = __p_KGzNdj8xtMSOKcLbg7pH5e.Update(__customRegion_KGzNdj8xtMSOKcLbg7pH5e, resolvedBindingModel_HUHwb5eQnfwPjwJBx7UoV7.Item1, lifespan_AgvNrgPZ7xPNRz8LAz4u4o, false);
             var nodeInstance = this;
             // Immutable contexts get a new instance via __WITH__ when any field changed; mutable
             // ones are updated in place and the same instance is returned.

@@ -107,7 +107,7 @@ namespace _OSCModule_.IO.OSC.Modules
         {
         }
 
-        public OSCModuleApplication_P(OSCModuleApplication_P other) : base((PatchedObject)other)
+        public OSCModuleApplication_P(OSCModuleApplication_P other) : base(other)
         {
         }
 
