@@ -157,13 +157,11 @@ namespace _VL_IO_Midi_.IO.Midi
         [Smell(VL.Core.SymbolSmell.External | VL.Core.SymbolSmell.IncompleteCode)]
         public override MidiBinding_NonGeneric_C<T> __Create__<AdM>(NodeContext Node_Context)
         {
-            NodeContext dynamicc_Node_Context;
-            dynamicc_Node_Context = Node_Context;
             // Guards against stack overflow when creating nested bindings recurses deeply.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             // The sub-context gives the typed binding its own identity beneath this node, derived
             // from the context passed in.
-            GenericBinding = global::_VL_IO_Midi_.IO.Midi.MidiBinding_Generic_C<T>.Create(dynamicc_Node_Context.CreateSubContext("JzJFIntts4AMlaOlsmHyRh", "EfPsEAN5SCWYnudx35Z6QT"));
+            GenericBinding = global::_VL_IO_Midi_.IO.Midi.MidiBinding_Generic_C<T>.Create(Node_Context.CreateSubContext("JzJFIntts4AMlaOlsmHyRh", "EfPsEAN5SCWYnudx35Z6QT"));
             // A default channel is stored until the first Update replaces it with the cast input
             // channel.
             Channel = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<T>();

@@ -84,7 +84,6 @@ namespace _VL_IO_OSC_.IO.OSC
                 {
                     var state = VL.AppServices.CompilationHelper.Restore<__AZpfkrMK1MCMyEH3BYCQKk>(s_7, nc_10);
                     
-                    var batch = Input_1_In_8;
                     // Each batch starts from the Object In captured for this Update call. Results
                     // from earlier batches are not carried forward into the next one.
                     var target = __auto_1;
@@ -97,7 +96,7 @@ namespace _VL_IO_OSC_.IO.OSC
                     try
                     {
                         int messageIndex = 0;
-                        foreach (var message in batch)
+                        foreach (var message in Input_1_In_8)
                         {
                             
                             // Each message needs its own per-iteration state entry; entries left
@@ -130,7 +129,6 @@ namespace _VL_IO_OSC_.IO.OSC
                             // Its found flag decides whether this message writes anything.
                             _System_Reflection_.System.Reflection.IVLObject._Operations_.TryGetValue<object>(target, propertyName, defaultValue, out var lookedUpObject, out var currentValue, out var found);
                             
-                            var current = target;
                             // The payload is decoded from the message's type tag and arguments
                             // even when no matching property exists; the result is then used only
                             // if the property was found.
@@ -143,21 +141,20 @@ namespace _VL_IO_OSC_.IO.OSC
                                 // matched name. Several messages in one batch therefore
                                 // accumulate, and when two target the same property the later one
                                 // wins.
-                                _System_Reflection_.System.Reflection.IVLObject._Operations_.WithValue<T, object>(current, propertyName, decodedValue, out var withValue);
+                                _System_Reflection_.System.Reflection.IVLObject._Operations_.WithValue<T, object>(target, propertyName, decodedValue, out var withValue);
                                 nextTarget = withValue;
                             }
                             else
                             {
                                 // An unknown address leaves the object unchanged rather than
                                 // failing the batch.
-                                nextTarget = current;
+                                nextTarget = target;
                             }
                             
-                            var onDataSoFar = batchOnData;
                             // On Data becomes true as soon as any message in the batch matched a
                             // property. An empty batch leaves it false and returns the input
                             // object.
-                            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(found, onDataSoFar, out var nextOnData);
+                            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(found, batchOnData, out var nextOnData);
                             
                             // In an immutable context the state entry is copied only when the
                             // looked-up value differs from the stored one, so unchanged entries
@@ -197,7 +194,6 @@ namespace _VL_IO_OSC_.IO.OSC
                     }
                     
                     _CoreLibBasics_.Primitive.ValueTuple__2_Items._Operations_.ValueTuple_Create<T, bool>(target, batchOnData, out var resultTuple);
-                    var output = resultTuple;
                     
                     if (base.__GetContext__().IsImmutable)
                     {
@@ -221,7 +217,7 @@ namespace _VL_IO_OSC_.IO.OSC
                         state.__loop_Ey8BNGhFc5iMglyLA5Q92l = lifetimeManager;
                     }
                     
-                    return System.Tuple.Create<object, (T, bool)>(state, output);
+                    return System.Tuple.Create<object, (T, bool)>(state, resultTuple);
                 }
             });
             
@@ -244,12 +240,9 @@ namespace _VL_IO_OSC_.IO.OSC
             _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<System.ValueTuple<T, bool>>(holdLatest, out holdLatest, out var latest, out var holdOnData);
             _CoreLibBasics_.Primitive.ValueTuple__2_Items._Operations_.ValueTuple_Split<T, bool>(latest, out var latestObject, out var latestOnData);
             
-            var objectOut = latestObject;
-            var onDataOut = latestOnData;
-            
             // write outputs
-            Object_Out_Out = objectOut;
-            On_Data_Out = onDataOut;
+            Object_Out_Out = latestObject;
+            On_Data_Out = latestOnData;
             
             var result = this;
             

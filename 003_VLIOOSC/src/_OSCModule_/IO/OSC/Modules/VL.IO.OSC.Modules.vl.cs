@@ -156,14 +156,13 @@ namespace _OSCModule_.IO.OSC.Modules
                 // Receives the channel path, configuration name and resolved address, not the raw
                 // address input.
                 oscBinding = __state__.__p_E8Fs6eHCasSNnRJ6JPYb3J.Update(bindingType, channelPath, configurationName, address, true);
-                OSCBinding_R model = oscBinding;
                 System.Type valueType;
                 _CoreLibBasics_.Primitive.TypeHelpers._Operations_.TypeOf<System.Single>(input, out valueType);
                 VL.Lib.Reactive.IChannel<System.Object> channel;
                 OSCBinding_Runtime_C runtimeBinding;
                 // Builds the runtime binding from the module and the model; the channel output is
                 // not used here.
-                _OSCModule_.IO.OSC.Modules.OSCBinding_Runtime._Operations_.FromModel(module, model, valueType, out channel, out runtimeBinding);
+                _OSCModule_.IO.OSC.Modules.OSCBinding_Runtime._Operations_.FromModel(module, oscBinding, valueType, out channel, out runtimeBinding);
                 if (this.__GetContext__().IsImmutable)
                 {
                     // Copies the state only when the inner binding object changed, so unchanged
@@ -185,8 +184,7 @@ namespace _OSCModule_.IO.OSC.Modules
                 // Unchanged inputs keep the cached runtime binding.
                 cache.Update(cacheInputs, _self_.IsImmutable, disposeCachedOutputs);
             }
-            OSCBinding_Runtime_C binding = outputs.Item1;
-            Binding_Out = binding;
+            Binding_Out = outputs.Item1;
             var result = this;
             if (this.__GetContext__().IsImmutable)
             {

@@ -76,13 +76,11 @@ namespace _OSCModule_.IO.OSC.Modules
             // reused unchanged.
             var inputsChanged = (forceRebuild != 0 || cache.InputsChanged(cacheInputs));
             string message;
-            bool invalid, inputsUnchanged, invalidForWarning, warningEnabled;
-            string warningText;
+            bool invalid, inputsUnchanged, warningEnabled;
             _CoreLibBasics_.Primitive.ManageProcess_P process;
             VL.Lib.Primitive.ProcessLifespan lifespan;
             bool restart;
             VL.AppServices.CompilerServices.CustomRegion.CustomRegion region;
-            bool result;
             ValidateIPAddress_P node;
             __CAKvGTdWoQKOLwpWFPtnXX state;
             string pattern;
@@ -144,17 +142,14 @@ namespace _OSCModule_.IO.OSC.Modules
             {
                 cache.Update(cacheInputs, nc_7.IsImmutable, disposeCachedOutputs);
             }
-            var cachedOutputs = (outputs);
-            message = cachedOutputs.Item1;
-            invalid = cachedOutputs.Item2;
+            message = outputs.Item1;
+            invalid = outputs.Item2;
             _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(inputsChanged, out inputsUnchanged);
-            invalidForWarning = invalid;
             // The warning process runs only when the input did not change this frame and the
             // cached flag is true. On the frame the input changes, the process is off for that one
             // update. Because CreatePatch reads the message only at creation, a new bad address
             // then gets a warning recreated with the new text.
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(inputsUnchanged, invalidForWarning, out warningEnabled);
-            warningText = message;
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(inputsUnchanged, invalid, out warningEnabled);
             process = __p_VSBaM8Y4keyPkunP7m4MRT;
             lifespan = ValidateIPAddress_P.__v_UqZRfWm0saFN2ta4zu3W08;
             restart = false;
@@ -164,7 +159,7 @@ namespace _OSCModule_.IO.OSC.Modules
             region.newPatchSymbol = 42201005;
             region.BeginChanges();
             region.AddInput("", typeof(string), 0, false);
-            region.SetInputValues(new object[]{warningText});
+            region.SetInputValues(new object[]{message});
             region.SetIncomingLinkValues(new object[0]);
             region.EndChanges();
             // The delegates point at a closure bound to this update's context, so the patch
@@ -172,13 +167,8 @@ namespace _OSCModule_.IO.OSC.Modules
             region.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(closure.UpdatePatch);
             region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(closure.DisposePatch);
             region.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(closure.CreatePatch);
-            _CoreLibBasics_.Primitive.ManageProcess_P processNode = process;
-            bool enabled = warningEnabled;
-            VL.Lib.Primitive.ProcessLifespan lifespanIn = lifespan;
-            bool restartIn = restart;
-            process = processNode.Update(region, enabled, lifespanIn, restartIn);
-            result = invalid;
-            Result_Out = result;
+            process = process.Update(region, warningEnabled, lifespan, restart);
+            Result_Out = invalid;
             node = this;
             // The same copy-on-write rule applies to the node itself. A new instance is returned
             // only if the cache, region or process reference differs, while mutable contexts write

@@ -162,11 +162,10 @@ namespace _OSCModule_.IO.OSC.Modules
                 var typeInfos = builder.Commit();
                 VL.Lib.Collections.Spread<VL.Core.IVLTypeInfo> typeArguments;
                 _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Core.IVLTypeInfo>(typeInfos, out typeArguments);
-                System.Collections.Generic.IReadOnlyList<VL.Core.IVLTypeInfo> typeArgumentList = typeArguments;
                 VL.Core.IVLTypeInfo closedTypeInfo;
                 // Closes the generic definition over exactly one type argument, the Type input,
                 // e.g. a float type yields the definition instantiated for float.
-                _System_Reflection_.System.Reflection.IVLTypeInfo._Operations_.MakeGenericVLTypeInfo(genericTypeInfo, typeArgumentList, out closedTypeInfo);
+                _System_Reflection_.System.Reflection.IVLTypeInfo._Operations_.MakeGenericVLTypeInfo(genericTypeInfo, typeArguments, out closedTypeInfo);
                 var context = __v_IcGRuJ4gSTCQG89iiOARd8;
                 System.Collections.Generic.IReadOnlyDictionary<string,object> values = default(System.Collections.Generic.IReadOnlyDictionary<string,object>);
                 IArgsAndData_NonGeneric_I processor;
@@ -195,8 +194,7 @@ namespace _OSCModule_.IO.OSC.Modules
                 // kept.
                 cache.Update(cacheInputs, _self_.IsImmutable, disposeCachedOutputs);
             }
-            IArgsAndData_NonGeneric_I output = outputs.Item1;
-            Output_Out = output;
+            Output_Out = outputs.Item1;
             var result = this;
             // The returned node is a copy in immutable contexts when the cache changed, otherwise
             // this instance.
