@@ -244,7 +244,7 @@ namespace _VL_Video_.Video
             VideoPlayer_P nodeOutput = this;
             // The state slot starts at the enum's zero value in both the Create and CreateDefault
             // paths, so both begin from the same network state.
-            nodeOutput.__slot_MUfsknm81gYLnqOssYtbkJ = (global::VL.Video.NetworkState)(0);
+            nodeOutput.__slot_MUfsknm81gYLnqOssYtbkJ = global::VL.Video.NetworkState.Empty;
             nodeOutput.__p_HkqyKP45qujMMqQXlerRgo = __p_HkqyKP45qujMMqQXlerRgo;
             return nodeOutput;
         }
@@ -254,7 +254,7 @@ namespace _VL_Video_.Video
         public VideoPlayer_P __CreateDefault__()
         {
             VideoPlayer_P nodeOutput = this;
-            nodeOutput.__slot_MUfsknm81gYLnqOssYtbkJ = (global::VL.Video.NetworkState)(0);
+            nodeOutput.__slot_MUfsknm81gYLnqOssYtbkJ = global::VL.Video.NetworkState.Empty;
             // The default nested node comes from CreateDefault, not Create, so it has no player
             // object; Create is what allocates one.
             nodeOutput.__p_HkqyKP45qujMMqQXlerRgo = VideoPlayer_Url_P.CreateDefault();
