@@ -131,11 +131,11 @@ public partial struct __AdaptiveImplementations__PYeC1D5pKUjQHdP2zDAMaB :
         // Decodes one 32-bit float argument from the received bytes, using the type tag string and
         // the current tag and byte positions. The decoder's three results are copied to this
         // method's outputs.
-        OSC_Operations.DataToArgs(Data_In, Byte_Index_In, TypeTags_In, TypeTag_Index_In, out float args, out var next_typeTag_index, out var next_byte_index);
+        OSC_Operations.DataToArgs(Data_In, Byte_Index_In, TypeTags_In, TypeTag_Index_In, out float args, out var next_byte_index, out var next_typeTag_index);
         
         Args_Out = args;
-        Next_TypeTag_Index_Out = next_byte_index;
-        Next_Byte_Index_Out = next_typeTag_index;
+        Next_TypeTag_Index_Out = next_typeTag_index;
+        Next_Byte_Index_Out = next_byte_index;
     }
     public void CreateDefault(
         out float Output_Out)
@@ -155,11 +155,11 @@ public partial struct __AdaptiveImplementations__PYeC1D5pKUjQHdP2zDAMaB :
         
         // Decodes a two-component vector argument from the received bytes, starting at the given
         // tag and byte positions.
-        OSC_Operations.DataToArgs(Data_In, Byte_Index_In, TypeTags_In, TypeTag_Index_In, out Vector2 args, out var next_typeTag_index, out var next_byte_index);
+        OSC_Operations.DataToArgs(Data_In, Byte_Index_In, TypeTags_In, TypeTag_Index_In, out Vector2 args, out var next_byte_index, out var next_typeTag_index);
         
         Args_Out = args;
-        Next_TypeTag_Index_Out = next_byte_index;
-        Next_Byte_Index_Out = next_typeTag_index;
+        Next_TypeTag_Index_Out = next_typeTag_index;
+        Next_Byte_Index_Out = next_byte_index;
     }
     public void CreateDefault(
         out Vector2 Output_Out)
@@ -180,11 +180,11 @@ public partial struct __AdaptiveImplementations__PYeC1D5pKUjQHdP2zDAMaB :
     {
         
         // Decodes one 32-bit integer argument, starting at the given tag and byte positions.
-        OSC_Operations.DataToArgs(Data_In, Byte_Index_In, TypeTags_In, TypeTag_Index_In, out int args, out var next_typeTag_index, out var next_byte_index);
+        OSC_Operations.DataToArgs(Data_In, Byte_Index_In, TypeTags_In, TypeTag_Index_In, out int args, out var next_byte_index, out var next_typeTag_index);
         
         Args_Out = args;
-        Next_TypeTag_Index_Out = next_byte_index;
-        Next_Byte_Index_Out = next_typeTag_index;
+        Next_TypeTag_Index_Out = next_typeTag_index;
+        Next_Byte_Index_Out = next_byte_index;
     }
     public void CreateDefault(
         out int Output_Out)
@@ -203,11 +203,11 @@ public partial struct __AdaptiveImplementations__PYeC1D5pKUjQHdP2zDAMaB :
     {
         
         // Decodes a colour argument into a Color4, starting at the given tag and byte positions.
-        OSC_Operations.DataToArgs(Data_In, Byte_Index_In, TypeTags_In, TypeTag_Index_In, out Color4 args, out var next_typeTag_index, out var next_byte_index);
+        OSC_Operations.DataToArgs(Data_In, Byte_Index_In, TypeTags_In, TypeTag_Index_In, out Color4 args, out var next_byte_index, out var next_typeTag_index);
         
         Args_Out = args;
-        Next_TypeTag_Index_Out = next_byte_index;
-        Next_Byte_Index_Out = next_typeTag_index;
+        Next_TypeTag_Index_Out = next_typeTag_index;
+        Next_Byte_Index_Out = next_byte_index;
     }
     public void CreateDefault(
         out Color4 Output_Out)
@@ -227,11 +227,11 @@ public partial struct __AdaptiveImplementations__PYeC1D5pKUjQHdP2zDAMaB :
     {
         
         // Decodes a three-component vector argument, starting at the given tag and byte positions.
-        OSC_Operations.DataToArgs(Data_In, Byte_Index_In, TypeTags_In, TypeTag_Index_In, out Vector3 args, out var next_typeTag_index, out var next_byte_index);
+        OSC_Operations.DataToArgs(Data_In, Byte_Index_In, TypeTags_In, TypeTag_Index_In, out Vector3 args, out var next_byte_index, out var next_typeTag_index);
         
         Args_Out = args;
-        Next_TypeTag_Index_Out = next_byte_index;
-        Next_Byte_Index_Out = next_typeTag_index;
+        Next_TypeTag_Index_Out = next_typeTag_index;
+        Next_Byte_Index_Out = next_byte_index;
     }
     public void CreateDefault(
         out Vector3 Output_Out)
@@ -250,11 +250,11 @@ public partial struct __AdaptiveImplementations__PYeC1D5pKUjQHdP2zDAMaB :
     {
         
         // Decodes a four-component vector argument, starting at the given tag and byte positions.
-        OSC_Operations.DataToArgs(Data_In, Byte_Index_In, TypeTags_In, TypeTag_Index_In, out Vector4 args, out var next_typeTag_index, out var next_byte_index);
+        OSC_Operations.DataToArgs(Data_In, Byte_Index_In, TypeTags_In, TypeTag_Index_In, out Vector4 args, out var next_byte_index, out var next_typeTag_index);
         
         Args_Out = args;
-        Next_TypeTag_Index_Out = next_byte_index;
-        Next_Byte_Index_Out = next_typeTag_index;
+        Next_TypeTag_Index_Out = next_typeTag_index;
+        Next_Byte_Index_Out = next_byte_index;
     }
     public void CreateDefault(
         out Vector4 Output_Out)
@@ -273,11 +273,11 @@ public partial struct __AdaptiveImplementations__PYeC1D5pKUjQHdP2zDAMaB :
     {
         
         // Decodes one 64-bit integer argument, starting at the given tag and byte positions.
-        OSC_Operations.DataToArgs(Data_In, Byte_Index_In, TypeTags_In, TypeTag_Index_In, out long args, out var next_typeTag_index, out var next_byte_index);
+        OSC_Operations.DataToArgs(Data_In, Byte_Index_In, TypeTags_In, TypeTag_Index_In, out long args, out var next_byte_index, out var next_typeTag_index);
         
         Args_Out = args;
-        Next_TypeTag_Index_Out = next_byte_index;
-        Next_Byte_Index_Out = next_typeTag_index;
+        Next_TypeTag_Index_Out = next_typeTag_index;
+        Next_Byte_Index_Out = next_byte_index;
     }
     public void CreateDefault(
         out long Output_Out)
@@ -297,11 +297,11 @@ public partial struct __AdaptiveImplementations__PYeC1D5pKUjQHdP2zDAMaB :
         
         // Decodes one 64-bit floating-point argument, starting at the given tag and byte
         // positions.
-        OSC_Operations.DataToArgs(Data_In, Byte_Index_In, TypeTags_In, TypeTag_Index_In, out double args, out var next_typeTag_index, out var next_byte_index);
+        OSC_Operations.DataToArgs(Data_In, Byte_Index_In, TypeTags_In, TypeTag_Index_In, out double args, out var next_byte_index, out var next_typeTag_index);
         
         Args_Out = args;
-        Next_TypeTag_Index_Out = next_byte_index;
-        Next_Byte_Index_Out = next_typeTag_index;
+        Next_TypeTag_Index_Out = next_typeTag_index;
+        Next_Byte_Index_Out = next_byte_index;
     }
     public void CreateDefault(
         out double Output_Out)
@@ -320,11 +320,11 @@ public partial struct __AdaptiveImplementations__PYeC1D5pKUjQHdP2zDAMaB :
     {
         
         // Decodes one text argument, starting at the given tag and byte positions.
-        OSC_Operations.DataToArgs(Data_In, Byte_Index_In, TypeTags_In, TypeTag_Index_In, out string args, out var next_typeTag_index, out var next_byte_index);
+        OSC_Operations.DataToArgs(Data_In, Byte_Index_In, TypeTags_In, TypeTag_Index_In, out string args, out var next_byte_index, out var next_typeTag_index);
         
         Args_Out = args;
-        Next_TypeTag_Index_Out = next_byte_index;
-        Next_Byte_Index_Out = next_typeTag_index;
+        Next_TypeTag_Index_Out = next_typeTag_index;
+        Next_Byte_Index_Out = next_byte_index;
     }
     public void DataToArgs(
         string TypeTags_In,
@@ -337,11 +337,11 @@ public partial struct __AdaptiveImplementations__PYeC1D5pKUjQHdP2zDAMaB :
     {
         
         // Decodes one character argument, starting at the given tag and byte positions.
-        OSC_Operations.DataToArgs(Data_In, Byte_Index_In, TypeTags_In, TypeTag_Index_In, out char args, out var next_typeTag_index, out var next_byte_index);
+        OSC_Operations.DataToArgs(Data_In, Byte_Index_In, TypeTags_In, TypeTag_Index_In, out char args, out var next_byte_index, out var next_typeTag_index);
         
         Args_Out = args;
-        Next_TypeTag_Index_Out = next_byte_index;
-        Next_Byte_Index_Out = next_typeTag_index;
+        Next_TypeTag_Index_Out = next_typeTag_index;
+        Next_Byte_Index_Out = next_byte_index;
     }
     public void CreateDefault(
         out char Output_Out)
@@ -377,11 +377,11 @@ public partial struct __AdaptiveImplementations__PYeC1D5pKUjQHdP2zDAMaB :
     {
         
         // Decodes a byte-list argument, starting at the given tag and byte positions.
-        OSC_Operations.DataToArgs(Data_In, Byte_Index_In, TypeTags_In, TypeTag_Index_In, out Spread<byte> args, out var next_typeTag_index, out var next_byte_index);
+        OSC_Operations.DataToArgs(Data_In, Byte_Index_In, TypeTags_In, TypeTag_Index_In, out Spread<byte> args, out var next_byte_index, out var next_typeTag_index);
         
         Args_Out = args;
-        Next_TypeTag_Index_Out = next_byte_index;
-        Next_Byte_Index_Out = next_typeTag_index;
+        Next_TypeTag_Index_Out = next_typeTag_index;
+        Next_Byte_Index_Out = next_byte_index;
     }
     public void CreateDefault(
         out Spread<byte> Output_Out)
