@@ -176,24 +176,18 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             // The stored field is used, not ProjectName_In. A name passed in this frame has no
             // effect until LoadProject or NewProjectName_ copies it across.
             var @as = ProjectName;
-            var bu = Read_In;
             string bv;
             _CoreLibBasics_.IO.Path._Operations_.ToString(ProjectPath_In, out bv);
-            var bw = bv; // Extracted from File Path!
             // The separator is added here, so ProjectPath should be a folder without a trailing
             // backslash. Example: "D:\Sets" and "Live" give "D:\Sets\Live.xml".
             var bx = @"\";
             string by;
-            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(bw, bx, out by);
-            var bz = by;
-            var ca = @as;
+            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(bv, bx, out by);
             var cb = @".xml";
             string cc;
-            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(ca, cb, out cc);
-            var cd = cc;
-            var ce = bz;
+            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(@as, cb, out cc);
             string cf;
-            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(ce, cd, out cf);
+            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(by, cc, out cf);
             // Full file path as text. The read region, the write region and actualproject all use
             // this same string, so they always point at one file.
             var cg = cf; // Concat: Project Path (String)
@@ -202,11 +196,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             // Reads last frame's save flag before this frame's save runs. The value written at the
             // end of this method is seen only on the next frame.
             ch = ch.GetValue(out ci);
-            var cj = ci; // FrameDelay: (Read)
-            var ck = bu;
-            var cl = cj;
             bool cm;
-            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(ck, cl, out cm);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(Read_In, ci, out cm);
             // True when Read is set or a save happened last frame. This is the only trigger of the
             // read region.
             var cn = cm; // Or: Read & Initially (Boolean)
@@ -236,7 +227,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     VL.Lib.IO.Path cu;
                     // The path arrives as text and is turned back into a Path for the reader.
                     _CoreLibBasics_.IO._Operations_.ToPath((string)incomingLinks[0], out cu);
-                    var cv = cu;
                     System.Xml.Linq.XElement cw;
                     var cx = VL.AppServices.CompilationHelper.Restore<__UdLZkjf0wIvNk3oy01fboF>(state.__if_VypL4ny7QElPcuUTK9Oc5t, nc_20);
                     // When no read is due, an empty default element is deserialized instead. That
@@ -256,7 +246,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                         }
                         var da = __slot_Imvs6n0hfQMNxThSNxzjzy;
                         var db = cx.__p_T3iCbQQHYvEOgvjpmSlEEx;
-                        db = db.Update(cv, da, out System.Xml.Linq.XElement dc);
+                        db = db.Update(cu, da, out System.Xml.Linq.XElement dc);
                         cw = dc;
                         // In immutable contexts, the state holder is copied only if the reader
                         // instance changed. Otherwise the same object is kept, so an unchanged
@@ -308,22 +298,15 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             // output is true.
             var dh = (System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>)((System.Collections.Generic.IReadOnlyList<object>)cp.OutputValues)[0];
             var di = __p_E4o744D3YgwLNlXTkTnTL2;
-            var dj = Save_In;
             bool dk; bool dl;
-            di = di.Update(dj, out dk, out dl);
-            var dm = dk;
-            var dn = s;
+            di = di.Update(Save_In, out dk, out dl);
             bool @do;
-            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(dm, dn, out @do);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(dk, s, out @do);
             // Save condition. It is true for exactly one frame per off-to-on change of Save.
             var dp = @do; // Or: Save & Initially!
             
-            var dq = cg; // Concat: Project Path (String)
             VL.Lib.IO.Path dr;
-            _CoreLibBasics_.IO._Operations_.ToPath(dq, out dr);
-            var ds = dr; // To Path
-            
-            var dt = Inputtosave_In;
+            _CoreLibBasics_.IO._Operations_.ToPath(cg, out dr);
             
             var du = __p_R83kYlCGZGZLaU4cwoASjx;
             // Reused like the read region, so the lazily made XML writer persists across frames.
@@ -335,7 +318,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             dv.AddIncomingLink(typeof(System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>), 1);
             dv.AddOutput("", typeof(System.Boolean), 0);
             dv.SetInputValues(new object[]{dp});
-            dv.SetIncomingLinkValues(new object[]{ds, dt});
+            dv.SetIncomingLinkValues(new object[]{dr, Inputtosave_In});
             dv.EndChanges();
             var __fallback___52 = VL.Core.AppHost.Current;
             // Write region body. It touches the file only on frames where the save condition is
@@ -412,31 +395,26 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             };
             du = du.Update(dv);
             var ei = (System.Boolean)((System.Collections.Generic.IReadOnlyList<object>)dv.OutputValues)[0];
-            var ek = ei;
             // Stores this frame's save flag for the next frame's read trigger. Keep this after the
             // write region runs, or the reload after a save is lost.
-            ch = ch.SetValue(ek);
+            ch = ch.SetValue(ei);
             // True only on frames where the read region loaded. It gates the sample-and-hold and
             // becomes asread.
             var el = (System.Boolean)((System.Collections.Generic.IReadOnlyList<object>)cp.OutputValues)[1];
-            var em = cg; // Concat: Project Path (String)
             VL.Lib.IO.Path en;
-            _CoreLibBasics_.IO._Operations_.ToPath(em, out en);
-            var eo = en; // To Path
+            _CoreLibBasics_.IO._Operations_.ToPath(cg, out en);
             
             var ep = __p_Meg3yr2Drn9MiESOsdHJ6c;
-            var eq = dh;
             // Takes the freshly read tables only when a read happened. On other frames Output
             // keeps the last loaded value.
-            ep = ep.SetValue(eq, el);
+            ep = ep.SetValue(dh, el);
             System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>> et;
             ep = ep.GetValue(out et);
-            var es = et; // S+H (Unit)
             
             // Reports the path that reads and writes use. It is built from the stored ProjectName,
             // not from the name inputs.
-            actualproject_Out = eo;
-            Output_Out = es;
+            actualproject_Out = en;
+            Output_Out = et;
             asread_Out = el;
             var eu = this;
             // Immutable context: return the same instance when no input or helper changed,
@@ -444,11 +422,11 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             // place.
             if (nc_20.IsImmutable)
             {
-                var ev = nprojectname_In == NewProjectName && Read_In == __slot_Gz5DYOAfw4yQB40n99K1jd && cd == __slot_BRK5O6g8VU0K9azfutoxMK && EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Boolean>>.Default.Equals(ch, __p_QBYIJm9BH5SPImxlAkROtW) && EqualityComparer<VL.AppServices.CompilerServices.CustomRegion.CustomRegion>.Default.Equals(cp, __customRegion_FDi5Ah5SOLEMxfCftDYvSB) && EqualityComparer<_CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA>.Default.Equals(co, __p_FDi5Ah5SOLEMxfCftDYvSB) && EqualityComparer<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(di, __p_E4o744D3YgwLNlXTkTnTL2) && EqualityComparer<VL.AppServices.CompilerServices.CustomRegion.CustomRegion>.Default.Equals(dv, __customRegion_R83kYlCGZGZLaU4cwoASjx) && EqualityComparer<_CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA>.Default.Equals(du, __p_R83kYlCGZGZLaU4cwoASjx) && ProjectName_In == __slot_DpFQTTcHSQ8O3Ry6TMxBmX && EqualityComparer<_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>>>.Default.Equals(ep, __p_Meg3yr2Drn9MiESOsdHJ6c);
+                var ev = nprojectname_In == NewProjectName && Read_In == __slot_Gz5DYOAfw4yQB40n99K1jd && cc == __slot_BRK5O6g8VU0K9azfutoxMK && EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Boolean>>.Default.Equals(ch, __p_QBYIJm9BH5SPImxlAkROtW) && EqualityComparer<VL.AppServices.CompilerServices.CustomRegion.CustomRegion>.Default.Equals(cp, __customRegion_FDi5Ah5SOLEMxfCftDYvSB) && EqualityComparer<_CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA>.Default.Equals(co, __p_FDi5Ah5SOLEMxfCftDYvSB) && EqualityComparer<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(di, __p_E4o744D3YgwLNlXTkTnTL2) && EqualityComparer<VL.AppServices.CompilerServices.CustomRegion.CustomRegion>.Default.Equals(dv, __customRegion_R83kYlCGZGZLaU4cwoASjx) && EqualityComparer<_CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA>.Default.Equals(du, __p_R83kYlCGZGZLaU4cwoASjx) && ProjectName_In == __slot_DpFQTTcHSQ8O3Ry6TMxBmX && EqualityComparer<_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>>>.Default.Equals(ep, __p_Meg3yr2Drn9MiESOsdHJ6c);
                 eu = ev ? this : new MiDiParamReaderSaver_KK56yvwZ0jkMfJLRzAVJ8a(this) {
                     NewProjectName = nprojectname_In
                     , __slot_Gz5DYOAfw4yQB40n99K1jd = Read_In
-                    , __slot_BRK5O6g8VU0K9azfutoxMK = cd
+                    , __slot_BRK5O6g8VU0K9azfutoxMK = cc
                     , __p_QBYIJm9BH5SPImxlAkROtW = ch
                     , __customRegion_FDi5Ah5SOLEMxfCftDYvSB = cp
                     , __p_FDi5Ah5SOLEMxfCftDYvSB = co
@@ -463,7 +441,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             {
                 NewProjectName = nprojectname_In;
                 __slot_Gz5DYOAfw4yQB40n99K1jd = Read_In;
-                __slot_BRK5O6g8VU0K9azfutoxMK = cd;
+                __slot_BRK5O6g8VU0K9azfutoxMK = cc;
                 __p_QBYIJm9BH5SPImxlAkROtW = ch;
                 __customRegion_FDi5Ah5SOLEMxfCftDYvSB = cp;
                 __p_FDi5Ah5SOLEMxfCftDYvSB = co;
@@ -479,25 +457,24 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
         public   MiDiParamReaderSaver_KK56yvwZ0jkMfJLRzAVJ8a __Create__(VL.Core.NodeContext Node_Context)
         {
-            var ey = Node_Context;
             // Guards against a stack overflow when creation recurses through nested nodes.
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             var ez = __slot_S1NdCOjISLmNQ8aVkoQDSN;
             var fa = __p_FDi5Ah5SOLEMxfCftDYvSB;
             fa = 
-              _CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA.Create(ey.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "FDa2Rf5VPXGGwrBcsMLlVI"));
+              _CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "FDa2Rf5VPXGGwrBcsMLlVI"));
             var fb = __p_QBYIJm9BH5SPImxlAkROtW;
             fb = 
-              _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Boolean>.Create(ey.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "QBNFYe4QM3SYFynzEdIDsG"), (Boolean)false);
+              _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Boolean>.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "QBNFYe4QM3SYFynzEdIDsG"), (Boolean)false);
             var fc = __p_R83kYlCGZGZLaU4cwoASjx;
             fc = 
-              _CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA.Create(ey.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "R87eGuDOXWNOiC7invFKzs"));
+              _CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "R87eGuDOXWNOiC7invFKzs"));
             var fd = __p_E4o744D3YgwLNlXTkTnTL2;
             fd = 
-              _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(ey.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "E4q032O9CvhAOqHYkPoYG9"));
+              _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "E4q032O9CvhAOqHYkPoYG9"));
             var fe = __p_Meg3yr2Drn9MiESOsdHJ6c;
             fe = 
-              _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>>.Create(ey.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Mez7ri8Qfi9LfNUOjuRC7o"), (System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>)__v_NPnyKv0XY0gNFpp3l8bY4R);
+              _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>>.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Mez7ri8Qfi9LfNUOjuRC7o"), (System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>)__v_NPnyKv0XY0gNFpp3l8bY4R);
             var ff = this;
             ProjectName = ez;
             __p_FDi5Ah5SOLEMxfCftDYvSB = fa;
