@@ -172,120 +172,120 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
         out System.Boolean asread_Out)
         {
             // Always false, so the save condition below comes only from the Save edge.
-            var s = __slot_OxGOVqO2Xj7PF7YbFP2IX2;
+            var initially = __slot_OxGOVqO2Xj7PF7YbFP2IX2;
             // The stored field is used, not ProjectName_In. A name passed in this frame has no
             // effect until LoadProject or NewProjectName_ copies it across.
-            var @as = ProjectName;
-            string bv;
-            _CoreLibBasics_.IO.Path._Operations_.ToString(ProjectPath_In, out bv);
+            var projectName = ProjectName;
+            string folder;
+            _CoreLibBasics_.IO.Path._Operations_.ToString(ProjectPath_In, out folder);
             // The separator is added here, so ProjectPath should be a folder without a trailing
             // backslash. Example: "D:\Sets" and "Live" give "D:\Sets\Live.xml".
-            var bx = @"\";
-            string by;
-            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(bv, bx, out by);
-            var cb = @".xml";
-            string cc;
-            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(@as, cb, out cc);
-            string cf;
-            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(by, cc, out cf);
+            var separator = @"\";
+            string folderWithSeparator;
+            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(folder, separator, out folderWithSeparator);
+            var extension = @".xml";
+            string fileName;
+            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(projectName, extension, out fileName);
+            string fullPath;
+            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(folderWithSeparator, fileName, out fullPath);
             // Full file path as text. The read region, the write region and actualproject all use
             // this same string, so they always point at one file.
-            var cg = cf; // Concat: Project Path (String)
-            var ch = __p_QBYIJm9BH5SPImxlAkROtW;
-            System.Boolean ci;
+            var projectFilePath = fullPath; // Concat: Project Path (String)
+            var frameDelay = __p_QBYIJm9BH5SPImxlAkROtW;
+            System.Boolean savedLastFrame;
             // Reads last frame's save flag before this frame's save runs. The value written at the
             // end of this method is seen only on the next frame.
-            ch = ch.GetValue(out ci);
-            bool cm;
-            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(Read_In, ci, out cm);
+            frameDelay = frameDelay.GetValue(out savedLastFrame);
+            bool readOrSaved;
+            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(Read_In, savedLastFrame, out readOrSaved);
             // True when Read is set or a save happened last frame. This is the only trigger of the
             // read region.
-            var cn = cm; // Or: Read & Initially (Boolean)
+            var readDue = readOrSaved; // Or: Read & Initially (Boolean)
             
-            var co = __p_FDi5Ah5SOLEMxfCftDYvSB;
+            var readRegionNode = __p_FDi5Ah5SOLEMxfCftDYvSB;
             // The region object is reused across frames when one exists, so its per-instance state
             // (the lazily made XML reader) survives between frames.
-            var cp = __customRegion_FDi5Ah5SOLEMxfCftDYvSB ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
-            cp.newPatchSymbol = 46315044;
-            cp.BeginChanges();
-            cp.AddInput("", typeof(System.Boolean), 0);
-            cp.AddIncomingLink(typeof(System.String), 0);
-            cp.AddOutput("", typeof(System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>), 0);
-            cp.AddOutput("", typeof(System.Boolean), 1);
-            cp.SetInputValues(new object[]{cn});
-            cp.SetIncomingLinkValues(new object[]{cg});
-            cp.EndChanges();
-            var nc_20 = base.__GetContext__();
+            var readRegion = __customRegion_FDi5Ah5SOLEMxfCftDYvSB ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+            readRegion.newPatchSymbol = 46315044;
+            readRegion.BeginChanges();
+            readRegion.AddInput("", typeof(System.Boolean), 0);
+            readRegion.AddIncomingLink(typeof(System.String), 0);
+            readRegion.AddOutput("", typeof(System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>), 0);
+            readRegion.AddOutput("", typeof(System.Boolean), 1);
+            readRegion.SetInputValues(new object[]{readDue});
+            readRegion.SetIncomingLinkValues(new object[]{projectFilePath});
+            readRegion.EndChanges();
+            var nodeContext = base.__GetContext__();
             var __fallback___16 = VL.Core.AppHost.Current;
-            cp.PatchUpdator = (object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs) =>
+            readRegion.PatchUpdator = (object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs) =>
             {
                 using var scope = __fallback___16.MakeCurrentIfNone();
-                    var state = VL.AppServices.CompilationHelper.Restore<__AdYMs21vMpMOvRCPNItqpS>(stateInput, nc_20);
+                    var state = VL.AppServices.CompilationHelper.Restore<__AdYMs21vMpMOvRCPNItqpS>(stateInput, nodeContext);
                     // Despite the name, this holds the read trigger computed above, not the Save
                     // input.
                     var Save_In = (bool)inputs[0];
-                    VL.Lib.IO.Path cu;
+                    VL.Lib.IO.Path filePath;
                     // The path arrives as text and is turned back into a Path for the reader.
-                    _CoreLibBasics_.IO._Operations_.ToPath((string)incomingLinks[0], out cu);
-                    System.Xml.Linq.XElement cw;
-                    var cx = VL.AppServices.CompilationHelper.Restore<__UdLZkjf0wIvNk3oy01fboF>(state.__if_VypL4ny7QElPcuUTK9Oc5t, nc_20);
+                    _CoreLibBasics_.IO._Operations_.ToPath((string)incomingLinks[0], out filePath);
+                    System.Xml.Linq.XElement element;
+                    var readerHolder = VL.AppServices.CompilationHelper.Restore<__UdLZkjf0wIvNk3oy01fboF>(state.__if_VypL4ny7QElPcuUTK9Oc5t, nodeContext);
                     // When no read is due, an empty default element is deserialized instead. That
                     // result is discarded by the sample-and-hold, because the second output is
                     // false on that frame.
-                    if (!Save_In) cw = _VL_Xml_.System.XML.XElement._Operations_.CreateDefault();
+                    if (!Save_In) element = _VL_Xml_.System.XML.XElement._Operations_.CreateDefault();
                     else
                     {
                         // The reader is made only on the first frame that reads, so a node that
                         // never loads never opens a reader.
-                        if (cx == null)
+                        if (readerHolder == null)
                         {
-                            cx = new __UdLZkjf0wIvNk3oy01fboF();
-                            var cz = cx.__p_T3iCbQQHYvEOgvjpmSlEEx;
-                            cz = _VL_Xml_.System.XML.XMLReader_OcM6yTDIunKLXht5WzCyyW.Create(nc_20.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "T3qVcLYTXbCQvwxikYaBZo"));
-                            cx.__p_T3iCbQQHYvEOgvjpmSlEEx = cz;
+                            readerHolder = new __UdLZkjf0wIvNk3oy01fboF();
+                            var newReader = readerHolder.__p_T3iCbQQHYvEOgvjpmSlEEx;
+                            newReader = _VL_Xml_.System.XML.XMLReader_OcM6yTDIunKLXht5WzCyyW.Create(nodeContext.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "T3qVcLYTXbCQvwxikYaBZo"));
+                            readerHolder.__p_T3iCbQQHYvEOgvjpmSlEEx = newReader;
                         }
-                        var da = __slot_Imvs6n0hfQMNxThSNxzjzy;
-                        var db = cx.__p_T3iCbQQHYvEOgvjpmSlEEx;
-                        db = db.Update(cu, da, out System.Xml.Linq.XElement dc);
-                        cw = dc;
+                        var readNow = __slot_Imvs6n0hfQMNxThSNxzjzy;
+                        var reader = readerHolder.__p_T3iCbQQHYvEOgvjpmSlEEx;
+                        reader = reader.Update(filePath, readNow, out System.Xml.Linq.XElement readElement);
+                        element = readElement;
                         // In immutable contexts, the state holder is copied only if the reader
                         // instance changed. Otherwise the same object is kept, so an unchanged
                         // frame makes no new objects.
-                        if (nc_20.IsImmutable)
+                        if (nodeContext.IsImmutable)
                         {
-                            cx = EqualityComparer<_VL_Xml_.System.XML.XMLReader_OcM6yTDIunKLXht5WzCyyW>.Default.Equals(db, cx.__p_T3iCbQQHYvEOgvjpmSlEEx) ? cx : new __UdLZkjf0wIvNk3oy01fboF(cx) {__p_T3iCbQQHYvEOgvjpmSlEEx = db};
+                            readerHolder = EqualityComparer<_VL_Xml_.System.XML.XMLReader_OcM6yTDIunKLXht5WzCyyW>.Default.Equals(reader, readerHolder.__p_T3iCbQQHYvEOgvjpmSlEEx) ? readerHolder : new __UdLZkjf0wIvNk3oy01fboF(readerHolder) {__p_T3iCbQQHYvEOgvjpmSlEEx = reader};
                         }
                         else
                         {
-                            cx.__p_T3iCbQQHYvEOgvjpmSlEEx = db;
+                            readerHolder.__p_T3iCbQQHYvEOgvjpmSlEEx = reader;
                         }
                     }
-                    var df = nc_20.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "JASnY0h2RwPX9CrhPWQo1d");
+                    var deserializeContext = nodeContext.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "JASnY0h2RwPX9CrhPWQo1d");
                     // Converts the XML element back into the two tables. This has the same type
                     // the writer serialized, so a saved file loads back into the same shape.
-                    _System_Serialization_.System.Serialization._Operations_.Deserialize<System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>>(cw, df, out System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>> dg);
-                    if (nc_20.IsImmutable)
+                    _System_Serialization_.System.Serialization._Operations_.Deserialize<System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>>(element, deserializeContext, out System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>> tables);
+                    if (nodeContext.IsImmutable)
                     {
-                        stateOutput = EqualityComparer<object>.Default.Equals(cx, state.__if_VypL4ny7QElPcuUTK9Oc5t) ? state: new __AdYMs21vMpMOvRCPNItqpS(state) {__if_VypL4ny7QElPcuUTK9Oc5t = cx};
+                        stateOutput = EqualityComparer<object>.Default.Equals(readerHolder, state.__if_VypL4ny7QElPcuUTK9Oc5t) ? state: new __AdYMs21vMpMOvRCPNItqpS(state) {__if_VypL4ny7QElPcuUTK9Oc5t = readerHolder};
                     }
                     else
                     {
                         stateOutput = state;
-                        state.__if_VypL4ny7QElPcuUTK9Oc5t = cx;
+                        state.__if_VypL4ny7QElPcuUTK9Oc5t = readerHolder;
                     }
                     // Output 0 is the tables. Output 1 repeats the read trigger, which tells the
                     // caller whether this frame loaded.
-                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{dg, Save_In});
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{tables, Save_In});
             };
-            cp.PatchDisposer = (stateInput, inputs) =>
+            readRegion.PatchDisposer = (stateInput, inputs) =>
             {
                 using var scope = __fallback___16.MakeCurrentIfNone();
-                    var state = VL.AppServices.CompilationHelper.Restore<__AdYMs21vMpMOvRCPNItqpS>(stateInput, nc_20);
+                    var state = VL.AppServices.CompilationHelper.Restore<__AdYMs21vMpMOvRCPNItqpS>(stateInput, nodeContext);
                     var Save_In = (bool)inputs[0];
             };
             // Before the first update, the region reports default tables and false, so nothing is
             // sampled until a real read happens.
-            cp.PatchCreator = (IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs) =>
+            readRegion.PatchCreator = (IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs) =>
             {
                 using var scope = __fallback___16.MakeCurrentIfNone();
                     var Save_In = (bool)initialInputs[0];
@@ -293,99 +293,99 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     stateOutput = state;
                     initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{_CoreLibBasics_.Primitive.Tuple__2_Items._Operations_.CreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(), false});
             };
-            co = co.Update(cp);
+            readRegionNode = readRegionNode.Update(readRegion);
             // Tables from the read region. They are meaningful only on frames where its second
             // output is true.
-            var dh = (System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>)((System.Collections.Generic.IReadOnlyList<object>)cp.OutputValues)[0];
-            var di = __p_E4o744D3YgwLNlXTkTnTL2;
-            bool dk; bool dl;
-            di = di.Update(Save_In, out dk, out dl);
-            bool @do;
-            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(dk, s, out @do);
+            var readTables = (System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>)((System.Collections.Generic.IReadOnlyList<object>)readRegion.OutputValues)[0];
+            var saveEdge = __p_E4o744D3YgwLNlXTkTnTL2;
+            bool saveRising; bool saveFalling;
+            saveEdge = saveEdge.Update(Save_In, out saveRising, out saveFalling);
+            bool risingOrInitially;
+            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(saveRising, initially, out risingOrInitially);
             // Save condition. It is true for exactly one frame per off-to-on change of Save.
-            var dp = @do; // Or: Save & Initially!
+            var saveDue = risingOrInitially; // Or: Save & Initially!
             
-            VL.Lib.IO.Path dr;
-            _CoreLibBasics_.IO._Operations_.ToPath(cg, out dr);
+            VL.Lib.IO.Path writePath;
+            _CoreLibBasics_.IO._Operations_.ToPath(projectFilePath, out writePath);
             
-            var du = __p_R83kYlCGZGZLaU4cwoASjx;
+            var writeRegionNode = __p_R83kYlCGZGZLaU4cwoASjx;
             // Reused like the read region, so the lazily made XML writer persists across frames.
-            var dv = __customRegion_R83kYlCGZGZLaU4cwoASjx ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
-            dv.newPatchSymbol = 50454070;
-            dv.BeginChanges();
-            dv.AddInput("", typeof(System.Boolean), 0);
-            dv.AddIncomingLink(typeof(VL.Lib.IO.Path), 0);
-            dv.AddIncomingLink(typeof(System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>), 1);
-            dv.AddOutput("", typeof(System.Boolean), 0);
-            dv.SetInputValues(new object[]{dp});
-            dv.SetIncomingLinkValues(new object[]{dr, Inputtosave_In});
-            dv.EndChanges();
+            var writeRegion = __customRegion_R83kYlCGZGZLaU4cwoASjx ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+            writeRegion.newPatchSymbol = 50454070;
+            writeRegion.BeginChanges();
+            writeRegion.AddInput("", typeof(System.Boolean), 0);
+            writeRegion.AddIncomingLink(typeof(VL.Lib.IO.Path), 0);
+            writeRegion.AddIncomingLink(typeof(System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>), 1);
+            writeRegion.AddOutput("", typeof(System.Boolean), 0);
+            writeRegion.SetInputValues(new object[]{saveDue});
+            writeRegion.SetIncomingLinkValues(new object[]{writePath, Inputtosave_In});
+            writeRegion.EndChanges();
             var __fallback___52 = VL.Core.AppHost.Current;
             // Write region body. It touches the file only on frames where the save condition is
             // true.
-            dv.PatchUpdator = (object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs) =>
+            writeRegion.PatchUpdator = (object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs) =>
             {
                 using var scope = __fallback___52.MakeCurrentIfNone();
-                    var state = VL.AppServices.CompilationHelper.Restore<__AkhTWS8yMhrLOjngOPA6Zr>(stateInput, nc_20);
+                    var state = VL.AppServices.CompilationHelper.Restore<__AkhTWS8yMhrLOjngOPA6Zr>(stateInput, nodeContext);
                     var Save_In = (bool)inputs[0];
-                    var dx = (VL.Lib.IO.Path)incomingLinks[0];
+                    var filePath = (VL.Lib.IO.Path)incomingLinks[0];
                     // The tables to store. They come in as a link, so the value written is always
                     // this frame's Inputtosave.
-                    var dy = (System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>)incomingLinks[1];
-                    var ea = VL.AppServices.CompilationHelper.Restore<__QA8Ay59ugxoN2ceApQuAGA>(state.__if_PYD4Gth1OcAMkuVg9orH6k, nc_20);
+                    var tablesToSave = (System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>)incomingLinks[1];
+                    var writerHolder = VL.AppServices.CompilationHelper.Restore<__QA8Ay59ugxoN2ceApQuAGA>(state.__if_PYD4Gth1OcAMkuVg9orH6k, nodeContext);
                     if (Save_In)
                     {
                         // The writer is made on the first save only.
-                        if (ea == null)
+                        if (writerHolder == null)
                         {
-                            ea = new __QA8Ay59ugxoN2ceApQuAGA();
-                            var ec = ea.__p_LI45NYrERoIMCYoP424Ea3;
-                            ec = _VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R.Create(nc_20.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "LI45HGgAAvQTTBhS342Cb2"));
-                            ea.__p_LI45NYrERoIMCYoP424Ea3 = ec;
+                            writerHolder = new __QA8Ay59ugxoN2ceApQuAGA();
+                            var newWriter = writerHolder.__p_LI45NYrERoIMCYoP424Ea3;
+                            newWriter = _VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R.Create(nodeContext.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "LI45HGgAAvQTTBhS342Cb2"));
+                            writerHolder.__p_LI45NYrERoIMCYoP424Ea3 = newWriter;
                         }
-                        var ed = __slot_HMgob587z9yLAq2W0gcfAa;
-                        var ee = nc_20.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "P592PoLFheNWxTtZQj90mT");
-                        bool ef = (bool)true;
+                        var writeNow = __slot_HMgob587z9yLAq2W0gcfAa;
+                        var serializeContext = nodeContext.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "P592PoLFheNWxTtZQj90mT");
+                        bool throwOnError = (bool)true;
                         // Turns the tables into an XML element with the flag set to true. Read
                         // uses the same tuple type so the round trip matches.
-                        _System_Serialization_.System.Serialization._Operations_.Serialize<System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>>(dy, ee, ef, out System.Xml.Linq.XElement eg);
-                        var eh = ea.__p_LI45NYrERoIMCYoP424Ea3;
+                        _System_Serialization_.System.Serialization._Operations_.Serialize<System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>>(tablesToSave, serializeContext, throwOnError, out System.Xml.Linq.XElement serialized);
+                        var writer = writerHolder.__p_LI45NYrERoIMCYoP424Ea3;
                         // Writes the element to the project path. This overwrites a file saved
                         // earlier under the same name.
-                        eh = eh.Update(dx, eg, ed);
-                        if (nc_20.IsImmutable)
+                        writer = writer.Update(filePath, serialized, writeNow);
+                        if (nodeContext.IsImmutable)
                         {
-                            ea = EqualityComparer<_VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R>.Default.Equals(eh, ea.__p_LI45NYrERoIMCYoP424Ea3) ? ea : new __QA8Ay59ugxoN2ceApQuAGA(ea) {__p_LI45NYrERoIMCYoP424Ea3 = eh};
+                            writerHolder = EqualityComparer<_VL_Xml_.System.XML.XMLWriter_K3RuV8m5vRVMCM7TAI7w2R>.Default.Equals(writer, writerHolder.__p_LI45NYrERoIMCYoP424Ea3) ? writerHolder : new __QA8Ay59ugxoN2ceApQuAGA(writerHolder) {__p_LI45NYrERoIMCYoP424Ea3 = writer};
                         }
                         else
                         {
-                            ea.__p_LI45NYrERoIMCYoP424Ea3 = eh;
+                            writerHolder.__p_LI45NYrERoIMCYoP424Ea3 = writer;
                         }
                         _CoreLibBasics_.Primitive.Tuple__2_Items._Operations_.CreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>();
                     }
                     // Same copy-on-change rule as the read region: a new state holder only when
                     // the writer object changed.
-                    if (nc_20.IsImmutable)
+                    if (nodeContext.IsImmutable)
                     {
-                        stateOutput = EqualityComparer<object>.Default.Equals(ea, state.__if_PYD4Gth1OcAMkuVg9orH6k) ? state: new __AkhTWS8yMhrLOjngOPA6Zr(state) {__if_PYD4Gth1OcAMkuVg9orH6k = ea};
+                        stateOutput = EqualityComparer<object>.Default.Equals(writerHolder, state.__if_PYD4Gth1OcAMkuVg9orH6k) ? state: new __AkhTWS8yMhrLOjngOPA6Zr(state) {__if_PYD4Gth1OcAMkuVg9orH6k = writerHolder};
                     }
                     else
                     {
                         stateOutput = state;
-                        state.__if_PYD4Gth1OcAMkuVg9orH6k = ea;
+                        state.__if_PYD4Gth1OcAMkuVg9orH6k = writerHolder;
                     }
                     // Echoes the save condition. It is fed into the frame delay, which makes the
                     // next frame reload the file that was just written.
                     outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{(object)Save_In});
             };
-            dv.PatchDisposer = (stateInput, inputs) =>
+            writeRegion.PatchDisposer = (stateInput, inputs) =>
             {
                 using var scope = __fallback___52.MakeCurrentIfNone();
-                    var state = VL.AppServices.CompilationHelper.Restore<__AkhTWS8yMhrLOjngOPA6Zr>(stateInput, nc_20);
+                    var state = VL.AppServices.CompilationHelper.Restore<__AkhTWS8yMhrLOjngOPA6Zr>(stateInput, nodeContext);
                     var Save_In = (bool)inputs[0];
             };
             // Initial output false, so the frame delay is never fed a save that did not happen.
-            dv.PatchCreator = (IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs) =>
+            writeRegion.PatchCreator = (IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs) =>
             {
                 using var scope = __fallback___52.MakeCurrentIfNone();
                     var Save_In = (bool)initialInputs[0];
@@ -393,65 +393,65 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     stateOutput = state;
                     initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{false});
             };
-            du = du.Update(dv);
-            var ei = (System.Boolean)((System.Collections.Generic.IReadOnlyList<object>)dv.OutputValues)[0];
+            writeRegionNode = writeRegionNode.Update(writeRegion);
+            var saved = (System.Boolean)((System.Collections.Generic.IReadOnlyList<object>)writeRegion.OutputValues)[0];
             // Stores this frame's save flag for the next frame's read trigger. Keep this after the
             // write region runs, or the reload after a save is lost.
-            ch = ch.SetValue(ei);
+            frameDelay = frameDelay.SetValue(saved);
             // True only on frames where the read region loaded. It gates the sample-and-hold and
             // becomes asread.
-            var el = (System.Boolean)((System.Collections.Generic.IReadOnlyList<object>)cp.OutputValues)[1];
-            VL.Lib.IO.Path en;
-            _CoreLibBasics_.IO._Operations_.ToPath(cg, out en);
+            var loaded = (System.Boolean)((System.Collections.Generic.IReadOnlyList<object>)readRegion.OutputValues)[1];
+            VL.Lib.IO.Path actualProject;
+            _CoreLibBasics_.IO._Operations_.ToPath(projectFilePath, out actualProject);
             
-            var ep = __p_Meg3yr2Drn9MiESOsdHJ6c;
+            var sampleAndHold = __p_Meg3yr2Drn9MiESOsdHJ6c;
             // Takes the freshly read tables only when a read happened. On other frames Output
             // keeps the last loaded value.
-            ep = ep.SetValue(dh, el);
-            System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>> et;
-            ep = ep.GetValue(out et);
+            sampleAndHold = sampleAndHold.SetValue(readTables, loaded);
+            System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>> heldTables;
+            sampleAndHold = sampleAndHold.GetValue(out heldTables);
             
             // Reports the path that reads and writes use. It is built from the stored ProjectName,
             // not from the name inputs.
-            actualproject_Out = en;
-            Output_Out = et;
-            asread_Out = el;
-            var eu = this;
+            actualproject_Out = actualProject;
+            Output_Out = heldTables;
+            asread_Out = loaded;
+            var instance = this;
             // Immutable context: return the same instance when no input or helper changed,
             // otherwise a copy carrying the new values. Mutable context: update the fields in
             // place.
-            if (nc_20.IsImmutable)
+            if (nodeContext.IsImmutable)
             {
-                var ev = nprojectname_In == NewProjectName && Read_In == __slot_Gz5DYOAfw4yQB40n99K1jd && cc == __slot_BRK5O6g8VU0K9azfutoxMK && EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Boolean>>.Default.Equals(ch, __p_QBYIJm9BH5SPImxlAkROtW) && EqualityComparer<VL.AppServices.CompilerServices.CustomRegion.CustomRegion>.Default.Equals(cp, __customRegion_FDi5Ah5SOLEMxfCftDYvSB) && EqualityComparer<_CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA>.Default.Equals(co, __p_FDi5Ah5SOLEMxfCftDYvSB) && EqualityComparer<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(di, __p_E4o744D3YgwLNlXTkTnTL2) && EqualityComparer<VL.AppServices.CompilerServices.CustomRegion.CustomRegion>.Default.Equals(dv, __customRegion_R83kYlCGZGZLaU4cwoASjx) && EqualityComparer<_CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA>.Default.Equals(du, __p_R83kYlCGZGZLaU4cwoASjx) && ProjectName_In == __slot_DpFQTTcHSQ8O3Ry6TMxBmX && EqualityComparer<_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>>>.Default.Equals(ep, __p_Meg3yr2Drn9MiESOsdHJ6c);
-                eu = ev ? this : new MiDiParamReaderSaver_KK56yvwZ0jkMfJLRzAVJ8a(this) {
+                var unchanged = nprojectname_In == NewProjectName && Read_In == __slot_Gz5DYOAfw4yQB40n99K1jd && fileName == __slot_BRK5O6g8VU0K9azfutoxMK && EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Boolean>>.Default.Equals(frameDelay, __p_QBYIJm9BH5SPImxlAkROtW) && EqualityComparer<VL.AppServices.CompilerServices.CustomRegion.CustomRegion>.Default.Equals(readRegion, __customRegion_FDi5Ah5SOLEMxfCftDYvSB) && EqualityComparer<_CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA>.Default.Equals(readRegionNode, __p_FDi5Ah5SOLEMxfCftDYvSB) && EqualityComparer<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>.Default.Equals(saveEdge, __p_E4o744D3YgwLNlXTkTnTL2) && EqualityComparer<VL.AppServices.CompilerServices.CustomRegion.CustomRegion>.Default.Equals(writeRegion, __customRegion_R83kYlCGZGZLaU4cwoASjx) && EqualityComparer<_CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA>.Default.Equals(writeRegionNode, __p_R83kYlCGZGZLaU4cwoASjx) && ProjectName_In == __slot_DpFQTTcHSQ8O3Ry6TMxBmX && EqualityComparer<_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>>>.Default.Equals(sampleAndHold, __p_Meg3yr2Drn9MiESOsdHJ6c);
+                instance = unchanged ? this : new MiDiParamReaderSaver_KK56yvwZ0jkMfJLRzAVJ8a(this) {
                     NewProjectName = nprojectname_In
                     , __slot_Gz5DYOAfw4yQB40n99K1jd = Read_In
-                    , __slot_BRK5O6g8VU0K9azfutoxMK = cc
-                    , __p_QBYIJm9BH5SPImxlAkROtW = ch
-                    , __customRegion_FDi5Ah5SOLEMxfCftDYvSB = cp
-                    , __p_FDi5Ah5SOLEMxfCftDYvSB = co
-                    , __p_E4o744D3YgwLNlXTkTnTL2 = di
-                    , __customRegion_R83kYlCGZGZLaU4cwoASjx = dv
-                    , __p_R83kYlCGZGZLaU4cwoASjx = du
+                    , __slot_BRK5O6g8VU0K9azfutoxMK = fileName
+                    , __p_QBYIJm9BH5SPImxlAkROtW = frameDelay
+                    , __customRegion_FDi5Ah5SOLEMxfCftDYvSB = readRegion
+                    , __p_FDi5Ah5SOLEMxfCftDYvSB = readRegionNode
+                    , __p_E4o744D3YgwLNlXTkTnTL2 = saveEdge
+                    , __customRegion_R83kYlCGZGZLaU4cwoASjx = writeRegion
+                    , __p_R83kYlCGZGZLaU4cwoASjx = writeRegionNode
                     , __slot_DpFQTTcHSQ8O3Ry6TMxBmX = ProjectName_In
-                    , __p_Meg3yr2Drn9MiESOsdHJ6c = ep
+                    , __p_Meg3yr2Drn9MiESOsdHJ6c = sampleAndHold
                     };
             }
             else
             {
                 NewProjectName = nprojectname_In;
                 __slot_Gz5DYOAfw4yQB40n99K1jd = Read_In;
-                __slot_BRK5O6g8VU0K9azfutoxMK = cc;
-                __p_QBYIJm9BH5SPImxlAkROtW = ch;
-                __customRegion_FDi5Ah5SOLEMxfCftDYvSB = cp;
-                __p_FDi5Ah5SOLEMxfCftDYvSB = co;
-                __p_E4o744D3YgwLNlXTkTnTL2 = di;
-                __customRegion_R83kYlCGZGZLaU4cwoASjx = dv;
-                __p_R83kYlCGZGZLaU4cwoASjx = du;
+                __slot_BRK5O6g8VU0K9azfutoxMK = fileName;
+                __p_QBYIJm9BH5SPImxlAkROtW = frameDelay;
+                __customRegion_FDi5Ah5SOLEMxfCftDYvSB = readRegion;
+                __p_FDi5Ah5SOLEMxfCftDYvSB = readRegionNode;
+                __p_E4o744D3YgwLNlXTkTnTL2 = saveEdge;
+                __customRegion_R83kYlCGZGZLaU4cwoASjx = writeRegion;
+                __p_R83kYlCGZGZLaU4cwoASjx = writeRegionNode;
                 __slot_DpFQTTcHSQ8O3Ry6TMxBmX = ProjectName_In;
-                __p_Meg3yr2Drn9MiESOsdHJ6c = ep;
+                __p_Meg3yr2Drn9MiESOsdHJ6c = sampleAndHold;
             }
-            return eu;
+            return instance;
         }
         
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
@@ -459,29 +459,29 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
         {
             // Guards against a stack overflow when creation recurses through nested nodes.
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var ez = __slot_S1NdCOjISLmNQ8aVkoQDSN;
-            var fa = __p_FDi5Ah5SOLEMxfCftDYvSB;
-            fa = 
+            var projectName = __slot_S1NdCOjISLmNQ8aVkoQDSN;
+            var readRegionNode = __p_FDi5Ah5SOLEMxfCftDYvSB;
+            readRegionNode = 
               _CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "FDa2Rf5VPXGGwrBcsMLlVI"));
-            var fb = __p_QBYIJm9BH5SPImxlAkROtW;
-            fb = 
+            var frameDelay = __p_QBYIJm9BH5SPImxlAkROtW;
+            frameDelay = 
               _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Boolean>.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "QBNFYe4QM3SYFynzEdIDsG"), (Boolean)false);
-            var fc = __p_R83kYlCGZGZLaU4cwoASjx;
-            fc = 
+            var writeRegionNode = __p_R83kYlCGZGZLaU4cwoASjx;
+            writeRegionNode = 
               _CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "R87eGuDOXWNOiC7invFKzs"));
-            var fd = __p_E4o744D3YgwLNlXTkTnTL2;
-            fd = 
+            var saveEdge = __p_E4o744D3YgwLNlXTkTnTL2;
+            saveEdge = 
               _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "E4q032O9CvhAOqHYkPoYG9"));
-            var fe = __p_Meg3yr2Drn9MiESOsdHJ6c;
-            fe = 
+            var sampleAndHold = __p_Meg3yr2Drn9MiESOsdHJ6c;
+            sampleAndHold = 
               _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>>.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Mez7ri8Qfi9LfNUOjuRC7o"), (System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>)__v_NPnyKv0XY0gNFpp3l8bY4R);
-            var ff = this;
-            ProjectName = ez;
-            __p_FDi5Ah5SOLEMxfCftDYvSB = fa;
-            __p_QBYIJm9BH5SPImxlAkROtW = fb;
-            __p_R83kYlCGZGZLaU4cwoASjx = fc;
-            __p_E4o744D3YgwLNlXTkTnTL2 = fd;
-            __p_Meg3yr2Drn9MiESOsdHJ6c = fe;
+            var instance = this;
+            ProjectName = projectName;
+            __p_FDi5Ah5SOLEMxfCftDYvSB = readRegionNode;
+            __p_QBYIJm9BH5SPImxlAkROtW = frameDelay;
+            __p_R83kYlCGZGZLaU4cwoASjx = writeRegionNode;
+            __p_E4o744D3YgwLNlXTkTnTL2 = saveEdge;
+            __p_Meg3yr2Drn9MiESOsdHJ6c = sampleAndHold;
             __slot_BRK5O6g8VU0K9azfutoxMK = "";
             __slot_Gz5DYOAfw4yQB40n99K1jd = (Boolean)false;
             __slot_DpFQTTcHSQ8O3Ry6TMxBmX = "";
@@ -489,13 +489,13 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             // Regions are built lazily inside Update.
             this.__customRegion_FDi5Ah5SOLEMxfCftDYvSB = null;
             this.__customRegion_R83kYlCGZGZLaU4cwoASjx = null;
-            return ff;
+            return instance;
         }
         
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
         public   MiDiParamReaderSaver_KK56yvwZ0jkMfJLRzAVJ8a __CreateDefault__()
         {
-            var ff = this;
+            var instance = this;
             __slot_BRK5O6g8VU0K9azfutoxMK = "";
             __slot_Gz5DYOAfw4yQB40n99K1jd = (Boolean)false;
             __slot_DpFQTTcHSQ8O3Ry6TMxBmX = "";
@@ -513,7 +513,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             this.__customRegion_R83kYlCGZGZLaU4cwoASjx = null;
             __p_Meg3yr2Drn9MiESOsdHJ6c = 
               _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>>.CreateDefault();
-            return ff;
+            return instance;
         }
         
         /// <summary>
@@ -676,29 +676,29 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
         [VL.AppServices.CompilerServices.Element(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "GQwKGCbUz6nMnDTIuSCQV0", Name = "NewProjectName")]
         public  MiDiParamReaderSaver_KK56yvwZ0jkMfJLRzAVJ8a  NewProjectName_()
         {
-            var eu = this;
-            System.String ew = default(System.String);
+            var instance = this;
+            System.String newName = default(System.String);
             
-            ew = this.NewProjectName;
+            newName = this.NewProjectName;
             if(base.__GetContext__().IsImmutable)
             {
-                MiDiParamReaderSaver_KK56yvwZ0jkMfJLRzAVJ8a ev = default(MiDiParamReaderSaver_KK56yvwZ0jkMfJLRzAVJ8a);
-                if(this.ProjectName == ew)
+                MiDiParamReaderSaver_KK56yvwZ0jkMfJLRzAVJ8a updated = default(MiDiParamReaderSaver_KK56yvwZ0jkMfJLRzAVJ8a);
+                if(this.ProjectName == newName)
                 {
-                    ev = this;
+                    updated = this;
                 }
                 else
                 {
-                    ev = new MiDiParamReaderSaver_KK56yvwZ0jkMfJLRzAVJ8a(this);
-                    ev.ProjectName = ew;
+                    updated = new MiDiParamReaderSaver_KK56yvwZ0jkMfJLRzAVJ8a(this);
+                    updated.ProjectName = newName;
                 }
-                eu = ev;
+                instance = updated;
             }
             else
             {
-                this.ProjectName = ew;
+                this.ProjectName = newName;
             }
-            return eu;
+            return instance;
         }
         
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
@@ -706,29 +706,29 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
         [VL.AppServices.CompilerServices.Element(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "QVtTyIVeQwGO0tDLUdLFg2", Name = "LoadProject")]
         public  MiDiParamReaderSaver_KK56yvwZ0jkMfJLRzAVJ8a  LoadProject()
         {
-            var ey = this;
-            System.String ez = default(System.String);
+            var instance = this;
+            System.String newName = default(System.String);
             
-            ez = this.__slot_DpFQTTcHSQ8O3Ry6TMxBmX;
+            newName = this.__slot_DpFQTTcHSQ8O3Ry6TMxBmX;
             if(base.__GetContext__().IsImmutable)
             {
-                MiDiParamReaderSaver_KK56yvwZ0jkMfJLRzAVJ8a fa = default(MiDiParamReaderSaver_KK56yvwZ0jkMfJLRzAVJ8a);
-                if(this.ProjectName == ez)
+                MiDiParamReaderSaver_KK56yvwZ0jkMfJLRzAVJ8a updated = default(MiDiParamReaderSaver_KK56yvwZ0jkMfJLRzAVJ8a);
+                if(this.ProjectName == newName)
                 {
-                    fa = this;
+                    updated = this;
                 }
                 else
                 {
-                    fa = new MiDiParamReaderSaver_KK56yvwZ0jkMfJLRzAVJ8a(this);
-                    fa.ProjectName = ez;
+                    updated = new MiDiParamReaderSaver_KK56yvwZ0jkMfJLRzAVJ8a(this);
+                    updated.ProjectName = newName;
                 }
-                ey = fa;
+                instance = updated;
             }
             else
             {
-                this.ProjectName = ez;
+                this.ProjectName = newName;
             }
-            return ey;
+            return instance;
         }
         #endregion
         
