@@ -221,9 +221,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             {
                 using var scope = __fallback___16.MakeCurrentIfNone();
                     var state = VL.AppServices.CompilationHelper.Restore<__AdYMs21vMpMOvRCPNItqpS>(stateInput, nodeContext);
-                    // Despite the name, this holds the read trigger computed above, not the Save
-                    // input.
-                    var Save_In = (bool)inputs[0];
+                    var read = (bool)inputs[0];
                     VL.Lib.IO.Path filePath;
                     // The path arrives as text and is turned back into a Path for the reader.
                     _CoreLibBasics_.IO._Operations_.ToPath((string)incomingLinks[0], out filePath);
@@ -232,7 +230,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     // When no read is due, an empty default element is deserialized instead. That
                     // result is discarded by the sample-and-hold, because the second output is
                     // false on that frame.
-                    if (!Save_In) element = _VL_Xml_.System.XML.XElement._Operations_.CreateDefault();
+                    if (!read) element = _VL_Xml_.System.XML.XElement._Operations_.CreateDefault();
                     else
                     {
                         // The reader is made only on the first frame that reads, so a node that
@@ -275,20 +273,20 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     }
                     // Output 0 is the tables. Output 1 repeats the read trigger, which tells the
                     // caller whether this frame loaded.
-                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{tables, Save_In});
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{tables, read});
             };
             readRegion.PatchDisposer = (stateInput, inputs) =>
             {
                 using var scope = __fallback___16.MakeCurrentIfNone();
                     var state = VL.AppServices.CompilationHelper.Restore<__AdYMs21vMpMOvRCPNItqpS>(stateInput, nodeContext);
-                    var Save_In = (bool)inputs[0];
+                    var read = (bool)inputs[0];
             };
             // Before the first update, the region reports default tables and false, so nothing is
             // sampled until a real read happens.
             readRegion.PatchCreator = (IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs) =>
             {
                 using var scope = __fallback___16.MakeCurrentIfNone();
-                    var Save_In = (bool)initialInputs[0];
+                    var read = (bool)initialInputs[0];
                     var state = new __AdYMs21vMpMOvRCPNItqpS();
                     stateOutput = state;
                     initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{_CoreLibBasics_.Primitive.Tuple__2_Items._Operations_.CreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(), false});
