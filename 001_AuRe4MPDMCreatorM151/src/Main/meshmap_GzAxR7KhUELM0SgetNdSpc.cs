@@ -304,8 +304,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main {
             // renderer as its label.
             ck = ck.Update(cz, da, db);
             // set output pin
-            Stride.Rendering.IGraphicsRendererBase dc = ck;
-            Output_Out = dc;
+            Output_Out = ck;
             
             var dd = this;
             // In an immutable context the node never changes in place: it returns itself when
@@ -377,7 +376,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main {
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         public meshmap_GzAxR7KhUELM0SgetNdSpc __Create__(VL.Core.NodeContext Node_Context)
          {
-            var ck = Node_Context;
             // Guards against stack overflow when nested patches create one another deeply.
             RuntimeHelpers.EnsureSufficientExecutionStack();
             var c = __slot_Anp3AA9x04YOZ0nyI9NNnJ;
@@ -398,7 +396,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main {
             _VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.BlendStateDescription._Operations_.Additive(out cc);
             var cd = this.__p_ImPbIUSKe5xPCRcBwSd0AW;
             // PlaneMesh := VL.Stride.Models.Meshes.PlaneMesh
-            cd = VL.AppServices.CompilationHelper.CreateNodeById(ck, "PlaneMesh", "Stride.Models.Meshes");
+            cd = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context, "PlaneMesh", "Stride.Models.Meshes");
             // Write pins defined by patch in record
             VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Vector2>(cd.Inputs[0], ref by);
             VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Int2>(cd.Inputs[1], ref bz);
@@ -408,29 +406,29 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main {
             Stride.Rendering.Mesh ce; VL.AppServices.CompilationHelper.ReadPin<Stride.Rendering.Mesh>(cd.Outputs[0], out ce);
             var cf = this.__p_MxD9Auci55fLYQTwquY0aw;
             // MappingShader := VL.Stride.Rendering.MappingShader
-            cf = VL.AppServices.CompilationHelper.CreateNodeById(ck, "MappingShader", "Stride.Rendering.DrawShaders");
+            cf = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context, "MappingShader", "Stride.Rendering.DrawShaders");
             // Write pins defined by patch in record
             VL.AppServices.CompilationHelper.WritePin<float>(cf.Inputs[3], ref c);
             var cg = this.__p_Sp407GiEPIeLORUpq5M1kK;
             // DepthStencilStateDescription := VL.Stride.Graphics.Advanced.DepthStencilStateDescription
-            cg = VL.AppServices.CompilationHelper.CreateNodeById(ck, "DepthStencilStateDescription", "Stride.Graphics.Advanced");
+            cg = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context, "DepthStencilStateDescription", "Stride.Graphics.Advanced");
             // Write pins defined by patch in record
             VL.AppServices.CompilationHelper.WritePin<bool>(cg.Inputs[0], ref s);
             VL.AppServices.CompilationHelper.WritePin<bool>(cg.Inputs[1], ref @as);
             VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.CompareFunction>(cg.Inputs[2], ref bu);
             var ch = this.__p_FJK7hHDSKCoLtHI0febjuL;
             // RasterizerStateDescription := VL.Stride.Graphics.Advanced.RasterizerStateDescription
-            ch = VL.AppServices.CompilationHelper.CreateNodeById(ck, "RasterizerStateDescription", "Stride.Graphics.Advanced");
+            ch = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context, "RasterizerStateDescription", "Stride.Graphics.Advanced");
             // Write pins defined by patch in record
             VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.CullMode>(ch.Inputs[1], ref bv);
             VL.AppServices.CompilationHelper.WritePin<bool>(ch.Inputs[2], ref bw);
             VL.AppServices.CompilationHelper.WritePin<bool>(ch.Inputs[3], ref bx);
             var ci = this.__p_TFPVP5J2M18NvC0gIRQgSy;
             // MeshRenderer := VL.Stride.Rendering.MeshRenderer
-            ci = _VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C.Create(ck.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "TFOXZ6H8L06DxM0rFQDwVl"));
+            ci = _VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "TFOXZ6H8L06DxM0rFQDwVl"));
             var cj = this.__p_Hbvym9r0OVRPerTA7Rag0e;
             // MappingProjectedShader := VL.Stride.Rendering.MappingProjectedShader
-            cj = VL.AppServices.CompilationHelper.CreateNodeById(ck, "MappingProjectedShader", "Stride.Rendering.DrawShaders");
+            cj = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context, "MappingProjectedShader", "Stride.Rendering.DrawShaders");
             var cl = this;
             // Inputs
             cl.__pin_group_Input_In_B5ua9hlHlCFOYkKOfDIw8l = null;
