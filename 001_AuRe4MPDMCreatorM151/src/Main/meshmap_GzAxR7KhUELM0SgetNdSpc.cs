@@ -174,192 +174,192 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main {
          {
             // The fields are read at the start so the whole frame works from one consistent set of
             // values.
-            var c = __slot_MXQZ5sTaIOiOqLFkpiruZl;
-            var s = __slot_JU4I0ptWqTMNsARL744ZZG;
-            var @as = __slot_VLFIXoNcdZPP8ucU5XW4I9;
-            var bu = this.Texture;
-            var bv = this.WhiteTexture;
-            var de = this.Alpha;
-            var bw = __slot_Ss0oe57niHuMivwZ0fLWrm;
-            var bx = __slot_PnIKoIpzqTHLNSwNiglyzK;
-            Stride.Core.Mathematics.Matrix by;
+            var planeMesh = __slot_MXQZ5sTaIOiOqLFkpiruZl;
+            var solid = __slot_JU4I0ptWqTMNsARL744ZZG;
+            var wireframe = __slot_VLFIXoNcdZPP8ucU5XW4I9;
+            var texture = this.Texture;
+            var whiteTexture = this.WhiteTexture;
+            var alpha = this.Alpha;
+            var alphaBlend = __slot_Ss0oe57niHuMivwZ0fLWrm;
+            var additiveBlend = __slot_PnIKoIpzqTHLNSwNiglyzK;
+            Stride.Core.Mathematics.Matrix projection;
             // The projection matrix is computed every frame from the source and the cropping; it
             // only feeds the projected shader, while the plain shader gets Cropping_In unchanged.
-            _VL_BadMapper_.Mapping.IProjectionSource._Operations_.ApplyProjection(Source_In, Cropping_In, out by);
+            _VL_BadMapper_.Mapping.IProjectionSource._Operations_.ApplyProjection(Source_In, Cropping_In, out projection);
             // The builder is handed last frame's spread so that, when the two items match it, the
             // same spread instance comes back; the equality checks at the end then see no change
             // and the object is reused.
-            var bz = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Graphics.Texture>(__pin_group_Input_In_B5ua9hlHlCFOYkKOfDIw8l, 2);
-            bz.Add(bu);
-            bz.Add(bv);
-            var ca = bz.Commit();
+            var texturesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Graphics.Texture>(__pin_group_Input_In_B5ua9hlHlCFOYkKOfDIw8l, 2);
+            texturesBuilder.Add(texture);
+            texturesBuilder.Add(whiteTexture);
+            var textures = texturesBuilder.Commit();
             // Switch node defined at (3855, 2222) with (3861, 2286)
-            Stride.Graphics.Texture cb;
+            Stride.Graphics.Texture selectedTexture;
             // Helper_In picks the texture: 0 takes Texture, 1 takes WhiteTexture. The same
             // Helper_In also picks the fill mode further down, so a value of 1 always pairs the
             // white texture with wireframe and 0 pairs the chosen texture with solid fill.
             // Changing one list's order without the other breaks that pairing.
-            _CoreLibBasics_.Control._Operations_.Switch<Stride.Graphics.Texture, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Helper_In, ca, out cb);
+            _CoreLibBasics_.Control._Operations_.Switch<Stride.Graphics.Texture, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Helper_In, textures, out selectedTexture);
             // MappingShader := VL.Stride.Rendering.MappingShader
             // Write pins defined by patch in record
-            var cc = this.__p_MxD9Auci55fLYQTwquY0aw;
+            var mappingShader = this.__p_MxD9Auci55fLYQTwquY0aw;
             // Input 1 of both shaders takes the selected texture, input 2 the matrix. These
             // indices follow the pin order of the shader nodes and must match it.
-            VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Texture>(cc.Inputs[1], ref cb);
-            VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Matrix>(cc.Inputs[2], ref Cropping_In);
+            VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Texture>(mappingShader.Inputs[1], ref selectedTexture);
+            VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Matrix>(mappingShader.Inputs[2], ref Cropping_In);
             // Read pins defined by patch in record
             // Get Effect from connected node
-            VL.Stride.Rendering.IEffect cd; VL.AppServices.CompilationHelper.ReadPin<VL.Stride.Rendering.IEffect>(cc.Outputs[0], out cd);
+            VL.Stride.Rendering.IEffect mappingEffect; VL.AppServices.CompilationHelper.ReadPin<VL.Stride.Rendering.IEffect>(mappingShader.Outputs[0], out mappingEffect);
             // MappingProjectedShader := VL.Stride.Rendering.MappingProjectedShader
             // Write pins defined by patch in record
-            var ce = this.__p_Hbvym9r0OVRPerTA7Rag0e;
-            VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Texture>(ce.Inputs[1], ref cb);
+            var projectedShader = this.__p_Hbvym9r0OVRPerTA7Rag0e;
+            VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Texture>(projectedShader.Inputs[1], ref selectedTexture);
             // The projected shader gets the matrix from ApplyProjection rather than Cropping_In;
             // this is the only place the two shaders differ in their inputs.
-            VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Matrix>(ce.Inputs[2], ref by);
+            VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Matrix>(projectedShader.Inputs[2], ref projection);
             // Read pins defined by patch in record
             // Get Effect from connected node
-            VL.Stride.Rendering.IEffect cf; VL.AppServices.CompilationHelper.ReadPin<VL.Stride.Rendering.IEffect>(ce.Outputs[0], out cf);
-            bool cg;
+            VL.Stride.Rendering.IEffect projectedEffect; VL.AppServices.CompilationHelper.ReadPin<VL.Stride.Rendering.IEffect>(projectedShader.Outputs[0], out projectedEffect);
+            bool isProjected;
             // The source has to be non-null here; Update calls into it without a check, both here
             // and in ApplyProjection above.
-            Source_In.IsProjected(out cg);
+            Source_In.IsProjected(out isProjected);
             // true becomes 1 and false 0, which is the index scheme the effect switch expects.
-            var df = System.Convert.ToInt32(cg);
-            var ch = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Stride.Rendering.IEffect>(__pin_group_Input_In_FOvTJ97TMDgM72NHttI99d, 2);
-            ch.Add(cd);
-            ch.Add(cf);
-            var ci = ch.Commit();
+            var effectIndex = System.Convert.ToInt32(isProjected);
+            var effectsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Stride.Rendering.IEffect>(__pin_group_Input_In_FOvTJ97TMDgM72NHttI99d, 2);
+            effectsBuilder.Add(mappingEffect);
+            effectsBuilder.Add(projectedEffect);
+            var effects = effectsBuilder.Commit();
             // Switch node defined at (4001, 2242) with (4465, 2506)
-            VL.Stride.Rendering.IEffect cj;
+            VL.Stride.Rendering.IEffect effect;
             // Effect choice follows the source, not a pin: index 0 is the plain MappingShader,
             // index 1 the MappingProjectedShader. A source that reports IsProjected true gets the
             // shader fed with the projection matrix; otherwise the plain shader fed with the raw
             // cropping matrix is used.
-            _CoreLibBasics_.Control._Operations_.Switch<VL.Stride.Rendering.IEffect, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(df, ci, out cj);
+            _CoreLibBasics_.Control._Operations_.Switch<VL.Stride.Rendering.IEffect, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(effectIndex, effects, out effect);
             // SetEffect Effect := EffectActive
-            var ck = this.__p_TFPVP5J2M18NvC0gIRQgSy;
-            // Each Set call returns the renderer, and the result is kept in ck, so the order
+            var renderer = this.__p_TFPVP5J2M18NvC0gIRQgSy;
+            // Each Set call returns the renderer, and the result is kept in renderer, so the order
             // effect, blend, rasterizer, depth-stencil and then Update is the order the settings
             // reach the renderer.
-            ck = ck.SetEffect(cj);
-            var cl = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Graphics.BlendStateDescription>(__pin_group_Input_In_JFJ4xlFWYwMNgWWTnmSDJz, 2);
-            cl.Add(bw);
-            cl.Add(bx);
-            var cm = cl.Commit();
+            renderer = renderer.SetEffect(effect);
+            var blendStatesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Graphics.BlendStateDescription>(__pin_group_Input_In_JFJ4xlFWYwMNgWWTnmSDJz, 2);
+            blendStatesBuilder.Add(alphaBlend);
+            blendStatesBuilder.Add(additiveBlend);
+            var blendStates = blendStatesBuilder.Commit();
             // Switch node defined at (4336, 2549) with (4465, 2544)
-            Stride.Graphics.BlendStateDescription cn;
+            Stride.Graphics.BlendStateDescription blendState;
             // The blend list holds the alpha blend description first and the additive one second,
             // as set in __Create__, so an Alpha value of 0 blends by alpha and 1 blends
             // additively. The default of Alpha is 0, so a node without that pin set draws with
             // alpha blending.
-            _CoreLibBasics_.Control._Operations_.Switch<Stride.Graphics.BlendStateDescription, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(de, cm, out cn);
+            _CoreLibBasics_.Control._Operations_.Switch<Stride.Graphics.BlendStateDescription, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(alpha, blendStates, out blendState);
             // SetBlendState BlendState := BlendStateActive
-            ck = ck.SetBlendState(cn);
-            var co = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Graphics.FillMode>(__pin_group_Input_In_O27fxQyHjhdQKIM5b9wQD7, 2);
-            co.Add(s);
-            co.Add(@as);
-            var cp = co.Commit();
+            renderer = renderer.SetBlendState(blendState);
+            var fillModesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Graphics.FillMode>(__pin_group_Input_In_O27fxQyHjhdQKIM5b9wQD7, 2);
+            fillModesBuilder.Add(solid);
+            fillModesBuilder.Add(wireframe);
+            var fillModes = fillModesBuilder.Commit();
             // Switch node defined at (3764, 2601) with (3861, 2244)
-            Stride.Graphics.FillMode cq;
+            Stride.Graphics.FillMode fillMode;
             // Same index as the texture switch: 0 gives Solid, 1 gives Wireframe. The two lists
             // must stay in step so the helper view is white and wireframe together.
-            _CoreLibBasics_.Control._Operations_.Switch<Stride.Graphics.FillMode, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Helper_In, cp, out cq);
+            _CoreLibBasics_.Control._Operations_.Switch<Stride.Graphics.FillMode, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Helper_In, fillModes, out fillMode);
             // RasterizerStateDescription := VL.Stride.Graphics.Advanced.RasterizerStateDescription
             // Write pins defined by patch in record
-            var cr = this.__p_FJK7hHDSKCoLtHI0febjuL;
-            VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.FillMode>(cr.Inputs[0], ref cq);
+            var rasterizerNode = this.__p_FJK7hHDSKCoLtHI0febjuL;
+            VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.FillMode>(rasterizerNode.Inputs[0], ref fillMode);
             // Read pins defined by patch in record
             // Get State from connected node
-            Stride.Graphics.RasterizerStateDescription cs; VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.RasterizerStateDescription>(cr.Outputs[0], out cs);
+            Stride.Graphics.RasterizerStateDescription rasterizerState; VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.RasterizerStateDescription>(rasterizerNode.Outputs[0], out rasterizerState);
             // SetRasterizerState RasterizerState := FillModeActive
-            ck = ck.SetRasterizerState(cs);
+            renderer = renderer.SetRasterizerState(rasterizerState);
             // DepthStencilStateDescription := VL.Stride.Graphics.Advanced.DepthStencilStateDescription
             // Read pins defined by patch in record
             // Get State from connected node
-            var ct = this.__p_Sp407GiEPIeLORUpq5M1kK;
+            var depthStencilNode = this.__p_Sp407GiEPIeLORUpq5M1kK;
             // The depth-stencil description is only read here; its pins were written once in
             // __Create__, so changing the depth settings takes a new object.
-            Stride.Graphics.DepthStencilStateDescription cu; VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.DepthStencilStateDescription>(ct.Outputs[0], out cu);
+            Stride.Graphics.DepthStencilStateDescription depthStencilState; VL.AppServices.CompilationHelper.ReadPin<Stride.Graphics.DepthStencilStateDescription>(depthStencilNode.Outputs[0], out depthStencilState);
             // SetDepthStencilState DepthStencilState := StencilDisableDepthEnabled
-            ck = ck.SetDepthStencilState(cu);
-            bool cv, cw;
+            renderer = renderer.SetDepthStencilState(depthStencilState);
+            bool meshAssigned, meshNotAssigned;
             // Only the first result is used; it is true when Mesh_In is not null and becomes the
             // switch index below.
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)Mesh_In, out cv, out cw);
-            var dg = System.Convert.ToInt32(cv);
-            var cx = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Rendering.Mesh>(__pin_group_Input_In_VPgzgXT0zy2OGS5bgSISAZ, 2);
-            cx.Add(c);
-            cx.Add(Mesh_In);
-            var cy = cx.Commit();
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)Mesh_In, out meshAssigned, out meshNotAssigned);
+            var meshIndex = System.Convert.ToInt32(meshAssigned);
+            var meshesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Rendering.Mesh>(__pin_group_Input_In_VPgzgXT0zy2OGS5bgSISAZ, 2);
+            meshesBuilder.Add(planeMesh);
+            meshesBuilder.Add(Mesh_In);
+            var meshes = meshesBuilder.Commit();
             // Switch node defined at (3857, 2332) with (3861, 2427)
-            Stride.Rendering.Mesh cz;
+            Stride.Rendering.Mesh mesh;
             // A mesh that is not assigned gives index 0, the plane built in __Create__; an
             // assigned Mesh_In gives index 1 and replaces the plane. A null Mesh_In therefore
             // never reaches the renderer.
-            _CoreLibBasics_.Control._Operations_.Switch<Stride.Rendering.Mesh, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(dg, cy, out cz);
-            var da = 1;
-            var db = "Mesh Renderer";
+            _CoreLibBasics_.Control._Operations_.Switch<Stride.Rendering.Mesh, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(meshIndex, meshes, out mesh);
+            var instanceCount = 1;
+            var label = "Mesh Renderer";
             // The mesh is drawn with an instance count of 1, and the text is passed on to the
             // renderer as its label.
-            ck = ck.Update(cz, da, db);
+            renderer = renderer.Update(mesh, instanceCount, label);
             // set output pin
-            Output_Out = ck;
+            Output_Out = renderer;
             
-            var dd = this;
+            var instance = this;
             // In an immutable context the node never changes in place: it returns itself when
             // every field is equal, and otherwise a copy that holds the new values, so an older
             // snapshot keeps its own state.
             if (base.__GetContext__().IsImmutable)
             {
-                meshmap_GzAxR7KhUELM0SgetNdSpc dh;
+                meshmap_GzAxR7KhUELM0SgetNdSpc updated;
                 // Every stored value is compared here, the renderer and pin groups included; one
                 // difference is enough to create a new object.
-                if (System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<Stride.Graphics.Texture>>.Default.Equals(ca, this.__pin_group_Input_In_B5ua9hlHlCFOYkKOfDIw8l) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(cc, this.__p_MxD9Auci55fLYQTwquY0aw) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(ce, this.__p_Hbvym9r0OVRPerTA7Rag0e) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Stride.Rendering.IEffect>>.Default.Equals(ci, this.__pin_group_Input_In_FOvTJ97TMDgM72NHttI99d) && System.Collections.Generic.EqualityComparer<_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C>.Default.Equals(ck, this.__p_TFPVP5J2M18NvC0gIRQgSy) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<Stride.Graphics.BlendStateDescription>>.Default.Equals(cm, this.__pin_group_Input_In_JFJ4xlFWYwMNgWWTnmSDJz) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<Stride.Graphics.FillMode>>.Default.Equals(cp, this.__pin_group_Input_In_O27fxQyHjhdQKIM5b9wQD7) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(cr, this.__p_FJK7hHDSKCoLtHI0febjuL) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(ct, this.__p_Sp407GiEPIeLORUpq5M1kK) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<Stride.Rendering.Mesh>>.Default.Equals(cy, this.__pin_group_Input_In_VPgzgXT0zy2OGS5bgSISAZ) && System.Collections.Generic.EqualityComparer<Stride.Graphics.Texture>.Default.Equals(Texture_In, this.Texture) && ISAlpha_In == this.Alpha && System.Collections.Generic.EqualityComparer<Stride.Graphics.Texture>.Default.Equals(WhiteMaterial_In, this.WhiteTexture))
+                if (System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<Stride.Graphics.Texture>>.Default.Equals(textures, this.__pin_group_Input_In_B5ua9hlHlCFOYkKOfDIw8l) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(mappingShader, this.__p_MxD9Auci55fLYQTwquY0aw) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(projectedShader, this.__p_Hbvym9r0OVRPerTA7Rag0e) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Stride.Rendering.IEffect>>.Default.Equals(effects, this.__pin_group_Input_In_FOvTJ97TMDgM72NHttI99d) && System.Collections.Generic.EqualityComparer<_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C>.Default.Equals(renderer, this.__p_TFPVP5J2M18NvC0gIRQgSy) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<Stride.Graphics.BlendStateDescription>>.Default.Equals(blendStates, this.__pin_group_Input_In_JFJ4xlFWYwMNgWWTnmSDJz) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<Stride.Graphics.FillMode>>.Default.Equals(fillModes, this.__pin_group_Input_In_O27fxQyHjhdQKIM5b9wQD7) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(rasterizerNode, this.__p_FJK7hHDSKCoLtHI0febjuL) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(depthStencilNode, this.__p_Sp407GiEPIeLORUpq5M1kK) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<Stride.Rendering.Mesh>>.Default.Equals(meshes, this.__pin_group_Input_In_VPgzgXT0zy2OGS5bgSISAZ) && System.Collections.Generic.EqualityComparer<Stride.Graphics.Texture>.Default.Equals(Texture_In, this.Texture) && ISAlpha_In == this.Alpha && System.Collections.Generic.EqualityComparer<Stride.Graphics.Texture>.Default.Equals(WhiteMaterial_In, this.WhiteTexture))
                 {
                     // No changes - reuse current object
-                    dh = dd;
+                    updated = instance;
                 }
                 else
                 {
                     // Some inputs have changed - create new object
-                    dh = new meshmap_GzAxR7KhUELM0SgetNdSpc(this);
-                    dh.__pin_group_Input_In_B5ua9hlHlCFOYkKOfDIw8l = ca;
-                    dh.__p_MxD9Auci55fLYQTwquY0aw = cc;
-                    dh.__p_Hbvym9r0OVRPerTA7Rag0e = ce;
-                    dh.__pin_group_Input_In_FOvTJ97TMDgM72NHttI99d = ci;
-                    dh.__p_TFPVP5J2M18NvC0gIRQgSy = ck;
-                    dh.__pin_group_Input_In_JFJ4xlFWYwMNgWWTnmSDJz = cm;
-                    dh.__pin_group_Input_In_O27fxQyHjhdQKIM5b9wQD7 = cp;
-                    dh.__p_FJK7hHDSKCoLtHI0febjuL = cr;
-                    dh.__p_Sp407GiEPIeLORUpq5M1kK = ct;
-                    dh.__pin_group_Input_In_VPgzgXT0zy2OGS5bgSISAZ = cy;
-                    dh.Texture = Texture_In;
-                    dh.Alpha = ISAlpha_In;
-                    dh.WhiteTexture = WhiteMaterial_In;
+                    updated = new meshmap_GzAxR7KhUELM0SgetNdSpc(this);
+                    updated.__pin_group_Input_In_B5ua9hlHlCFOYkKOfDIw8l = textures;
+                    updated.__p_MxD9Auci55fLYQTwquY0aw = mappingShader;
+                    updated.__p_Hbvym9r0OVRPerTA7Rag0e = projectedShader;
+                    updated.__pin_group_Input_In_FOvTJ97TMDgM72NHttI99d = effects;
+                    updated.__p_TFPVP5J2M18NvC0gIRQgSy = renderer;
+                    updated.__pin_group_Input_In_JFJ4xlFWYwMNgWWTnmSDJz = blendStates;
+                    updated.__pin_group_Input_In_O27fxQyHjhdQKIM5b9wQD7 = fillModes;
+                    updated.__p_FJK7hHDSKCoLtHI0febjuL = rasterizerNode;
+                    updated.__p_Sp407GiEPIeLORUpq5M1kK = depthStencilNode;
+                    updated.__pin_group_Input_In_VPgzgXT0zy2OGS5bgSISAZ = meshes;
+                    updated.Texture = Texture_In;
+                    updated.Alpha = ISAlpha_In;
+                    updated.WhiteTexture = WhiteMaterial_In;
                 }
-                dd = dh;
+                instance = updated;
             }
             else
             {
                 // In a mutable context the same fields are simply overwritten and this instance is
                 // returned.
-                this.__pin_group_Input_In_B5ua9hlHlCFOYkKOfDIw8l = ca;
-                this.__p_MxD9Auci55fLYQTwquY0aw = cc;
-                this.__p_Hbvym9r0OVRPerTA7Rag0e = ce;
-                this.__pin_group_Input_In_FOvTJ97TMDgM72NHttI99d = ci;
-                this.__p_TFPVP5J2M18NvC0gIRQgSy = ck;
-                this.__pin_group_Input_In_JFJ4xlFWYwMNgWWTnmSDJz = cm;
-                this.__pin_group_Input_In_O27fxQyHjhdQKIM5b9wQD7 = cp;
-                this.__p_FJK7hHDSKCoLtHI0febjuL = cr;
-                this.__p_Sp407GiEPIeLORUpq5M1kK = ct;
-                this.__pin_group_Input_In_VPgzgXT0zy2OGS5bgSISAZ = cy;
+                this.__pin_group_Input_In_B5ua9hlHlCFOYkKOfDIw8l = textures;
+                this.__p_MxD9Auci55fLYQTwquY0aw = mappingShader;
+                this.__p_Hbvym9r0OVRPerTA7Rag0e = projectedShader;
+                this.__pin_group_Input_In_FOvTJ97TMDgM72NHttI99d = effects;
+                this.__p_TFPVP5J2M18NvC0gIRQgSy = renderer;
+                this.__pin_group_Input_In_JFJ4xlFWYwMNgWWTnmSDJz = blendStates;
+                this.__pin_group_Input_In_O27fxQyHjhdQKIM5b9wQD7 = fillModes;
+                this.__p_FJK7hHDSKCoLtHI0febjuL = rasterizerNode;
+                this.__p_Sp407GiEPIeLORUpq5M1kK = depthStencilNode;
+                this.__pin_group_Input_In_VPgzgXT0zy2OGS5bgSISAZ = meshes;
                 this.Texture = Texture_In;
                 this.Alpha = ISAlpha_In;
                 this.WhiteTexture = WhiteMaterial_In;
             }
             
-            return dd;
+            return instance;
         }
         
         // Node Mappings defined in  at (3629, 1946)
@@ -378,108 +378,108 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main {
          {
             // Guards against stack overflow when nested patches create one another deeply.
             RuntimeHelpers.EnsureSufficientExecutionStack();
-            var c = __slot_Anp3AA9x04YOZ0nyI9NNnJ;
-            var s = __slot_CzlaqA65tZwNtmBWc2UrE7;
-            var @as = __slot_D3EnSpksyPXOVnReye7OGN;
-            var bu = __slot_HKnUjMcxQXCLVxpuh65cvZ;
-            var bv = __slot_VmZyc01TXbpNe0Zd2BURsf;
-            var bw = __slot_PTgAnUYjqYpOKqD0bGyu4P;
-            var bx = __slot_L9T78NVf86OMCWGrkyktnt;
-            var by = __slot_MOb18vwV5m8PI6IFFMexWq;
-            var bz = __slot_HPMay2aFgOlOgzJRazpSs5;
-            var ca = __slot_EkG2XmBXvE9LdCdIobK0VK;
-            Stride.Graphics.BlendStateDescription cb;
+            var mappingShaderInput3 = __slot_Anp3AA9x04YOZ0nyI9NNnJ;
+            var depthEnable = __slot_CzlaqA65tZwNtmBWc2UrE7;
+            var depthWriteEnable = __slot_D3EnSpksyPXOVnReye7OGN;
+            var depthFunction = __slot_HKnUjMcxQXCLVxpuh65cvZ;
+            var cullMode = __slot_VmZyc01TXbpNe0Zd2BURsf;
+            var rasterizerInput2 = __slot_PTgAnUYjqYpOKqD0bGyu4P;
+            var rasterizerInput3 = __slot_L9T78NVf86OMCWGrkyktnt;
+            var planeSize = __slot_MOb18vwV5m8PI6IFFMexWq;
+            var planeSlices = __slot_HPMay2aFgOlOgzJRazpSs5;
+            var planeNormal = __slot_EkG2XmBXvE9LdCdIobK0VK;
+            Stride.Graphics.BlendStateDescription alphaBlend;
             // The first blend slot is alpha blend and the second additive; the Alpha switch in
             // Update depends on this order.
-            _VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.BlendStateDescription._Operations_.AlphaBlend(out cb);
-            Stride.Graphics.BlendStateDescription cc;
-            _VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.BlendStateDescription._Operations_.Additive(out cc);
-            var cd = this.__p_ImPbIUSKe5xPCRcBwSd0AW;
+            _VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.BlendStateDescription._Operations_.AlphaBlend(out alphaBlend);
+            Stride.Graphics.BlendStateDescription additiveBlend;
+            _VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.BlendStateDescription._Operations_.Additive(out additiveBlend);
+            var planeNode = this.__p_ImPbIUSKe5xPCRcBwSd0AW;
             // PlaneMesh := VL.Stride.Models.Meshes.PlaneMesh
-            cd = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context, "PlaneMesh", "Stride.Models.Meshes");
+            planeNode = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context, "PlaneMesh", "Stride.Models.Meshes");
             // Write pins defined by patch in record
-            VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Vector2>(cd.Inputs[0], ref by);
-            VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Int2>(cd.Inputs[1], ref bz);
-            VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.GeometricPrimitives.NormalDirection>(cd.Inputs[2], ref ca);
+            VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Vector2>(planeNode.Inputs[0], ref planeSize);
+            VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Int2>(planeNode.Inputs[1], ref planeSlices);
+            VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.GeometricPrimitives.NormalDirection>(planeNode.Inputs[2], ref planeNormal);
             // Read pins defined by patch in record
             // Get Mesh from connected node
-            Stride.Rendering.Mesh ce; VL.AppServices.CompilationHelper.ReadPin<Stride.Rendering.Mesh>(cd.Outputs[0], out ce);
-            var cf = this.__p_MxD9Auci55fLYQTwquY0aw;
+            Stride.Rendering.Mesh planeMesh; VL.AppServices.CompilationHelper.ReadPin<Stride.Rendering.Mesh>(planeNode.Outputs[0], out planeMesh);
+            var mappingShader = this.__p_MxD9Auci55fLYQTwquY0aw;
             // MappingShader := VL.Stride.Rendering.MappingShader
-            cf = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context, "MappingShader", "Stride.Rendering.DrawShaders");
+            mappingShader = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context, "MappingShader", "Stride.Rendering.DrawShaders");
             // Write pins defined by patch in record
-            VL.AppServices.CompilationHelper.WritePin<float>(cf.Inputs[3], ref c);
-            var cg = this.__p_Sp407GiEPIeLORUpq5M1kK;
+            VL.AppServices.CompilationHelper.WritePin<float>(mappingShader.Inputs[3], ref mappingShaderInput3);
+            var depthStencilNode = this.__p_Sp407GiEPIeLORUpq5M1kK;
             // DepthStencilStateDescription := VL.Stride.Graphics.Advanced.DepthStencilStateDescription
-            cg = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context, "DepthStencilStateDescription", "Stride.Graphics.Advanced");
+            depthStencilNode = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context, "DepthStencilStateDescription", "Stride.Graphics.Advanced");
             // Write pins defined by patch in record
-            VL.AppServices.CompilationHelper.WritePin<bool>(cg.Inputs[0], ref s);
-            VL.AppServices.CompilationHelper.WritePin<bool>(cg.Inputs[1], ref @as);
-            VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.CompareFunction>(cg.Inputs[2], ref bu);
-            var ch = this.__p_FJK7hHDSKCoLtHI0febjuL;
+            VL.AppServices.CompilationHelper.WritePin<bool>(depthStencilNode.Inputs[0], ref depthEnable);
+            VL.AppServices.CompilationHelper.WritePin<bool>(depthStencilNode.Inputs[1], ref depthWriteEnable);
+            VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.CompareFunction>(depthStencilNode.Inputs[2], ref depthFunction);
+            var rasterizerNode = this.__p_FJK7hHDSKCoLtHI0febjuL;
             // RasterizerStateDescription := VL.Stride.Graphics.Advanced.RasterizerStateDescription
-            ch = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context, "RasterizerStateDescription", "Stride.Graphics.Advanced");
+            rasterizerNode = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context, "RasterizerStateDescription", "Stride.Graphics.Advanced");
             // Write pins defined by patch in record
-            VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.CullMode>(ch.Inputs[1], ref bv);
-            VL.AppServices.CompilationHelper.WritePin<bool>(ch.Inputs[2], ref bw);
-            VL.AppServices.CompilationHelper.WritePin<bool>(ch.Inputs[3], ref bx);
-            var ci = this.__p_TFPVP5J2M18NvC0gIRQgSy;
+            VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.CullMode>(rasterizerNode.Inputs[1], ref cullMode);
+            VL.AppServices.CompilationHelper.WritePin<bool>(rasterizerNode.Inputs[2], ref rasterizerInput2);
+            VL.AppServices.CompilationHelper.WritePin<bool>(rasterizerNode.Inputs[3], ref rasterizerInput3);
+            var renderer = this.__p_TFPVP5J2M18NvC0gIRQgSy;
             // MeshRenderer := VL.Stride.Rendering.MeshRenderer
-            ci = _VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "TFOXZ6H8L06DxM0rFQDwVl"));
-            var cj = this.__p_Hbvym9r0OVRPerTA7Rag0e;
+            renderer = _VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "TFOXZ6H8L06DxM0rFQDwVl"));
+            var projectedShader = this.__p_Hbvym9r0OVRPerTA7Rag0e;
             // MappingProjectedShader := VL.Stride.Rendering.MappingProjectedShader
-            cj = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context, "MappingProjectedShader", "Stride.Rendering.DrawShaders");
-            var cl = this;
+            projectedShader = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context, "MappingProjectedShader", "Stride.Rendering.DrawShaders");
+            var instance = this;
             // Inputs
-            cl.__pin_group_Input_In_B5ua9hlHlCFOYkKOfDIw8l = null;
-            cl.__pin_group_Input_In_FOvTJ97TMDgM72NHttI99d = null;
-            cl.__pin_group_Input_In_JFJ4xlFWYwMNgWWTnmSDJz = null;
-            cl.__pin_group_Input_In_O27fxQyHjhdQKIM5b9wQD7 = null;
-            cl.__pin_group_Input_In_VPgzgXT0zy2OGS5bgSISAZ = null;
-            cl.__slot_Ss0oe57niHuMivwZ0fLWrm = cb;
-            cl.__slot_PnIKoIpzqTHLNSwNiglyzK = cc;
-            cl.__p_ImPbIUSKe5xPCRcBwSd0AW = cd;
-            cl.__slot_MXQZ5sTaIOiOqLFkpiruZl = ce;
-            cl.__p_MxD9Auci55fLYQTwquY0aw = cf;
-            cl.__p_Sp407GiEPIeLORUpq5M1kK = cg;
-            cl.__p_FJK7hHDSKCoLtHI0febjuL = ch;
-            cl.__p_TFPVP5J2M18NvC0gIRQgSy = ci;
-            cl.__p_Hbvym9r0OVRPerTA7Rag0e = cj;
+            instance.__pin_group_Input_In_B5ua9hlHlCFOYkKOfDIw8l = null;
+            instance.__pin_group_Input_In_FOvTJ97TMDgM72NHttI99d = null;
+            instance.__pin_group_Input_In_JFJ4xlFWYwMNgWWTnmSDJz = null;
+            instance.__pin_group_Input_In_O27fxQyHjhdQKIM5b9wQD7 = null;
+            instance.__pin_group_Input_In_VPgzgXT0zy2OGS5bgSISAZ = null;
+            instance.__slot_Ss0oe57niHuMivwZ0fLWrm = alphaBlend;
+            instance.__slot_PnIKoIpzqTHLNSwNiglyzK = additiveBlend;
+            instance.__p_ImPbIUSKe5xPCRcBwSd0AW = planeNode;
+            instance.__slot_MXQZ5sTaIOiOqLFkpiruZl = planeMesh;
+            instance.__p_MxD9Auci55fLYQTwquY0aw = mappingShader;
+            instance.__p_Sp407GiEPIeLORUpq5M1kK = depthStencilNode;
+            instance.__p_FJK7hHDSKCoLtHI0febjuL = rasterizerNode;
+            instance.__p_TFPVP5J2M18NvC0gIRQgSy = renderer;
+            instance.__p_Hbvym9r0OVRPerTA7Rag0e = projectedShader;
             // Texture and WhiteTexture start as null and Alpha as 0, so until Update runs, the
             // texture list holds nulls and the blend index selects alpha.
-            cl.Texture = null;
-            cl.Alpha = 0;
-            cl.WhiteTexture = null;
-            return cl;
+            instance.Texture = null;
+            instance.Alpha = 0;
+            instance.WhiteTexture = null;
+            return instance;
         }
         
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         public meshmap_GzAxR7KhUELM0SgetNdSpc __CreateDefault__()
          {
-            var cl = this;
+            var instance = this;
             // Inputs
-            cl.__pin_group_Input_In_B5ua9hlHlCFOYkKOfDIw8l = null;
-            cl.__pin_group_Input_In_FOvTJ97TMDgM72NHttI99d = null;
-            cl.__pin_group_Input_In_JFJ4xlFWYwMNgWWTnmSDJz = null;
-            cl.__pin_group_Input_In_O27fxQyHjhdQKIM5b9wQD7 = null;
-            cl.__pin_group_Input_In_VPgzgXT0zy2OGS5bgSISAZ = null;
+            instance.__pin_group_Input_In_B5ua9hlHlCFOYkKOfDIw8l = null;
+            instance.__pin_group_Input_In_FOvTJ97TMDgM72NHttI99d = null;
+            instance.__pin_group_Input_In_JFJ4xlFWYwMNgWWTnmSDJz = null;
+            instance.__pin_group_Input_In_O27fxQyHjhdQKIM5b9wQD7 = null;
+            instance.__pin_group_Input_In_VPgzgXT0zy2OGS5bgSISAZ = null;
             // Both blend slots get the default description, so here the Alpha index makes no
             // difference.
-            cl.__slot_PnIKoIpzqTHLNSwNiglyzK = _VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.BlendStateDescription._Operations_.CreateDefault_H();
-            cl.__slot_Ss0oe57niHuMivwZ0fLWrm = _VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.BlendStateDescription._Operations_.CreateDefault_H();
-            cl.__slot_MXQZ5sTaIOiOqLFkpiruZl = null;
-            cl.Texture = null;
-            cl.Alpha = 0;
-            cl.WhiteTexture = null;
-            cl.__p_MxD9Auci55fLYQTwquY0aw = null;
-            cl.__p_Hbvym9r0OVRPerTA7Rag0e = null;
+            instance.__slot_PnIKoIpzqTHLNSwNiglyzK = _VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.BlendStateDescription._Operations_.CreateDefault_H();
+            instance.__slot_Ss0oe57niHuMivwZ0fLWrm = _VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.BlendStateDescription._Operations_.CreateDefault_H();
+            instance.__slot_MXQZ5sTaIOiOqLFkpiruZl = null;
+            instance.Texture = null;
+            instance.Alpha = 0;
+            instance.WhiteTexture = null;
+            instance.__p_MxD9Auci55fLYQTwquY0aw = null;
+            instance.__p_Hbvym9r0OVRPerTA7Rag0e = null;
             // Default instances have no shader, state or plane nodes; only the renderer is
             // created, so Update must not be called on an instance built this way.
-            cl.__p_TFPVP5J2M18NvC0gIRQgSy = _VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C.CreateDefault();
-            cl.__p_FJK7hHDSKCoLtHI0febjuL = null;
-            cl.__p_Sp407GiEPIeLORUpq5M1kK = null;
-            cl.__p_ImPbIUSKe5xPCRcBwSd0AW = null;
-            return cl;
+            instance.__p_TFPVP5J2M18NvC0gIRQgSy = _VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C.CreateDefault();
+            instance.__p_FJK7hHDSKCoLtHI0febjuL = null;
+            instance.__p_Sp407GiEPIeLORUpq5M1kK = null;
+            instance.__p_ImPbIUSKe5xPCRcBwSd0AW = null;
+            return instance;
         }
         
         public void Dispose()
@@ -505,7 +505,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main {
         {
             // Makes the app host current during disposal when none is set, so disposing from
             // outside the patch still finds its host.
-            using (var a = base.__GetAppHost__().MakeCurrentIfNone())
+            using (var scope = base.__GetAppHost__().MakeCurrentIfNone())
                 this.Dispose();
         }
         
