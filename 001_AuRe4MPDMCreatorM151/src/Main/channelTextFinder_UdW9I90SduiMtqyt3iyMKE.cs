@@ -180,9 +180,9 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                         {
                             // The first visit to a slot creates its path channel and starts the
                             // last-text slot as an empty string.
-                            var __c1 = (new __IVjejZYbm3YOmzFgSxOXFx() { __monadicValue_Ocoa2lZBBHsLJErHW0Sucg = CompilationHelper.CreateMonadicValue<global::VL.Lib.Reactive.IChannel<string>, string>(node_context_.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Ocuc0jXPFNrHBIdUU8Qaux")), __slot_LERIkV7dGpcNdsO5dMm5ye = ("") });
-                            __value = __c1;
-                            __lifetimeIterator.Add(__c1);
+                            var newSlot = (new __IVjejZYbm3YOmzFgSxOXFx() { __monadicValue_Ocoa2lZBBHsLJErHW0Sucg = CompilationHelper.CreateMonadicValue<global::VL.Lib.Reactive.IChannel<string>, string>(node_context_.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Ocuc0jXPFNrHBIdUU8Qaux")), __slot_LERIkV7dGpcNdsO5dMm5ye = ("") });
+                            __value = newSlot;
+                            __lifetimeIterator.Add(newSlot);
                         }
                         ;
                         // Builds the lookup path as group, dot, parameter. Group "Light" and
@@ -224,15 +224,15 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                                 {
                                     persistentState_ = new __DjzjsG5CizoLlZR0FFUgMr();
                                     {
-                                        var __c0 = persistentState_.__p_AiGe7gKS1XOLQb9Kt0Xdlb;
-                                        __c0 = _VL_Reactive_.Reactive.Channel.Select_ByPath_Eu0AC90yA8yP5qgeP8J1WM<global::_AuRe4MPDMCreatorM1_5_1_.Main.Models.PDModel_R, string>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(node_context_.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "AiNc2sUO1FEBWa8Wo9Dakn"));
-                                        persistentState_.__p_AiGe7gKS1XOLQb9Kt0Xdlb = __c0;
+                                        var newSelectByPath = persistentState_.__p_AiGe7gKS1XOLQb9Kt0Xdlb;
+                                        newSelectByPath = _VL_Reactive_.Reactive.Channel.Select_ByPath_Eu0AC90yA8yP5qgeP8J1WM<global::_AuRe4MPDMCreatorM1_5_1_.Main.Models.PDModel_R, string>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(node_context_.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "AiNc2sUO1FEBWa8Wo9Dakn"));
+                                        persistentState_.__p_AiGe7gKS1XOLQb9Kt0Xdlb = newSelectByPath;
                                     }
                                 }
-                                var UpdateHolder_DefaultVal = persistentState_.__p_AiGe7gKS1XOLQb9Kt0Xdlb;
+                                var selectByPath = persistentState_.__p_AiGe7gKS1XOLQb9Kt0Xdlb;
                                 // Selects the string channel at Path inside the model channel
                                 // Input.
-                                var UpdateHolder_In = UpdateHolder_DefaultVal.Update<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Input_In, Path_In, out global::VL.Lib.Reactive.IChannel<string> Value_Out);
+                                var updatedSelectByPath = selectByPath.Update<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Input_In, Path_In, out global::VL.Lib.Reactive.IChannel<string> Value_Out);
                                 // If the selected channel has no value, it falls back to the
                                 // static Author field. That field is never assigned here, so it
                                 // stays null unless set elsewhere.
@@ -248,13 +248,13 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                                 // the same instance, the existing holder is kept.
                                 if (node_context_.IsImmutable)
                                 {
-                                    var __c4 = (System.Collections.Generic.EqualityComparer<_VL_Reactive_.Reactive.Channel.Select_ByPath_Eu0AC90yA8yP5qgeP8J1WM<global::_AuRe4MPDMCreatorM1_5_1_.Main.Models.PDModel_R, string>>.Default.Equals(UpdateHolder_In, persistentState_.__p_AiGe7gKS1XOLQb9Kt0Xdlb) ? persistentState_ : new __DjzjsG5CizoLlZR0FFUgMr(persistentState_));
-                                    __c4.__p_AiGe7gKS1XOLQb9Kt0Xdlb = UpdateHolder_In;
-                                    persistentState_ = __c4;
+                                    var updatedState = (System.Collections.Generic.EqualityComparer<_VL_Reactive_.Reactive.Channel.Select_ByPath_Eu0AC90yA8yP5qgeP8J1WM<global::_AuRe4MPDMCreatorM1_5_1_.Main.Models.PDModel_R, string>>.Default.Equals(updatedSelectByPath, persistentState_.__p_AiGe7gKS1XOLQb9Kt0Xdlb) ? persistentState_ : new __DjzjsG5CizoLlZR0FFUgMr(persistentState_));
+                                    updatedState.__p_AiGe7gKS1XOLQb9Kt0Xdlb = updatedSelectByPath;
+                                    persistentState_ = updatedState;
                                 }
                                 else
                                 {
-                                    persistentState_.__p_AiGe7gKS1XOLQb9Kt0Xdlb = UpdateHolder_In;
+                                    persistentState_.__p_AiGe7gKS1XOLQb9Kt0Xdlb = updatedSelectByPath;
                                 }
                                 // The text read after any push becomes the cached output that
                                 // later frames return while the cache is not re-evaluated.
@@ -273,21 +273,21 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                         var __patch_out0_ = Text_Out;
                         if (__GetContext__().IsImmutable)
                         {
-                            __IVjejZYbm3YOmzFgSxOXFx __c11;
+                            __IVjejZYbm3YOmzFgSxOXFx updatedSlot;
                             // The slot is copied only when the cache or the text actually changed.
                             // Otherwise the same instance is kept, so unchanged frames make no
                             // allocation.
                             if (System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<bool>, System.ValueTuple<string>>>.Default.Equals(cache_, __value.__cache_MfCiFSdr2MSNmQuLXJiKDQ) && !((Text_Out != __value.__slot_LERIkV7dGpcNdsO5dMm5ye)))
                             {
-                                __c11 = __value;
+                                updatedSlot = __value;
                             }
                             else
                             {
-                                __c11 = new __IVjejZYbm3YOmzFgSxOXFx(__value);
-                                __c11.__cache_MfCiFSdr2MSNmQuLXJiKDQ = cache_;
-                                __c11.__slot_LERIkV7dGpcNdsO5dMm5ye = Text_Out;
+                                updatedSlot = new __IVjejZYbm3YOmzFgSxOXFx(__value);
+                                updatedSlot.__cache_MfCiFSdr2MSNmQuLXJiKDQ = cache_;
+                                updatedSlot.__slot_LERIkV7dGpcNdsO5dMm5ye = Text_Out;
                             }
-                            __value = __c11;
+                            __value = updatedSlot;
                         }
                         else
                         {
@@ -315,10 +315,10 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             {
                 // A new node instance is returned only when the pool or the output spread changed,
                 // so downstream checks can compare by reference.
-                var __c13 = (System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(managedLifetimePool, this.__loop_JgH2oQy3q6nOfv0p2kTZHg) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(__retValue, this.__cp_R1QoW7LM4g7PVxo0PGRfCk) ? __retInstance : new channelTextFinder_UdW9I90SduiMtqyt3iyMKE(this));
-                __c13.__loop_JgH2oQy3q6nOfv0p2kTZHg = managedLifetimePool;
-                __c13.__cp_R1QoW7LM4g7PVxo0PGRfCk = __retValue;
-                __retInstance = __c13;
+                var updatedInstance = (System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(managedLifetimePool, this.__loop_JgH2oQy3q6nOfv0p2kTZHg) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(__retValue, this.__cp_R1QoW7LM4g7PVxo0PGRfCk) ? __retInstance : new channelTextFinder_UdW9I90SduiMtqyt3iyMKE(this));
+                updatedInstance.__loop_JgH2oQy3q6nOfv0p2kTZHg = managedLifetimePool;
+                updatedInstance.__cp_R1QoW7LM4g7PVxo0PGRfCk = __retValue;
+                __retInstance = updatedInstance;
             }
             else
             {
@@ -400,10 +400,10 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             var instance = this;
             if (__GetContext__().IsImmutable)
             {
-                var __c12 = (System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(__loop_JgH2oQy3q6nOfv0p2kTZHg, this.__loop_JgH2oQy3q6nOfv0p2kTZHg) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(__cp_R1QoW7LM4g7PVxo0PGRfCk, this.__cp_R1QoW7LM4g7PVxo0PGRfCk) ? instance : new channelTextFinder_UdW9I90SduiMtqyt3iyMKE(this));
-                __c12.__loop_JgH2oQy3q6nOfv0p2kTZHg = __loop_JgH2oQy3q6nOfv0p2kTZHg;
-                __c12.__cp_R1QoW7LM4g7PVxo0PGRfCk = __cp_R1QoW7LM4g7PVxo0PGRfCk;
-                instance = __c12;
+                var updatedInstance = (System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(__loop_JgH2oQy3q6nOfv0p2kTZHg, this.__loop_JgH2oQy3q6nOfv0p2kTZHg) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<string>>.Default.Equals(__cp_R1QoW7LM4g7PVxo0PGRfCk, this.__cp_R1QoW7LM4g7PVxo0PGRfCk) ? instance : new channelTextFinder_UdW9I90SduiMtqyt3iyMKE(this));
+                updatedInstance.__loop_JgH2oQy3q6nOfv0p2kTZHg = __loop_JgH2oQy3q6nOfv0p2kTZHg;
+                updatedInstance.__cp_R1QoW7LM4g7PVxo0PGRfCk = __cp_R1QoW7LM4g7PVxo0PGRfCk;
+                instance = updatedInstance;
             }
             else
             {
