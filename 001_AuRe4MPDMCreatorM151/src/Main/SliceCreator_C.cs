@@ -144,13 +144,11 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                 _VL_Collections_.Collections.Spread._Operations_.RemoveSliceAt<Spread<Vector2>>(this.AureaQuads, Index_In, out var temp_split);
                 UpdatedQuads = temp_split;
             }
-            ;
             if (remove_In)
             {
                 _VL_Collections_.Collections.Spread._Operations_.RemoveSliceAt<Spread<float>>(this.AuReaParams, Index_In, out var temp_split0);
                 UpdatedParams = temp_split0;
             }
-            ;
             this.AuReaParams = UpdatedParams;
             this.AureaQuads = UpdatedQuads;
             return this;

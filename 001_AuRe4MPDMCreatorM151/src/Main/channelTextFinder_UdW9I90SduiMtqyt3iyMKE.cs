@@ -184,12 +184,10 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                             __value = newSlot;
                             __lifetimeIterator.Add(newSlot);
                         }
-                        ;
                         // Builds the lookup path as group, dot, parameter. Group "Light" and
                         // parameter "Dimmer" give "Light.Dimmer".
                         global::_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(GroupName_In, ".", out string GroupPrefix_);
                         global::_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(GroupPrefix_, ParameterName_In, out string PartPath_In);
-                        ;
                         // Pushes the path into the slot's own channel, so the path selection
                         // further down sees a path change without being rebuilt.
                         global::VL.Lib.Reactive.IChannel<string> Path_In = CompilationHelper.SetAndReturn(__value.__monadicValue_Ocoa2lZBBHsLJErHW0Sucg, PartPath_In);
@@ -268,7 +266,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                             // text from the last evaluation is returned.
                             cache_.Update(inputs_, __GetContext__().IsImmutable, cacheReset_);
                         }
-                        ;
                         var Text_Out = outputs_.Item1;
                         var __patch_out0_ = Text_Out;
                         if (__GetContext__().IsImmutable)

@@ -40,7 +40,7 @@ public sealed class endlessIncreasemanager_TgeHitKT7gwOjEHYz6yU3g : VL.Core.Patc
     {
         Node_Context = Node_Context.WithDefinitionId("KuwrnNSDZh4NdA5IkEXoRC", "TgrOgdFA7tbUnGBRb8jD4q");
         var nodeInstance = new endlessIncreasemanager_TgeHitKT7gwOjEHYz6yU3g(Node_Context, VL.Core.PatchedObject.NewIdentity());
-        return nodeInstance.__Create__(Node_Context);;
+        return nodeInstance.__Create__(Node_Context);
     }
     
     [VL.Core.CompilerServices.CreateDefaultAttribute()]
@@ -81,7 +81,7 @@ public sealed class endlessIncreasemanager_TgeHitKT7gwOjEHYz6yU3g : VL.Core.Patc
 		// stops it. The step is ValueToAdd_In mapped from 0..1 onto 0..(sensivity_In * 2.37 + 1).
 		// For example, sensitivity 0 gives a range of 0..1, so an input of 0.2 adds 0.2 per frame.
 		// Sensitivity 1 gives 0..3.37, so the same 0.2 adds 0.674.
-		_CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(sensivity_In, 2.37f, out var ClampMin_4);_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(ClampMin_4, 1f, out var slot_2);_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(ValueToAdd_In, 0.0f, 1f, 0.0f, slot_2, out var slot_5);var add_1 = (Add_In) ? ((currentvalue_5 + slot_5)) : (currentvalue_5);;_CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp<float, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(add_1, 0.0f, 1f, out var toReturn_6);var __toReturn___6 = toReturn_6;Result_Out = (__toReturn___6);
+		_CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(sensivity_In, 2.37f, out var ClampMin_4);_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(ClampMin_4, 1f, out var slot_2);_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(ValueToAdd_In, 0.0f, 1f, 0.0f, slot_2, out var slot_5);var add_1 = (Add_In) ? ((currentvalue_5 + slot_5)) : (currentvalue_5);_CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp<float, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(add_1, 0.0f, 1f, out var toReturn_6);var __toReturn___6 = toReturn_6;Result_Out = (__toReturn___6);
 		
 		// Copy-On-Write
 		var _result_Self_0 = this;

@@ -51,7 +51,7 @@ public sealed class endlessmanager_DL8PzT3qYUUM83hNjRAlDb : VL.Core.PatchedObjec
     {
         Node_Context = Node_Context.WithDefinitionId("KuwrnNSDZh4NdA5IkEXoRC", "DL3IcX0fWPFP45gFvKNvXf");
         var nodeInstance = new endlessmanager_DL8PzT3qYUUM83hNjRAlDb(Node_Context, VL.Core.PatchedObject.NewIdentity());
-        return nodeInstance.__Create__(Node_Context);;
+        return nodeInstance.__Create__(Node_Context);
     }
     
     [VL.Core.CompilerServices.CreateDefaultAttribute()]
@@ -94,7 +94,7 @@ public sealed class endlessmanager_DL8PzT3qYUUM83hNjRAlDb : VL.Core.PatchedObjec
 		// frame. The increment is ValueToAdd_In mapped from 0..1 onto 0..(sensivity_In * 2.37 +
 		// 1). With the default sensitivity of 1 the upper end is 3.37, so an input of 0.5 adds
 		// 1.685. That single step already saturates the clamped result at 1.
-		var _p___p_KhpVcL6m0cYL07lK6PVj5p_2 = __p_KhpVcL6m0cYL07lK6PVj5p.Update(ValueToAdd_In, out var LetValueChanged_0, out var OriginValueChanged_0);_CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(sensivity_In, 2.37f, out var ClampMin_4);_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(ClampMin_4, 1f, out var slot_2);_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(ValueToAdd_In, 0.0f, 1f, 0.0f, slot_2, out var slot_5);var add_1 = (LetValueChanged_0) ? ((currentvalue_5 + slot_5)) : (currentvalue_5);;_CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp<float, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(add_1, 0.0f, 1f, out var toReturn_6);var __toReturn___6 = toReturn_6;Result_Out = (__toReturn___6);
+		var _p___p_KhpVcL6m0cYL07lK6PVj5p_2 = __p_KhpVcL6m0cYL07lK6PVj5p.Update(ValueToAdd_In, out var LetValueChanged_0, out var OriginValueChanged_0);_CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(sensivity_In, 2.37f, out var ClampMin_4);_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(ClampMin_4, 1f, out var slot_2);_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(ValueToAdd_In, 0.0f, 1f, 0.0f, slot_2, out var slot_5);var add_1 = (LetValueChanged_0) ? ((currentvalue_5 + slot_5)) : (currentvalue_5);_CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp<float, __AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(add_1, 0.0f, 1f, out var toReturn_6);var __toReturn___6 = toReturn_6;Result_Out = (__toReturn___6);
 		
 		// Copy-On-Write
 		var _result_Self_0 = this;
@@ -123,7 +123,7 @@ public sealed class endlessmanager_DL8PzT3qYUUM83hNjRAlDb : VL.Core.PatchedObjec
     {
         // The Changed node is created with its own sub-context under this node's context. This
         // field is the only state that must be disposed in Dispose.
-        VL.Core.NodeContext props_1 = Node_Context;;System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();var evaluated_1 =  _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<float>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(props_1.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "KhjSiT1o3uYL49dT5VPs9w"), true);;var toReturn_3 = this;;((endlessmanager_DL8PzT3qYUUM83hNjRAlDb)toReturn_3).__p_KhpVcL6m0cYL07lK6PVj5p = (evaluated_1);((endlessmanager_DL8PzT3qYUUM83hNjRAlDb)toReturn_3).__slot_Cp0OL3n6JbePPOHLQRMe3N = (0.0f);((endlessmanager_DL8PzT3qYUUM83hNjRAlDb)toReturn_3).Myvalue = (0.0f);return toReturn_3;
+        VL.Core.NodeContext props_1 = Node_Context;System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();var evaluated_1 =  _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<float>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(props_1.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "KhjSiT1o3uYL49dT5VPs9w"), true);var toReturn_3 = this;((endlessmanager_DL8PzT3qYUUM83hNjRAlDb)toReturn_3).__p_KhpVcL6m0cYL07lK6PVj5p = (evaluated_1);((endlessmanager_DL8PzT3qYUUM83hNjRAlDb)toReturn_3).__slot_Cp0OL3n6JbePPOHLQRMe3N = (0.0f);((endlessmanager_DL8PzT3qYUUM83hNjRAlDb)toReturn_3).Myvalue = (0.0f);return toReturn_3;
     }
     
     [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
