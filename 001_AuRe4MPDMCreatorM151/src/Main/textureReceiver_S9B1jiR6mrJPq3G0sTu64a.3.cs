@@ -24,101 +24,101 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             // The stored node is read into the local and then overwritten straight away. Only the
             // freshly created node is stored at the end, so any earlier value is dropped.
-            VL.Core.IVLNode c = __p_E92nrKH6txdNCR9LDKbxpr;
+            VL.Core.IVLNode checkerboardNode = __p_E92nrKH6txdNCR9LDKbxpr;
             // The checkerboard node is created by id and string category, not by type. If that id
             // or category is not registered, the failure shows up here at runtime rather than at
             // build time.
-            c = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context, "Checkerboard", "Stride.Textures.Source");
-            Stride.Graphics.Texture s;
+            checkerboardNode = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context, "Checkerboard", "Stride.Textures.Source");
+            Stride.Graphics.Texture checkerboardTexture;
             // The texture is read from the first output once, during construction.
             // Checkerboardtexture therefore holds whatever that pin gives at this moment, and it
             // is not refreshed by this method.
-            VL.AppServices.CompilationHelper.ReadPin(c.Outputs[0], out s);
-            _CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz @as = __p_PJTwEoqM1RTPVCoMMbAtwg;
-            @as = _CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "PJJoKgaD2QXHMFmQDxMnej"));
-            _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool> bu = __p_S4d1IKmxrSqQO5pYMR07vE;
-            VL.Core.NodeContext cq = Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "S4n3ERygpFgQC9nCLU24fD");
+            VL.AppServices.CompilationHelper.ReadPin(checkerboardNode.Outputs[0], out checkerboardTexture);
+            _CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz onOpen = __p_PJTwEoqM1RTPVCoMMbAtwg;
+            onOpen = _CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "PJJoKgaD2QXHMFmQDxMnej"));
+            _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool> frameDelay = __p_S4d1IKmxrSqQO5pYMR07vE;
+            VL.Core.NodeContext frameDelayContext = Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "S4n3ERygpFgQC9nCLU24fD");
             // The frame delay starts out false. Whatever reads its output during the first frame
             // sees false before any real value has passed through it.
-            bool bv = false;
-            bu = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(cq, bv);
+            bool initialValue = false;
+            frameDelay = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.Create(frameDelayContext, initialValue);
             // There are four OSC server and receiver pairs, each with its own sub-context id. Keep
             // every server next to its receiver and keep their ids distinct, or two nodes will
             // share state.
-            _VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O bw = __p_PYLSF7GKANvLLmgH7fVxIF;
-            bw = _VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "PYAMI4HVQNvQUhdI0rFyGT"));
-            _VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<VL.Lib.Collections.Spread<string>> bx = __p_OGbHGFEk79YMsJM7Y4lVGE;
+            _VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O oscServer = __p_PYLSF7GKANvLLmgH7fVxIF;
+            oscServer = _VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "PYAMI4HVQNvQUhdI0rFyGT"));
+            _VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<VL.Lib.Collections.Spread<string>> oscReceiver = __p_OGbHGFEk79YMsJM7Y4lVGE;
             // Each receiver takes a Spread<string> as its message type and is bound to this
             // patch's adaptive implementations. If the message type changes, the receiver fields
             // and their default counterparts must change with it.
-            bx = _VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<VL.Lib.Collections.Spread<string>>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "OGjECUEc02ERsXE1N9lDMD"));
-            _VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O by = __p_KnuwuSoYGl4Ltz41wJnx2M;
-            by = _VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "KnpfxJdLUn6Urd07sZkw6N"));
-            _VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<VL.Lib.Collections.Spread<string>> bz = __p_InyTlIMJG5nO2GkYqI3LKH;
-            bz = _VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<VL.Lib.Collections.Spread<string>>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "InrQsTWYP0eK9UgXkO8QTJ"));
-            _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt ca = __p_Mq2YuzB8tylPEhvql3tuE2;
-            ca = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Mq3DkcX5wqlBScxdy4vbA4"));
-            _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt cb = __p_SENP0DdeqO5OR9QpZFysfj;
-            cb = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "SETA2KhjcI5BP7XvCMlhxu"));
+            oscReceiver = _VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<VL.Lib.Collections.Spread<string>>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "OGjECUEc02ERsXE1N9lDMD"));
+            _VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O oscServer1 = __p_KnuwuSoYGl4Ltz41wJnx2M;
+            oscServer1 = _VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "KnpfxJdLUn6Urd07sZkw6N"));
+            _VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<VL.Lib.Collections.Spread<string>> oscReceiver1 = __p_InyTlIMJG5nO2GkYqI3LKH;
+            oscReceiver1 = _VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<VL.Lib.Collections.Spread<string>>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "InrQsTWYP0eK9UgXkO8QTJ"));
+            _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt range1 = __p_Mq2YuzB8tylPEhvql3tuE2;
+            range1 = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Mq3DkcX5wqlBScxdy4vbA4"));
+            _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt range2 = __p_SENP0DdeqO5OR9QpZFysfj;
+            range2 = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "SETA2KhjcI5BP7XvCMlhxu"));
             // The Spout sender list and the NDI source finder are created alongside the OSC nodes.
             // These are the discovery sources whose results feed the spreads reset further down.
-            _VL_Stride_Graphics_Windows_.Stride.Textures.Spout.SenderNames_DE1TLLzzndoM8ZsJ6Wsir9 cc = __p_PapymAqSgmHNiCdVtoSPG3;
-            cc = _VL_Stride_Graphics_Windows_.Stride.Textures.Spout.SenderNames_DE1TLLzzndoM8ZsJ6Wsir9.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "PapvvMtBypDMsEgBkuTYI9"));
-            spoutcreator_HNnaDZWv5P2NtViGTz1lXB cd = __p_FB8Nn0LP0nUPndao7fM3On;
-            cd = spoutcreator_HNnaDZWv5P2NtViGTz1lXB.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "FB5Ol8EF7jZWmust8pK0Ic"));
-            _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto ce = __p_RV29VIo6eq4OodZNNdhQkk;
-            ce = _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "RV55QXe5wc1PctCXCbqWvw"));
-            _VL_IO_NDI_.IO.NDI.SourceFinder_Ne2GDkulpjvNUO0rNnzjpv cf = __p_IZ177bX9IsUL9wyZAFMyNn;
-            cf = _VL_IO_NDI_.IO.NDI.SourceFinder_Ne2GDkulpjvNUO0rNnzjpv.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "IZ200pG4KrRW4prQZNWwCh"));
-            _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto cg = __p_JZLP0CZHbqVL13q7YDlwJd;
-            cg = _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "JZWN2QNVwpJH59o8QTthBn"));
-            _VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O ch = __p_NDIIyHnogpIN20NXPVlY9x;
-            ch = _VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "NDEJqMjfnrMV22CCPYgC2r"));
-            _VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<VL.Lib.Collections.Spread<string>> ci = __p_LhYYfQnuYJAPAoO0jXCoas;
-            ci = _VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<VL.Lib.Collections.Spread<string>>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "LhTBiTjiGCAEFvR6sMMtju"));
-            _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt cj = __p_O9N4S6KcubFL1ORIJRgrpP;
-            cj = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "O9E8C6JyknUI5JTRLRivqF"));
-            internalTextures_GB7a5mjNEtKOmO7t2wn1il ck = __p_QvvBlLITinCQAAkNavUq00;
-            ck = internalTextures_GB7a5mjNEtKOmO7t2wn1il.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "QvvXoWMGmiQLYZaXzdEh48"));
-            _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto cl = __p_BkDGIeAfsJnO23s0Pu8oA0;
-            cl = _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "BkUPEqXrzAzA07r4Pl6qH1"));
-            _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt cm = __p_HHFLpg9FWrXOxO3rMb0N5C;
-            cm = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "HHTCao5NAdDJkH9pCd3U4J"));
-            _VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O cn = __p_D97CJ3p4rOPMSxuul9WwKf;
-            cn = _VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "D98LQ9l5bQTRVojtz9SvZh"));
-            _VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<VL.Lib.Collections.Spread<string>> co = __p_RWxSiyOzeqhQOb5XTw5HAN;
-            co = _VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<VL.Lib.Collections.Spread<string>>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "RWzXncXhdobASp8PEl3QPB"));
+            _VL_Stride_Graphics_Windows_.Stride.Textures.Spout.SenderNames_DE1TLLzzndoM8ZsJ6Wsir9 spoutSenders = __p_PapymAqSgmHNiCdVtoSPG3;
+            spoutSenders = _VL_Stride_Graphics_Windows_.Stride.Textures.Spout.SenderNames_DE1TLLzzndoM8ZsJ6Wsir9.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "PapvvMtBypDMsEgBkuTYI9"));
+            spoutcreator_HNnaDZWv5P2NtViGTz1lXB spoutCreator = __p_FB8Nn0LP0nUPndao7fM3On;
+            spoutCreator = spoutcreator_HNnaDZWv5P2NtViGTz1lXB.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "FB5Ol8EF7jZWmust8pK0Ic"));
+            _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto sendNames = __p_RV29VIo6eq4OodZNNdhQkk;
+            sendNames = _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "RV55QXe5wc1PctCXCbqWvw"));
+            _VL_IO_NDI_.IO.NDI.SourceFinder_Ne2GDkulpjvNUO0rNnzjpv sourceFinder = __p_IZ177bX9IsUL9wyZAFMyNn;
+            sourceFinder = _VL_IO_NDI_.IO.NDI.SourceFinder_Ne2GDkulpjvNUO0rNnzjpv.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "IZ200pG4KrRW4prQZNWwCh"));
+            _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto sendSources = __p_JZLP0CZHbqVL13q7YDlwJd;
+            sendSources = _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "JZWN2QNVwpJH59o8QTthBn"));
+            _VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O oscServer2 = __p_NDIIyHnogpIN20NXPVlY9x;
+            oscServer2 = _VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "NDEJqMjfnrMV22CCPYgC2r"));
+            _VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<VL.Lib.Collections.Spread<string>> oscReceiver2 = __p_LhYYfQnuYJAPAoO0jXCoas;
+            oscReceiver2 = _VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<VL.Lib.Collections.Spread<string>>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "LhTBiTjiGCAEFvR6sMMtju"));
+            _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt range3 = __p_O9N4S6KcubFL1ORIJRgrpP;
+            range3 = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "O9E8C6JyknUI5JTRLRivqF"));
+            internalTextures_GB7a5mjNEtKOmO7t2wn1il internalTextures = __p_QvvBlLITinCQAAkNavUq00;
+            internalTextures = internalTextures_GB7a5mjNEtKOmO7t2wn1il.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "QvvXoWMGmiQLYZaXzdEh48"));
+            _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto sendTextures = __p_BkDGIeAfsJnO23s0Pu8oA0;
+            sendTextures = _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "BkUPEqXrzAzA07r4Pl6qH1"));
+            _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt range = __p_HHFLpg9FWrXOxO3rMb0N5C;
+            range = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "HHTCao5NAdDJkH9pCd3U4J"));
+            _VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O oscServer3 = __p_D97CJ3p4rOPMSxuul9WwKf;
+            oscServer3 = _VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "D98LQ9l5bQTRVojtz9SvZh"));
+            _VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<VL.Lib.Collections.Spread<string>> oscReceiver3 = __p_RWxSiyOzeqhQOb5XTw5HAN;
+            oscReceiver3 = _VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<VL.Lib.Collections.Spread<string>>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "RWzXncXhdobASp8PEl3QPB"));
             // From here on, all the assignments go to fields. Locals are used until this point so
             // that the node creation calls above touch no instance state.
-            textureReceiver_S9B1jiR6mrJPq3G0sTu64a cr = this;
+            textureReceiver_S9B1jiR6mrJPq3G0sTu64a instance = this;
             // The three input pin groups start out null. Code that reads them has to cope with
             // null until they are assigned elsewhere.
             __pin_group_Input_In_A0uzUIkhc6TNPbUy73pFIO = null;
             __pin_group_Input_In_A8KsrSSjmRJNgSHXF6j5O7 = null;
             __pin_group_Input_In_IyExuDcNecMO58dx0t12g8 = null;
-            __p_E92nrKH6txdNCR9LDKbxpr = c;
-            Checkerboardtexture = s;
-            __p_PJTwEoqM1RTPVCoMMbAtwg = @as;
-            __p_S4d1IKmxrSqQO5pYMR07vE = bu;
-            __p_PYLSF7GKANvLLmgH7fVxIF = bw;
-            __p_OGbHGFEk79YMsJM7Y4lVGE = bx;
-            __p_KnuwuSoYGl4Ltz41wJnx2M = by;
-            __p_InyTlIMJG5nO2GkYqI3LKH = bz;
-            __p_Mq2YuzB8tylPEhvql3tuE2 = ca;
-            __p_SENP0DdeqO5OR9QpZFysfj = cb;
-            __p_PapymAqSgmHNiCdVtoSPG3 = cc;
-            __p_FB8Nn0LP0nUPndao7fM3On = cd;
-            __p_RV29VIo6eq4OodZNNdhQkk = ce;
-            __p_IZ177bX9IsUL9wyZAFMyNn = cf;
-            __p_JZLP0CZHbqVL13q7YDlwJd = cg;
-            __p_NDIIyHnogpIN20NXPVlY9x = ch;
-            __p_LhYYfQnuYJAPAoO0jXCoas = ci;
-            __p_O9N4S6KcubFL1ORIJRgrpP = cj;
-            __p_QvvBlLITinCQAAkNavUq00 = ck;
-            __p_BkDGIeAfsJnO23s0Pu8oA0 = cl;
-            __p_HHFLpg9FWrXOxO3rMb0N5C = cm;
-            __p_D97CJ3p4rOPMSxuul9WwKf = cn;
-            __p_RWxSiyOzeqhQOb5XTw5HAN = co;
+            __p_E92nrKH6txdNCR9LDKbxpr = checkerboardNode;
+            Checkerboardtexture = checkerboardTexture;
+            __p_PJTwEoqM1RTPVCoMMbAtwg = onOpen;
+            __p_S4d1IKmxrSqQO5pYMR07vE = frameDelay;
+            __p_PYLSF7GKANvLLmgH7fVxIF = oscServer;
+            __p_OGbHGFEk79YMsJM7Y4lVGE = oscReceiver;
+            __p_KnuwuSoYGl4Ltz41wJnx2M = oscServer1;
+            __p_InyTlIMJG5nO2GkYqI3LKH = oscReceiver1;
+            __p_Mq2YuzB8tylPEhvql3tuE2 = range1;
+            __p_SENP0DdeqO5OR9QpZFysfj = range2;
+            __p_PapymAqSgmHNiCdVtoSPG3 = spoutSenders;
+            __p_FB8Nn0LP0nUPndao7fM3On = spoutCreator;
+            __p_RV29VIo6eq4OodZNNdhQkk = sendNames;
+            __p_IZ177bX9IsUL9wyZAFMyNn = sourceFinder;
+            __p_JZLP0CZHbqVL13q7YDlwJd = sendSources;
+            __p_NDIIyHnogpIN20NXPVlY9x = oscServer2;
+            __p_LhYYfQnuYJAPAoO0jXCoas = oscReceiver2;
+            __p_O9N4S6KcubFL1ORIJRgrpP = range3;
+            __p_QvvBlLITinCQAAkNavUq00 = internalTextures;
+            __p_BkDGIeAfsJnO23s0Pu8oA0 = sendTextures;
+            __p_HHFLpg9FWrXOxO3rMb0N5C = range;
+            __p_D97CJ3p4rOPMSxuul9WwKf = oscServer3;
+            __p_RWxSiyOzeqhQOb5XTw5HAN = oscReceiver3;
             // Boolean slots start false and integer slots start 0. Any counter or change flag
             // stored in them therefore starts from a clean state on every creation.
             __slot_JMiF5NBu1LNN2zO1nXFFZM = false;
@@ -174,7 +174,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             __cp_OnNYcNDGzMyOLghvmVED0z = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
             __cp_MfhgGL4BndMM7PSXSzyxYZ = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Graphics.Texture>();
             __cp_UGAWoN8OQaQN2OO1lfcKMj = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
-            return cr;
+            return instance;
         }
         
         /// <summary>
@@ -185,7 +185,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Hidden)]
         public textureReceiver_S9B1jiR6mrJPq3G0sTu64a __CreateDefault__()
         {
-            textureReceiver_S9B1jiR6mrJPq3G0sTu64a c = this;
+            textureReceiver_S9B1jiR6mrJPq3G0sTu64a instance = this;
             __pin_group_Input_In_A0uzUIkhc6TNPbUy73pFIO = null;
             __pin_group_Input_In_A8KsrSSjmRJNgSHXF6j5O7 = null;
             __pin_group_Input_In_IyExuDcNecMO58dx0t12g8 = null;
@@ -265,7 +265,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             __p_E92nrKH6txdNCR9LDKbxpr = default;
             __p_D97CJ3p4rOPMSxuul9WwKf = _VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O.CreateDefault();
             __p_RWxSiyOzeqhQOb5XTw5HAN = _VL_IO_OSC_.IO.OSC.OSCReceiver_SfJDk17Od8wMmTO3AiRe99<VL.Lib.Collections.Spread<string>>.CreateDefault();
-            return c;
+            return instance;
         }
     }
 }
