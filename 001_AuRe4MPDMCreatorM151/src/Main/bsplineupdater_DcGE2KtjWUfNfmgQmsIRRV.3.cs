@@ -2,7 +2,6 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main {
     public sealed partial class bsplineupdater_DcGE2KtjWUfNfmgQmsIRRV : VL.Core.PatchedObject<bsplineupdater_DcGE2KtjWUfNfmgQmsIRRV>, System.IDisposable {
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         public bsplineupdater_DcGE2KtjWUfNfmgQmsIRRV __Create__(VL.Core.NodeContext Node_Context) {
-            var c = Node_Context;
             // Creation can recurse through deeply nested helper nodes. This check throws
             // InsufficientExecutionStackException before the stack actually overflows.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
@@ -12,46 +11,46 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main {
             var @as = __slot_FTJ3Sv51nG3NtFNchsJpcp;
             // SetAndReturn stores the new colour variable in @as and also returns it. The material
             // built below therefore reads the same instance that @as refers to.
-            var bu = global::VL.AppServices.CompilationHelper.SetAndReturn(global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "OZMxqoTECVeMeqeuwNDqID")), @as);
+            var bu = global::VL.AppServices.CompilationHelper.SetAndReturn(global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "OZMxqoTECVeMeqeuwNDqID")), @as);
             var bv = __p_Bgod6TBRj8GPd3xF5cDtJO;
             // The material must exist before SetColor and Update run on it. Update hands back the
             // rebuilt node together with the resulting Material.
-            bv = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.ColorMaterial_ACO3Uqp9Yc6MtJchUA03i9.Create(c.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Bgof8UHHc5HEr0vD7aJsRU"));
+            bv = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.ColorMaterial_ACO3Uqp9Yc6MtJchUA03i9.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Bgof8UHHc5HEr0vD7aJsRU"));
             bv = bv.SetColor(bu);
             global::Stride.Rendering.Material bw;
             // The Material produced here is what gets stored in the slot further down. Without
             // this Update call the slot would receive no material.
             bv = bv.Update(out bw);
             var bx = __p_GslraLGVxEvQU0PjiHI52D;
-            bx = global::_VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX.Create(c.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "GsnmdHPUrGsXZ8ZunVT42K"));
+            bx = global::_VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "GsnmdHPUrGsXZ8ZunVT42K"));
             var by = __p_FKFTTVQL1VPQDbfrQ6Vp77;
-            by = global::_VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V.Create(c.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "FKFTTVQL1VPQDbfrQ6Vp77"));
+            by = global::_VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "FKFTTVQL1VPQDbfrQ6Vp77"));
             var bz = __p_GQ1FrJnLbTFNKFS73Kme7Q;
             // The delayed flag starts as false, so on the first frame it reports "not pressed"
             // rather than an undefined state.
-            bz = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Boolean>.Create(c.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "GQ4DxVkXzQFMZND05Eoa5U"), false);
+            bz = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Boolean>.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "GQ4DxVkXzQFMZND05Eoa5U"), false);
             var cb = __p_BxITJuVsjXzMaIUaAx9bqy;
-            cb = global::_CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz.Create(c.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "BxFSHlLjwQjIoIGjBd5pqk"));
+            cb = global::_CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "BxFSHlLjwQjIoIGjBd5pqk"));
             var cc = __p_HlJC9FtRV57QWpQowBQW4e;
-            cc = global::_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(c.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "HlGJ6GtNE26NJpKwfNPD1a"));
+            cc = global::_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "HlGJ6GtNE26NJpKwfNPD1a"));
             var cd = __p_GobZP600NalMZqaHRHhy7g;
             // This int helper starts at 0, which matches the selection indices reset to 0 below.
-            cd = global::_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Int32>.Create(c.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "GowEZ042QstDPsmEMXiw3w"), 0);
+            cd = global::_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Int32>.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "GowEZ042QstDPsmEMXiw3w"), 0);
             var cf = __p_FJwjm1BrFAbM9E6oiQhxGi;
             // A second int helper of the same kind, with its own context id so its state stays
             // separate from the one above.
-            cf = global::_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Int32>.Create(c.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "FJpnl8DlWShS3F7zsYprDr"), 0);
+            cf = global::_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Int32>.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "FJpnl8DlWShS3F7zsYprDr"), 0);
             var ch = __p_IjNVUGxitPvNYtHlnJWcR3;
             // The frame difference of a Vector2 needs a previous frame. Until one exists, its
             // output depends on the helper's own start value.
-            ch = global::_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<global::Stride.Core.Mathematics.Vector2>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(c.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "IjRPYTjegGmFBtVkqKCeK5"));
+            ch = global::_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<global::Stride.Core.Mathematics.Vector2>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "IjRPYTjegGmFBtVkqKCeK5"));
             var ci = __p_Q1rOObHm553OYWBehhYZ57;
-            ci = global::_VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V.Create(c.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Q1qWGvYe388GXYSttfJC96"));
+            ci = global::_VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Q1qWGvYe388GXYSttfJC96"));
             var cm = this;
             __pin_group_Input_In_TGbMIB7PT5cO0qp0FLEA3K = null;
             // This is a second colour variable, separate from the one passed to the material.
             // Dispose releases only the one held in this field.
-            __monadicValue_OZMxqoTECVeMeqeuwNDqID = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "OZMxqoTECVeMeqeuwNDqID"));
+            __monadicValue_OZMxqoTECVeMeqeuwNDqID = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "OZMxqoTECVeMeqeuwNDqID"));
             // Ycount and XCount both come from the same value, so a freshly created grid is always
             // square.
             this.Ycount = s;
