@@ -7,68 +7,68 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             // This slot is read before anything in this method writes it. Whatever it holds on
             // entry becomes both grid counts below.
-            var s = __slot_Je1FEFSpRBRPgr5fFYWZNG;
-            var @as = __slot_FTJ3Sv51nG3NtFNchsJpcp;
-            // SetAndReturn stores the new colour variable in @as and also returns it. The material
-            // built below therefore reads the same instance that @as refers to.
-            var bu = global::VL.AppServices.CompilationHelper.SetAndReturn(global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "OZMxqoTECVeMeqeuwNDqID")), @as);
-            var bv = __p_Bgod6TBRj8GPd3xF5cDtJO;
+            var gridCount = __slot_Je1FEFSpRBRPgr5fFYWZNG;
+            var color = __slot_FTJ3Sv51nG3NtFNchsJpcp;
+            // SetAndReturn stores color in the new colour variable and also returns it. The material
+            // built below therefore reads that colour variable.
+            var colorVariable = global::VL.AppServices.CompilationHelper.SetAndReturn(global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "OZMxqoTECVeMeqeuwNDqID")), color);
+            var colorMaterial = __p_Bgod6TBRj8GPd3xF5cDtJO;
             // The material must exist before SetColor and Update run on it. Update hands back the
             // rebuilt node together with the resulting Material.
-            bv = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.ColorMaterial_ACO3Uqp9Yc6MtJchUA03i9.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Bgof8UHHc5HEr0vD7aJsRU"));
-            bv = bv.SetColor(bu);
-            global::Stride.Rendering.Material bw;
+            colorMaterial = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.ColorMaterial_ACO3Uqp9Yc6MtJchUA03i9.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Bgof8UHHc5HEr0vD7aJsRU"));
+            colorMaterial = colorMaterial.SetColor(colorVariable);
+            global::Stride.Rendering.Material material;
             // The Material produced here is what gets stored in the slot further down. Without
             // this Update call the slot would receive no material.
-            bv = bv.Update(out bw);
-            var bx = __p_GslraLGVxEvQU0PjiHI52D;
-            bx = global::_VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "GsnmdHPUrGsXZ8ZunVT42K"));
-            var by = __p_FKFTTVQL1VPQDbfrQ6Vp77;
-            by = global::_VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "FKFTTVQL1VPQDbfrQ6Vp77"));
-            var bz = __p_GQ1FrJnLbTFNKFS73Kme7Q;
+            colorMaterial = colorMaterial.Update(out material);
+            var entityGroup = __p_GslraLGVxEvQU0PjiHI52D;
+            entityGroup = global::_VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "GsnmdHPUrGsXZ8ZunVT42K"));
+            var rowSpread = __p_FKFTTVQL1VPQDbfrQ6Vp77;
+            rowSpread = global::_VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "FKFTTVQL1VPQDbfrQ6Vp77"));
+            var sampleDelay = __p_GQ1FrJnLbTFNKFS73Kme7Q;
             // The delayed flag starts as false, so on the first frame it reports "not pressed"
             // rather than an undefined state.
-            bz = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Boolean>.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "GQ4DxVkXzQFMZND05Eoa5U"), false);
-            var cb = __p_BxITJuVsjXzMaIUaAx9bqy;
-            cb = global::_CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "BxFSHlLjwQjIoIGjBd5pqk"));
-            var cc = __p_HlJC9FtRV57QWpQowBQW4e;
-            cc = global::_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "HlGJ6GtNE26NJpKwfNPD1a"));
-            var cd = __p_GobZP600NalMZqaHRHhy7g;
+            sampleDelay = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Boolean>.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "GQ4DxVkXzQFMZND05Eoa5U"), false);
+            var dragToggle = __p_BxITJuVsjXzMaIUaAx9bqy;
+            dragToggle = global::_CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "BxFSHlLjwQjIoIGjBd5pqk"));
+            var pressEdge = __p_HlJC9FtRV57QWpQowBQW4e;
+            pressEdge = global::_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "HlGJ6GtNE26NJpKwfNPD1a"));
+            var selectedHold = __p_GobZP600NalMZqaHRHhy7g;
             // This int helper starts at 0, which matches the selection indices reset to 0 below.
-            cd = global::_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Int32>.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "GowEZ042QstDPsmEMXiw3w"), 0);
-            var cf = __p_FJwjm1BrFAbM9E6oiQhxGi;
+            selectedHold = global::_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Int32>.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "GowEZ042QstDPsmEMXiw3w"), 0);
+            var hoveredHold = __p_FJwjm1BrFAbM9E6oiQhxGi;
             // A second int helper of the same kind, with its own context id so its state stays
             // separate from the one above.
-            cf = global::_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Int32>.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "FJpnl8DlWShS3F7zsYprDr"), 0);
-            var ch = __p_IjNVUGxitPvNYtHlnJWcR3;
+            hoveredHold = global::_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Int32>.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "FJpnl8DlWShS3F7zsYprDr"), 0);
+            var mouseDelta = __p_IjNVUGxitPvNYtHlnJWcR3;
             // The frame difference of a Vector2 needs a previous frame. Until one exists, its
             // output depends on the helper's own start value.
-            ch = global::_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<global::Stride.Core.Mathematics.Vector2>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "IjRPYTjegGmFBtVkqKCeK5"));
-            var ci = __p_Q1rOObHm553OYWBehhYZ57;
-            ci = global::_VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Q1qWGvYe388GXYSttfJC96"));
-            var cm = this;
+            mouseDelta = global::_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<global::Stride.Core.Mathematics.Vector2>.Create<__AdaptiveImplementations__KuwrnNSDZh4NdA5IkEXoRC>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "IjRPYTjegGmFBtVkqKCeK5"));
+            var columnSpread = __p_Q1rOObHm553OYWBehhYZ57;
+            columnSpread = global::_VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Q1qWGvYe388GXYSttfJC96"));
+            var instance = this;
             __pin_group_Input_In_TGbMIB7PT5cO0qp0FLEA3K = null;
             // This is a second colour variable, separate from the one passed to the material.
             // Dispose releases only the one held in this field.
             __monadicValue_OZMxqoTECVeMeqeuwNDqID = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "OZMxqoTECVeMeqeuwNDqID"));
             // Ycount and XCount both come from the same value, so a freshly created grid is always
             // square.
-            this.Ycount = s;
-            this.XCount = s;
+            this.Ycount = gridCount;
+            this.XCount = gridCount;
             // Every helper is created into a local before any field is assigned. If one of the
             // creations throws, the fields keep their earlier values instead of ending up half
             // replaced.
-            __p_Bgod6TBRj8GPd3xF5cDtJO = bv;
-            __slot_RrihEDECr20OsGz3kXMI9I = bw;
-            __p_GslraLGVxEvQU0PjiHI52D = bx;
-            __p_FKFTTVQL1VPQDbfrQ6Vp77 = by;
-            __p_GQ1FrJnLbTFNKFS73Kme7Q = bz;
-            __p_BxITJuVsjXzMaIUaAx9bqy = cb;
-            __p_HlJC9FtRV57QWpQowBQW4e = cc;
-            __p_GobZP600NalMZqaHRHhy7g = cd;
-            __p_FJwjm1BrFAbM9E6oiQhxGi = cf;
-            __p_IjNVUGxitPvNYtHlnJWcR3 = ch;
-            __p_Q1rOObHm553OYWBehhYZ57 = ci;
+            __p_Bgod6TBRj8GPd3xF5cDtJO = colorMaterial;
+            __slot_RrihEDECr20OsGz3kXMI9I = material;
+            __p_GslraLGVxEvQU0PjiHI52D = entityGroup;
+            __p_FKFTTVQL1VPQDbfrQ6Vp77 = rowSpread;
+            __p_GQ1FrJnLbTFNKFS73Kme7Q = sampleDelay;
+            __p_BxITJuVsjXzMaIUaAx9bqy = dragToggle;
+            __p_HlJC9FtRV57QWpQowBQW4e = pressEdge;
+            __p_GobZP600NalMZqaHRHhy7g = selectedHold;
+            __p_FJwjm1BrFAbM9E6oiQhxGi = hoveredHold;
+            __p_IjNVUGxitPvNYtHlnJWcR3 = mouseDelta;
+            __p_Q1rOObHm553OYWBehhYZ57 = columnSpread;
             __slot_MomxNWh02xfQGt9OrRq6ZD = 0;
             __slot_Vx7YCpTzmXnPMvi6yhqWXT = 0;
             __slot_IcuLPxhDQgrQFcBmNcLPpv = false;
@@ -121,17 +121,17 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main {
             __cp_P4s56eJSEUZQNRYVpwFhfN = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>>();
             __cache_Pah5AnWmqLiLa2FJxy99Pc = null;
             // Returns this same instance, now filled in, rather than a new object.
-            return cm;
+            return instance;
         }
         
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
         public bsplineupdater_DcGE2KtjWUfNfmgQmsIRRV __CreateDefault__() {
             // Sub-contexts here hang off the current root, so the ids are the same as in
             // __Create__ but the parent is different.
-            var c = VL.Core.NodeContext.CurrentRoot;
-            var s = this;
+            var root = VL.Core.NodeContext.CurrentRoot;
+            var instance = this;
             __pin_group_Input_In_TGbMIB7PT5cO0qp0FLEA3K = null;
-            __monadicValue_OZMxqoTECVeMeqeuwNDqID = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(c.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "OZMxqoTECVeMeqeuwNDqID"));
+            __monadicValue_OZMxqoTECVeMeqeuwNDqID = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>, global::Stride.Core.Mathematics.Color4>(root.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "OZMxqoTECVeMeqeuwNDqID"));
             __slot_MomxNWh02xfQGt9OrRq6ZD = 0;
             __slot_Vx7YCpTzmXnPMvi6yhqWXT = 0;
             // No material is built on this path, so this slot stays null until a real creation
@@ -194,7 +194,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main {
             // The colour material default gets no colour and no Update call, which is why the
             // material slot above is null.
             __p_Bgod6TBRj8GPd3xF5cDtJO = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.ColorMaterial_ACO3Uqp9Yc6MtJchUA03i9.CreateDefault();
-            return s;
+            return instance;
         }
         
         /// <summary>
@@ -236,7 +236,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main {
         /// step.
         /// </summary>
         void System.IDisposable.Dispose() {
-            using (var h = this.__GetAppHost__().MakeCurrentIfNone()) {this.Dispose();}
+            using (var scope = this.__GetAppHost__().MakeCurrentIfNone()) {this.Dispose();}
         }
         
         /// <summary>
