@@ -84,26 +84,16 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.Models
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "Mpc7SS0GUAmP4d98cyR43j", Name = "Split")]
         public _AuRe4MPDMCreatorM1_5_1_.Main.Models.PDPresetNames_R Split(out System.String PresetName1_Out, out System.String PresetName2_Out, out System.String PresetName3_Out, out System.String PresetName4_Out, out System.String PresetName5_Out, out System.String PresetName6_Out, out System.String PresetName7_Out, out System.String PresetName8_Out, out System.String PresetName9_Out, out System.String PresetName10_Out)
         {
-            var c = this.PresetName1;
-            var s = this.PresetName2;
-            var @as = this.PresetName3;
-            var bu = this.PresetName4;
-            var bv = this.PresetName5;
-            var bw = this.PresetName6;
-            var bx = this.PresetName7;
-            var by = this.PresetName8;
-            var bz = this.PresetName9;
-            var ca = this.PresetName10;
-            PresetName1_Out = c;
-            PresetName2_Out = s;
-            PresetName3_Out = @as;
-            PresetName4_Out = bu;
-            PresetName5_Out = bv;
-            PresetName6_Out = bw;
-            PresetName7_Out = bx;
-            PresetName8_Out = by;
-            PresetName9_Out = bz;
-            PresetName10_Out = ca;
+            PresetName1_Out = this.PresetName1;
+            PresetName2_Out = this.PresetName2;
+            PresetName3_Out = this.PresetName3;
+            PresetName4_Out = this.PresetName4;
+            PresetName5_Out = this.PresetName5;
+            PresetName6_Out = this.PresetName6;
+            PresetName7_Out = this.PresetName7;
+            PresetName8_Out = this.PresetName8;
+            PresetName9_Out = this.PresetName9;
+            PresetName10_Out = this.PresetName10;
             return this;
         }
 

@@ -97,26 +97,16 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.Models
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "Eea11QdqQ0sPZ5016boAhL", Name = "Split")]
         public _AuRe4MPDMCreatorM1_5_1_.Main.Models.PDPresetSelector_R Split(out System.Int32 SelectPreset1_Out, out System.Int32 SelectPreset2_Out, out System.Int32 SelectPreset3_Out, out System.Int32 SelectPreset4_Out, out System.Int32 SelectPreset5_Out, out System.Int32 SelectPreset6_Out, out System.Int32 SelectPreset7_Out, out System.Int32 SelectPreset8_Out, out System.Int32 SelectPreset9_Out, out System.Int32 SelectPreset10_Out)
         {
-            var c = this.SelectPreset1;
-            var s = this.SelectPreset2;
-            var @as = this.SelectPreset3;
-            var bu = this.SelectPreset4;
-            var bv = this.SelectPreset5;
-            var bw = this.SelectPreset6;
-            var bx = this.SelectPreset7;
-            var by = this.SelectPreset8;
-            var bz = this.SelectPreset9;
-            var ca = this.SelectPreset10;
-            SelectPreset1_Out = c;
-            SelectPreset2_Out = s;
-            SelectPreset3_Out = @as;
-            SelectPreset4_Out = bu;
-            SelectPreset5_Out = bv;
-            SelectPreset6_Out = bw;
-            SelectPreset7_Out = bx;
-            SelectPreset8_Out = by;
-            SelectPreset9_Out = bz;
-            SelectPreset10_Out = ca;
+            SelectPreset1_Out = this.SelectPreset1;
+            SelectPreset2_Out = this.SelectPreset2;
+            SelectPreset3_Out = this.SelectPreset3;
+            SelectPreset4_Out = this.SelectPreset4;
+            SelectPreset5_Out = this.SelectPreset5;
+            SelectPreset6_Out = this.SelectPreset6;
+            SelectPreset7_Out = this.SelectPreset7;
+            SelectPreset8_Out = this.SelectPreset8;
+            SelectPreset9_Out = this.SelectPreset9;
+            SelectPreset10_Out = this.SelectPreset10;
             return this;
         }
 
