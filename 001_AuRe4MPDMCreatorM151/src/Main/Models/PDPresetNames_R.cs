@@ -39,8 +39,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.Models
         public static _AuRe4MPDMCreatorM1_5_1_.Main.Models.PDPresetNames_R Create(VL.Core.NodeContext Node_Context, string? PresetName1_In, string? PresetName2_In, string? PresetName3_In, string? PresetName4_In, string? PresetName5_In, string? PresetName6_In, string? PresetName7_In, string? PresetName8_In, string? PresetName9_In, string? PresetName10_In)
         {
             Node_Context = Node_Context.WithDefinitionId("KuwrnNSDZh4NdA5IkEXoRC", "JyRTIwcuuN5U4COtFjU73A").WithIsImmutable(true);
-            var c = new PDPresetNames_R(Node_Context, NewIdentity());
-            return c.__Create__(Node_Context, PresetName1_In, PresetName2_In, PresetName3_In, PresetName4_In, PresetName5_In, PresetName6_In, PresetName7_In, PresetName8_In, PresetName9_In, PresetName10_In);
+            var instance = new PDPresetNames_R(Node_Context, NewIdentity());
+            return instance.__Create__(Node_Context, PresetName1_In, PresetName2_In, PresetName3_In, PresetName4_In, PresetName5_In, PresetName6_In, PresetName7_In, PresetName8_In, PresetName9_In, PresetName10_In);
         }
 
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
@@ -175,7 +175,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.Models
         {
             // The inner Dispose runs with an app host current, making this instance's host current
             // if no host is.
-            using (var f = base.__GetAppHost__().MakeCurrentIfNone())
+            using (var scope = base.__GetAppHost__().MakeCurrentIfNone())
             {
                 Dispose();
             }
@@ -221,18 +221,18 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.Models
             else
             {
                 // Copies the base state and all names, then sets the requested values on the copy.
-                var s = new PDPresetNames_R(this);
-                s.PresetName1 = PresetName1;
-                s.PresetName2 = PresetName2;
-                s.PresetName3 = PresetName3;
-                s.PresetName4 = PresetName4;
-                s.PresetName5 = PresetName5;
-                s.PresetName6 = PresetName6;
-                s.PresetName7 = PresetName7;
-                s.PresetName8 = PresetName8;
-                s.PresetName9 = PresetName9;
-                s.PresetName10 = PresetName10;
-                return s;
+                var copy = new PDPresetNames_R(this);
+                copy.PresetName1 = PresetName1;
+                copy.PresetName2 = PresetName2;
+                copy.PresetName3 = PresetName3;
+                copy.PresetName4 = PresetName4;
+                copy.PresetName5 = PresetName5;
+                copy.PresetName6 = PresetName6;
+                copy.PresetName7 = PresetName7;
+                copy.PresetName8 = PresetName8;
+                copy.PresetName9 = PresetName9;
+                copy.PresetName10 = PresetName10;
+                return copy;
             }
         }
         /// <summary>

@@ -42,8 +42,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.Models
             // Tags the context with this type's definition ids and marks it immutable before the
             // instance is built, so the object carries that context from the start.
             Node_Context = Node_Context.WithDefinitionId("KuwrnNSDZh4NdA5IkEXoRC", "DXsJeDe8HtUQkwXTK9Jppa").WithIsImmutable(true);
-            var c = new PDPresetSelector_R(Node_Context, NewIdentity());
-            return c.__Create__(Node_Context, SelectPreset1_In, SelectPreset2_In, SelectPreset3_In, SelectPreset4_In, SelectPreset5_In, SelectPreset6_In, SelectPreset7_In, SelectPreset8_In, SelectPreset9_In, SelectPreset10_In);
+            var instance = new PDPresetSelector_R(Node_Context, NewIdentity());
+            return instance.__Create__(Node_Context, SelectPreset1_In, SelectPreset2_In, SelectPreset3_In, SelectPreset4_In, SelectPreset5_In, SelectPreset6_In, SelectPreset7_In, SelectPreset8_In, SelectPreset9_In, SelectPreset10_In);
         }
 
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
@@ -189,7 +189,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.Models
         {
             // Makes the app host current, if none is current, for the duration of the inner
             // Dispose call.
-            using (var f = base.__GetAppHost__().MakeCurrentIfNone())
+            using (var scope = base.__GetAppHost__().MakeCurrentIfNone())
             {
                 Dispose();
             }
@@ -241,18 +241,18 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.Models
             {
                 // The copy constructor copies all slots first. The assignments below then
                 // overwrite them with the requested values.
-                var s = new PDPresetSelector_R(this);
-                s.SelectPreset1 = SelectPreset1;
-                s.SelectPreset2 = SelectPreset2;
-                s.SelectPreset3 = SelectPreset3;
-                s.SelectPreset4 = SelectPreset4;
-                s.SelectPreset5 = SelectPreset5;
-                s.SelectPreset6 = SelectPreset6;
-                s.SelectPreset7 = SelectPreset7;
-                s.SelectPreset8 = SelectPreset8;
-                s.SelectPreset9 = SelectPreset9;
-                s.SelectPreset10 = SelectPreset10;
-                return s;
+                var copy = new PDPresetSelector_R(this);
+                copy.SelectPreset1 = SelectPreset1;
+                copy.SelectPreset2 = SelectPreset2;
+                copy.SelectPreset3 = SelectPreset3;
+                copy.SelectPreset4 = SelectPreset4;
+                copy.SelectPreset5 = SelectPreset5;
+                copy.SelectPreset6 = SelectPreset6;
+                copy.SelectPreset7 = SelectPreset7;
+                copy.SelectPreset8 = SelectPreset8;
+                copy.SelectPreset9 = SelectPreset9;
+                copy.SelectPreset10 = SelectPreset10;
+                return copy;
             }
         }
         /// <summary>
