@@ -343,7 +343,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                         }
                         var writeNow = __slot_HMgob587z9yLAq2W0gcfAa;
                         var serializeContext = nodeContext.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "P592PoLFheNWxTtZQj90mT");
-                        bool throwOnError = (bool)true;
+                        bool throwOnError = true;
                         // Turns the tables into an XML element with the flag set to true. Read
                         // uses the same tuple type so the round trip matches.
                         _System_Serialization_.System.Serialization._Operations_.Serialize<System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>>(tablesToSave, serializeContext, throwOnError, out System.Xml.Linq.XElement serialized);
@@ -463,7 +463,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
               _CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "FDa2Rf5VPXGGwrBcsMLlVI"));
             var frameDelay = __p_QBYIJm9BH5SPImxlAkROtW;
             frameDelay = 
-              _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Boolean>.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "QBNFYe4QM3SYFynzEdIDsG"), (Boolean)false);
+              _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<System.Boolean>.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "QBNFYe4QM3SYFynzEdIDsG"), false);
             var writeRegionNode = __p_R83kYlCGZGZLaU4cwoASjx;
             writeRegionNode = 
               _CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "R87eGuDOXWNOiC7invFKzs"));
@@ -472,7 +472,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
               _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "E4q032O9CvhAOqHYkPoYG9"));
             var sampleAndHold = __p_Meg3yr2Drn9MiESOsdHJ6c;
             sampleAndHold = 
-              _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>>.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Mez7ri8Qfi9LfNUOjuRC7o"), (System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>)__v_NPnyKv0XY0gNFpp3l8bY4R);
+              _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>>>.Create(Node_Context.CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "Mez7ri8Qfi9LfNUOjuRC7o"), __v_NPnyKv0XY0gNFpp3l8bY4R);
             var instance = this;
             ProjectName = projectName;
             __p_FDi5Ah5SOLEMxfCftDYvSB = readRegionNode;

@@ -164,7 +164,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                  string indexText;
                  // The int is boxed to object before conversion, so the digits come from the
                  // default ToString of the int.
-                 _CoreLibBasics_.Primitive.Object._Operations_.ToString((object)(index), out indexText);
+                 _CoreLibBasics_.Primitive.Object._Operations_.ToString(index, out indexText);
                  string line;
                  // Each line is the prefix slot followed by the index's text. With a prefix "Src"
                  // the lines run "Src0", "Src1" … "Src15"; an empty prefix leaves only the digits.

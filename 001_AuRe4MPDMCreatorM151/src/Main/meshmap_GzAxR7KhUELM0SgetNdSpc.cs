@@ -286,7 +286,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main {
             bool meshAssigned, meshNotAssigned;
             // Only the first result is used; it is true when Mesh_In is not null and becomes the
             // switch index below.
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)Mesh_In, out meshAssigned, out meshNotAssigned);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Mesh_In, out meshAssigned, out meshNotAssigned);
             var meshIndex = System.Convert.ToInt32(meshAssigned);
             var meshesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Rendering.Mesh>(__pin_group_Input_In_VPgzgXT0zy2OGS5bgSISAZ, 2);
             meshesBuilder.Add(planeMesh);

@@ -559,7 +559,7 @@ public sealed partial class textureReceiver_S9B1jiR6mrJPq3G0sTu64a : VL.Core.Pat
                 // The delayed refresh pulse from line 392 is passed so receivers reconnect after a
                 // refresh.
                 local_virtualSpoutReceiver_1 = local_virtualSpoutReceiver_1.Update(local_noCopy_In, entry_1, local_update_In, local_delayedRefresh, out local_grafictexture_Out);
-                _CoreLibBasics_.Primitive.Object._Operations_.ToString((object)(local_grafictexture_Out), out var local_stringOut_);
+                _CoreLibBasics_.Primitive.Object._Operations_.ToString(local_grafictexture_Out, out var local_stringOut_);
                 _CoreLibBasics_.Primitive.String._Operations_.IsNullOrEmpty(local_stringOut_, out var local_testIsNull_Out);
                 // If the received texture converts to a null or empty string, the index becomes 1
                 // and the slot's checkerboard is shown instead.
@@ -661,7 +661,7 @@ public sealed partial class textureReceiver_S9B1jiR6mrJPq3G0sTu64a : VL.Core.Pat
             {
                 // Names are the ToString of each found source. NDI entries in the source list must
                 // match one of these exactly.
-                _CoreLibBasics_.Primitive.Object._Operations_.ToString((object)(entry_2), out var local_toString_);
+                _CoreLibBasics_.Primitive.Object._Operations_.ToString(entry_2, out var local_toString_);
                 local_spreadbuilder.Add((string)(local_toString_));
             }
         }
@@ -778,7 +778,7 @@ public sealed partial class textureReceiver_S9B1jiR6mrJPq3G0sTu64a : VL.Core.Pat
                     var local_passThrough = (VL.Core.IVLNode)(VL.AppServices.CompilationHelper.CreateNodeById(nodeContext, "PassThrough", "Stride.Textures.Utils.Advanced"));
                     local_syn_17.__p_CspqLQO2VpUNh1uC0PN4rp = local_passThrough;
                 }
-                _CoreLibBasics_.Primitive.Object._Operations_.ToString((object)(local_source_In), out var local_sourceName);
+                _CoreLibBasics_.Primitive.Object._Operations_.ToString(local_source_In, out var local_sourceName);
                 // The receiver is labelled "NDI in " plus the source name, for example "NDI in
                 // Studio".
                 _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus("NDI in ", local_sourceName, out var local_streams);
