@@ -32,12 +32,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.GUIColumRawDefiner
                     return positions;
                 }
             }, s, out _AK2Q6KjVunpIj5zfNTwyMzF);
-            global::VL.Lib.Collections.Spread<float> bu, bv;
-            global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2> bw;
-            global::_CoreLibBasics_.Primitive.Tuple__3_Items._Operations_.Tuple_Split(_AK2Q6KjVunpIj5zfNTwyMzF, out bu, out bv, out bw);
-            columnPosition_Out = bu;
-            RawPosition_Out = bv;
-            CellPosition_Out = bw;
+            global::_CoreLibBasics_.Primitive.Tuple__3_Items._Operations_.Tuple_Split(_AK2Q6KjVunpIj5zfNTwyMzF, out columnPosition_Out, out RawPosition_Out, out CellPosition_Out);
         }
     }
 }
