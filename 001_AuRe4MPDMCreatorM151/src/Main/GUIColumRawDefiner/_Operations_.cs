@@ -9,15 +9,15 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.GUIColumRawDefiner
         [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         public static void GetColumnRaw(bool Update_In, global::Stride.Core.Mathematics.Vector2 ClientBounds_In, out global::VL.Lib.Collections.Spread<float> columnPosition_Out, out global::VL.Lib.Collections.Spread<float> RawPosition_Out, out global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2 > CellPosition_Out)
         {
-            var nc_3 = VL.Core.NodeContext.CurrentRoot;
-            var s = global::_AuRe4MPDMCreatorM1_5_1_.Main.GUIColumRawDefiner._Operations_.__v_QXdEeJPi5lvMFFPtakaz8m;
+            var rootContext = VL.Core.NodeContext.CurrentRoot;
+            var onStop = global::_AuRe4MPDMCreatorM1_5_1_.Main.GUIColumRawDefiner._Operations_.__v_QXdEeJPi5lvMFFPtakaz8m;
             var __FALLBACK__1 = VL.Core.AppHost.Current;
             global::System.Tuple<VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<float>, VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>> _AK2Q6KjVunpIj5zfNTwyMzF;
             global::_VL_CoreLib_Experimental_.Primitive._Operations_.SingleInstance(Update_In, () =>
             {
                 using (var host = __FALLBACK__1.MakeCurrentIfNone())
                 {
-                    var definer = GUIColumRawDefiner_R.Create(nc_3
+                    var definer = GUIColumRawDefiner_R.Create(rootContext
                         .CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "IZ0FavrAudIUbAX5Ncs0jp")).SetClientBounds(ClientBounds_In);
                     global::VL.Lib.Collections.Spread<float> columnPosition;
                     definer.GetcolumnPosition(out columnPosition);
@@ -31,7 +31,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.GUIColumRawDefiner
                     global::_CoreLibBasics_.Primitive.Tuple__3_Items._Operations_.Tuple_Create(columnPosition, rawPosition, cellPosition, out positions);
                     return positions;
                 }
-            }, s, out _AK2Q6KjVunpIj5zfNTwyMzF);
+            }, onStop, out _AK2Q6KjVunpIj5zfNTwyMzF);
             global::_CoreLibBasics_.Primitive.Tuple__3_Items._Operations_.Tuple_Split(_AK2Q6KjVunpIj5zfNTwyMzF, out columnPosition_Out, out RawPosition_Out, out CellPosition_Out);
         }
     }

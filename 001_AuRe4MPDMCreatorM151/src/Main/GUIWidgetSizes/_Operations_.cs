@@ -6,8 +6,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.GUIWidgetSizes
         [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         public static void GetWidgetSizes([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("False", false)] bool Update_In, global::Stride.Core.Mathematics.Vector2 ClientBounds_In, out float columnSize_Out, out global::Stride.Core.Mathematics.Vector2 QuarterSize_Out, out global::Stride.Core.Mathematics.Vector2 TierSize_Out, out global::Stride.Core.Mathematics.Vector2 Vector3Size_Out, out float Titletxtsize_Out, out float txtSize_Out, out global::Stride.Core.Mathematics.Vector2 ValueSize_Out)
         {
-            var nc_3 = VL.Core.NodeContext.CurrentRoot;
-            var s = global::_AuRe4MPDMCreatorM1_5_1_.Main.GUIWidgetSizes._Operations_.__v_Vh80uYaUtIhPItjKuSCqXl;
+            var rootContext = VL.Core.NodeContext.CurrentRoot;
+            var onStop = global::_AuRe4MPDMCreatorM1_5_1_.Main.GUIWidgetSizes._Operations_.__v_Vh80uYaUtIhPItjKuSCqXl;
             var __FALLBACK__1 = VL.Core.AppHost.Current;
             global::System.Tuple<float, global::Stride.Core.Mathematics.Vector2, global::Stride.Core.Mathematics.Vector2, global::Stride.Core.Mathematics.Vector2, float, float, global::Stride.Core.Mathematics.Vector2> _AK2Q6KjVunpIj5zfNTwyMzF;
             // Any widget-size value that must reach callers has to be added to the tuple here and
@@ -18,7 +18,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.GUIWidgetSizes
                 {
                     float columnSize;
                     global::Stride.Core.Mathematics.Vector2 quarterSize, vector3Size, tierSize;
-                    var widgetSizes = GUIWidgetSizes_R.Create(nc_3
+                    var widgetSizes = GUIWidgetSizes_R.Create(rootContext
                         .CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "GSmrumtMhiYEYKVdUUkJ5E")).SetClientBounds(ClientBounds_In).Getcolumnsize(out columnSize).GetQuarterSize(out quarterSize).GetVector3Size(out vector3Size).GetTierSize(out tierSize);
                     float titleTextSize;
                     widgetSizes.GEtTittxtSize(out titleTextSize);
@@ -32,7 +32,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.GUIWidgetSizes
                     global::_CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Create(columnSize, quarterSize, tierSize, vector3Size, titleTextSize, textSize, valueSize, out sizes);
                     return sizes;
                 }
-            }, s, out _AK2Q6KjVunpIj5zfNTwyMzF);
+            }, onStop, out _AK2Q6KjVunpIj5zfNTwyMzF);
             // The order of the split outputs must match the order used in Tuple_Create.
             global::_CoreLibBasics_.Primitive.Tuple__7_Items._Operations_.Tuple_Split(_AK2Q6KjVunpIj5zfNTwyMzF, out columnSize_Out, out QuarterSize_Out, out TierSize_Out, out Vector3Size_Out, out Titletxtsize_Out, out txtSize_Out, out ValueSize_Out);
         }

@@ -9,8 +9,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.GlobalSystemFolder
         [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         public static void GetProjectPaths(bool onopen_In, out global::VL.Lib.IO.Path ProjectsPath_Out)
         {
-            var nc_3 = VL.Core.NodeContext.CurrentRoot;
-            var s = global::_AuRe4MPDMCreatorM1_5_1_.Main.GlobalSystemFolder._Operations_.__v_Ubnb4rclMq3NHrJkBs77h2;
+            var rootContext = VL.Core.NodeContext.CurrentRoot;
+            var onStop = global::_AuRe4MPDMCreatorM1_5_1_.Main.GlobalSystemFolder._Operations_.__v_Ubnb4rclMq3NHrJkBs77h2;
             var __FALLBACK__1 = VL.Core.AppHost.Current;
             global::VL.Lib.IO.Path _AK2Q6KjVunpIj5zfNTwyMzF;
             global::_VL_CoreLib_Experimental_.Primitive._Operations_.SingleInstance(onopen_In, () =>
@@ -20,11 +20,11 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.GlobalSystemFolder
                     global::VL.Lib.IO.Path projectPath;
                     // A new GlobalSystemFolder_R is built on every trigger, with a sub-context
                     // fixed to this node's id.
-                    GlobalSystemFolder_R.Create(nc_3
+                    GlobalSystemFolder_R.Create(rootContext
                         .CreateSubContext("KuwrnNSDZh4NdA5IkEXoRC", "JWSKyJIvHFBE1nqofXxFF6")).GetProjectPath(out projectPath);
                     return projectPath;
                 }
-            }, s, out _AK2Q6KjVunpIj5zfNTwyMzF);
+            }, onStop, out _AK2Q6KjVunpIj5zfNTwyMzF);
             ProjectsPath_Out = _AK2Q6KjVunpIj5zfNTwyMzF;
         }
     }
