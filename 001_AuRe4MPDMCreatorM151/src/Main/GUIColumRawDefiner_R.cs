@@ -233,7 +233,7 @@ public sealed class GUIColumRawDefiner_R : VL.Core.PatchedObject<GUIColumRawDefi
  {
 
   // Unlike __Create__, sub-nodes here come from their own CreateDefault and get no sub-context.
-  var c = this;
+  var instance = this;
   this.ClientBounds = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
   this.RawPosition = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
   this.ColumnPosition = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
@@ -243,7 +243,7 @@ public sealed class GUIColumRawDefiner_R : VL.Core.PatchedObject<GUIColumRawDefi
   this.__p_KV1hbIX8cQjQS8AhlcOk2g = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
   this.__cp_CYVz0dPCcZDMGFymT7UGWG = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
   this.__p_VrEnVuqtoivOxnNK4Wrf2M = _VL_Collections_.Collections.Spread.GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1.CreateDefault();
-  return c;
+  return instance;
  }
 
  public void Dispose()

@@ -20,7 +20,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             // Fills in the receiver and returns it, so this resets the current instance instead of
             // building a new one. The previous field values are overwritten here without being
             // disposed.
-            GlobalUI_FJElyOi1FKOL6exMVKfw4t c = this;
+            GlobalUI_FJElyOi1FKOL6exMVKfw4t instance = this;
             this.__pin_group_Input_In_JoEisRqVZdJOKbLKlc0fG7 = null;
             // This pin group has the same id suffix as the Image node field created further down.
             // The groups at 33, 34 and 40 likewise share suffixes with the Skia Group, Elementa
@@ -148,7 +148,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             this.__p_M5sEuNcJzM4LCOO7jBdFKh = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.CreateDefault();
             this.__p_IIG0bsP5cB5MJ24aDwgBmS = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.CreateDefault();
             this.__p_OGzmu4X5GMiMTvjfzmCGe3 = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF.CreateDefault();
-            return c;
+            return instance;
         }
         
         /// <summary>

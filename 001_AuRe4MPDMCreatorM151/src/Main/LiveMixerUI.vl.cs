@@ -186,7 +186,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
         {
             // c is the single result of both branches. It stays this unless the immutable branch
             // replaces it with a copy.
-            var c = this;
+            var instance = this;
             // The context decides how state is updated. When it is immutable, anyone still holding
             // this instance must keep seeing the old values, so any change has to produce a new
             // object rather than write into this one.
@@ -371,7 +371,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     // Nothing differs, so the same instance is returned and nothing is allocated.
                     // Callers can therefore compare the result with this by reference to learn
                     // whether any value changed.
-                    s = c;
+                    s = instance;
                 }
                 else
                 {
@@ -587,9 +587,9 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     // both ends when editing helps keep the lists aligned.
                     s.__pin_group_Rule_In_PysoTuqWOluM3w0QiOwscw = __pin_group_Rule_In_PysoTuqWOluM3w0QiOwscw;
                 }
-                // c now refers to the chosen instance. In the immutable branch this is the only
+                // instance now refers to the chosen object. In the immutable branch this is the only
                 // line that can make the result differ from this.
-                c = s;
+                instance = s;
             }
             else
             {
@@ -774,7 +774,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             // Returns this in the mutable case and in the immutable case when nothing differed. It
             // returns a different instance only when the context is immutable and at least one
             // value changed.
-            return c;
+            return instance;
         }
 
         #endregion pins & state

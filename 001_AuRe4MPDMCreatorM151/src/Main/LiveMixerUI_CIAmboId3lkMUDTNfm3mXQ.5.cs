@@ -12,7 +12,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             // __CreateDefault__ builds the default-state instance: it resets every pin group,
             // slot, property and child node on this object and returns the same object, so the
             // caller gets a fully populated instance rather than a fresh allocation.
-            var c = this;
+            var instance = this;
 
             // Pin groups start at their default value (null for reference types) and are filled
             // later when inputs are connected; code that reads them before that must handle the
@@ -230,7 +230,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             
             // Returning this, not a new object, means calling this method on a live instance
             // resets that instance in place.
-            return c;
+            return instance;
         }
 
     }

@@ -13,7 +13,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             // The instance fills in its own fields and returns itself, so the caller gets the same
             // object back rather than a fresh one. Any field added to the class needs a line here,
             // or it keeps the CLR default (null for references) instead of an empty value.
-            OutputEditorUI_TETzmKy8znKLgtfYC4V34R c = this;
+            OutputEditorUI_TETzmKy8znKLgtfYC4V34R instance = this;
             // Pin groups start as null rather than empty, so code that reads them has to handle
             // null until something sets them.
             this.__pin_group_Component_In_FaiMFIYmjuJLAZSxRtb4Bm = null;
@@ -222,7 +222,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             this.__p_OaiPHaoBeBVPkmHNmli2aS = _VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF.CreateDefault();
             // The return value is this same instance, now holding defaults in every field listed
             // above.
-            return c;
+            return instance;
         }
     }
 }

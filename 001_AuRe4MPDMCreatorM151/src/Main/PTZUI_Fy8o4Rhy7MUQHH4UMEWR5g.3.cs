@@ -62,7 +62,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
         {
             // This resets the same instance and returns it rather than building a new panel, so
             // any code holding a reference to this panel sees the reset state after the call.
-            var c = this;
+            var instance = this;
             // Pin-group fields are cleared to the zero value of their type. Each Component_In and
             // Style_Rule_In group shares its trailing id with a child node field created further
             // down. For example, __pin_group_Component_In_Cpz7DGh00rWQOqrFLfZGsg pairs with
@@ -359,7 +359,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             // This is the last child node reset, and the Property_Setter_In group cleared above
             // carries its id.
             __p_RKWwnN9sYJlMFUujNYZQQe = StyleRule_ABklNaEqNnrP3nDokg6gkL.CreateDefault();
-            return c;
+            return instance;
         }
     }
 }

@@ -582,7 +582,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
         public ParamReaderSaver_PNFvRDUf0cINTutZuGJFwl __CreateDefault__()
         {
-            var c = this;
+            var instance = this;
             this.__slot_DtvtMtSRYSTOe9od0ampHD = "";
             this.__slot_CJvgrlY8gUyPDKYa4Etoyo = false;
             this.__slot_Ru8BQxjQ4aPOAWf3ffjdNc = "";
@@ -598,7 +598,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             this.__customRegion_LIspjV88TB9P3fCFa3Q88a = null;
             this.__p_Rfrckm6w2lVL2qJq07OeP3 = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<global::System.Tuple<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<int>>, global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>>, global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>>, global::VL.Lib.Collections.Spread<string>, global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<int>>, global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<string>
             >>>.CreateDefault();
-            return c;
+            return instance;
         }
         
         public void Dispose()

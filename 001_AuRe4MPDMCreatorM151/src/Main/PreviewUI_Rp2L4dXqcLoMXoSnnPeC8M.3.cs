@@ -20,7 +20,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
         {
             // The returned value is this instance, so callers that chain on the result keep
             // working on the object they called.
-            var c = this;
+            var instance = this;
             // The input and child pin groups start as null and stay null until something assigns
             // them.
             __pin_group_Input_In_GvUEItqdeTbNWA2d62ok2g = null;
@@ -120,7 +120,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             @__p_L7zcH3nbc7TP4MKzQ636vM = default;
             @__p_LL6u1MHKsoMOVTt3dj0UZr = global::_VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN.CreateDefault();
             @__p_G7JxklvXwB2N1BqDxlDiIL = global::_VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN.CreateDefault();
-            return c;
+            return instance;
         }
         
         /// <summary>

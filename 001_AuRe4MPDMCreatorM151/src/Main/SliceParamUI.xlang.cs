@@ -166,7 +166,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
 		{
 			// c starts as the receiver and is replaced only on the immutable path when something
 			// differs. The mutable path therefore returns the same object it was called on.
-			var c = this;
+			var instance = this;
 			// The context, not the arguments, chooses between copying and writing in place. The
 			// same call with the same values can behave either way depending on where the panel
 			// lives.
@@ -333,7 +333,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
 				{
 					// Nothing differs, so the receiver is handed back unchanged. Callers that
 					// compare instances by reference can use this to tell that no setting changed.
-					s = c;
+					s = instance;
 				}
 				else
 				{
@@ -503,9 +503,9 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
 					s.__pin_group_Component_In_Gk58tHlykfROU15Pn2TV6l = __pin_group_Component_In_Gk58tHlykfROU15Pn2TV6l;
 					s.__pin_group_Input_In_HMuejPlLfczMaVhHA6apap = __pin_group_Input_In_HMuejPlLfczMaVhHA6apap;
 				}
-				// c now holds either the receiver or the new copy; both leave the receiver's own
+				// instance now holds either the receiver or the new copy; both leave the receiver's own
 				// fields untouched.
-				c = s;
+				instance = s;
 			}
 			else
 			{
@@ -663,7 +663,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
 			}
 			// Returns the receiver on the mutable path, or on the immutable path when nothing
 			// differed; otherwise it returns the new copy.
-			return c;
+			return instance;
 		}
 	}
 }

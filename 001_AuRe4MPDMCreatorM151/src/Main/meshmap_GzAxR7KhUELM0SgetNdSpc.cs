@@ -551,7 +551,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main {
         
         internal meshmap_GzAxR7KhUELM0SgetNdSpc __WITH__(Stride.Graphics.BlendStateDescription __slot_PnIKoIpzqTHLNSwNiglyzK, Stride.Graphics.BlendStateDescription __slot_Ss0oe57niHuMivwZ0fLWrm, Stride.Rendering.Mesh __slot_MXQZ5sTaIOiOqLFkpiruZl, Stride.Graphics.Texture Texture, int Alpha, Stride.Graphics.Texture WhiteTexture, VL.Lib.Collections.Spread<Stride.Graphics.Texture> __pin_group_Input_In_B5ua9hlHlCFOYkKOfDIw8l, VL.Core.IVLNode __p_MxD9Auci55fLYQTwquY0aw, VL.Core.IVLNode __p_Hbvym9r0OVRPerTA7Rag0e, VL.Lib.Collections.Spread<VL.Stride.Rendering.IEffect> __pin_group_Input_In_FOvTJ97TMDgM72NHttI99d, _VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C __p_TFPVP5J2M18NvC0gIRQgSy, VL.Lib.Collections.Spread<Stride.Graphics.BlendStateDescription> __pin_group_Input_In_JFJ4xlFWYwMNgWWTnmSDJz, VL.Lib.Collections.Spread<Stride.Graphics.FillMode> __pin_group_Input_In_O27fxQyHjhdQKIM5b9wQD7, VL.Core.IVLNode __p_FJK7hHDSKCoLtHI0febjuL, VL.Core.IVLNode __p_Sp407GiEPIeLORUpq5M1kK, VL.Lib.Collections.Spread<Stride.Rendering.Mesh> __pin_group_Input_In_VPgzgXT0zy2OGS5bgSISAZ, VL.Core.IVLNode __p_ImPbIUSKe5xPCRcBwSd0AW )
         {
-            meshmap_GzAxR7KhUELM0SgetNdSpc c = this;
+            meshmap_GzAxR7KhUELM0SgetNdSpc instance = this;
             if (base.__GetContext__().IsImmutable)
             {
                 meshmap_GzAxR7KhUELM0SgetNdSpc s;
@@ -559,7 +559,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main {
                 // differs and a changed copy otherwise.
                 if (System.Collections.Generic.EqualityComparer<Stride.Graphics.BlendStateDescription>.Default.Equals(__slot_PnIKoIpzqTHLNSwNiglyzK, this.__slot_PnIKoIpzqTHLNSwNiglyzK) && System.Collections.Generic.EqualityComparer<Stride.Graphics.BlendStateDescription>.Default.Equals(__slot_Ss0oe57niHuMivwZ0fLWrm, this.__slot_Ss0oe57niHuMivwZ0fLWrm) && System.Collections.Generic.EqualityComparer<Stride.Rendering.Mesh>.Default.Equals(__slot_MXQZ5sTaIOiOqLFkpiruZl, this.__slot_MXQZ5sTaIOiOqLFkpiruZl) && System.Collections.Generic.EqualityComparer<Stride.Graphics.Texture>.Default.Equals(Texture, this.Texture) && Alpha == this.Alpha && System.Collections.Generic.EqualityComparer<Stride.Graphics.Texture>.Default.Equals(WhiteTexture, this.WhiteTexture) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<Stride.Graphics.Texture>>.Default.Equals(__pin_group_Input_In_B5ua9hlHlCFOYkKOfDIw8l, this.__pin_group_Input_In_B5ua9hlHlCFOYkKOfDIw8l) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(__p_MxD9Auci55fLYQTwquY0aw, this.__p_MxD9Auci55fLYQTwquY0aw) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(__p_Hbvym9r0OVRPerTA7Rag0e, this.__p_Hbvym9r0OVRPerTA7Rag0e) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Stride.Rendering.IEffect>>.Default.Equals(__pin_group_Input_In_FOvTJ97TMDgM72NHttI99d, this.__pin_group_Input_In_FOvTJ97TMDgM72NHttI99d) && System.Collections.Generic.EqualityComparer<_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C>.Default.Equals(__p_TFPVP5J2M18NvC0gIRQgSy, this.__p_TFPVP5J2M18NvC0gIRQgSy) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<Stride.Graphics.BlendStateDescription>>.Default.Equals(__pin_group_Input_In_JFJ4xlFWYwMNgWWTnmSDJz, this.__pin_group_Input_In_JFJ4xlFWYwMNgWWTnmSDJz) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<Stride.Graphics.FillMode>>.Default.Equals(__pin_group_Input_In_O27fxQyHjhdQKIM5b9wQD7, this.__pin_group_Input_In_O27fxQyHjhdQKIM5b9wQD7) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(__p_FJK7hHDSKCoLtHI0febjuL, this.__p_FJK7hHDSKCoLtHI0febjuL) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(__p_Sp407GiEPIeLORUpq5M1kK, this.__p_Sp407GiEPIeLORUpq5M1kK) && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<Stride.Rendering.Mesh>>.Default.Equals(__pin_group_Input_In_VPgzgXT0zy2OGS5bgSISAZ, this.__pin_group_Input_In_VPgzgXT0zy2OGS5bgSISAZ) && System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>.Default.Equals(__p_ImPbIUSKe5xPCRcBwSd0AW, this.__p_ImPbIUSKe5xPCRcBwSd0AW))
                 {
-                    s = c;
+                    s = instance;
                 }
                 else
                 {
@@ -582,7 +582,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main {
                     s.__pin_group_Input_In_VPgzgXT0zy2OGS5bgSISAZ = __pin_group_Input_In_VPgzgXT0zy2OGS5bgSISAZ;
                     s.__p_ImPbIUSKe5xPCRcBwSd0AW = __p_ImPbIUSKe5xPCRcBwSd0AW;
                 }
-                c = s;
+                instance = s;
             }
             else
             {
@@ -605,7 +605,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main {
                 this.__pin_group_Input_In_VPgzgXT0zy2OGS5bgSISAZ = __pin_group_Input_In_VPgzgXT0zy2OGS5bgSISAZ;
                 this.__p_ImPbIUSKe5xPCRcBwSd0AW = __p_ImPbIUSKe5xPCRcBwSd0AW;
             }
-            return c;
+            return instance;
         }
         
         protected override object __ReadProperty__(string key)

@@ -922,7 +922,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             _VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT __p_VPL8WSBPhtELUPvOh1aLIT,
             _VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9 __p_ALY25T2tDeZPCdYKzsfqkO)
         {
-            var c = this;
+            var instance = this;
             // Same rule as in Update: an immutable context returns this when nothing differs,
             // otherwise a modified copy.
             if (this.__GetContext__().IsImmutable)
@@ -965,7 +965,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT>.Default.Equals(__p_GJ8NHZEheGLM0NRcnVINSG, this.__p_GJ8NHZEheGLM0NRcnVINSG) &&
                     System.Collections.Generic.EqualityComparer<_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT>.Default.Equals(__p_VPL8WSBPhtELUPvOh1aLIT, this.__p_VPL8WSBPhtELUPvOh1aLIT) &&
                     System.Collections.Generic.EqualityComparer<_VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9>.Default.Equals(__p_ALY25T2tDeZPCdYKzsfqkO, this.__p_ALY25T2tDeZPCdYKzsfqkO))
-                    s = c;
+                    s = instance;
                 else
                 {
                     s = new textureGridSelector_HNcAUVHnvcqQMtDeZwE3T7(this);
@@ -1007,7 +1007,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     s.__p_VPL8WSBPhtELUPvOh1aLIT = __p_VPL8WSBPhtELUPvOh1aLIT;
                     s.__p_ALY25T2tDeZPCdYKzsfqkO = __p_ALY25T2tDeZPCdYKzsfqkO;
                 }
-                c = s;
+                instance = s;
             }
             else
             {
@@ -1049,7 +1049,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                 this.__p_VPL8WSBPhtELUPvOh1aLIT = __p_VPL8WSBPhtELUPvOh1aLIT;
                 this.__p_ALY25T2tDeZPCdYKzsfqkO = __p_ALY25T2tDeZPCdYKzsfqkO;
             }
-            return c;
+            return instance;
         }
         
         /// <summary>

@@ -18,7 +18,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             // Every sub-context below is made under the root current at the moment of creation, so
             // this method must run while the correct node context is current.
             var h = VL.Core.NodeContext.CurrentRoot;
-            var s = this;
+            var instance = this;
             // The input and child pin groups start as null and stay null until they are assigned
             // elsewhere; code that reads them must allow for null.
             __pin_group_Input_In_HH4muYM3phhNrKu5Dmx2UW = null;
@@ -196,7 +196,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
             __p_JoLav3nKsnpOqqMC5OA8Hc = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.ColorMaterial_ACO3Uqp9Yc6MtJchUA03i9.CreateDefault();
             __p_EOOOA43cgqTMNcE57nfCEU = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.ColorMaterial_ACO3Uqp9Yc6MtJchUA03i9.CreateDefault();
             __p_Qj7eYwvn3LLLNeKSuAB0x9 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.ColorMaterial_ACO3Uqp9Yc6MtJchUA03i9.CreateDefault();
-            return s;
+            return instance;
         }
         public void Dispose()
         {

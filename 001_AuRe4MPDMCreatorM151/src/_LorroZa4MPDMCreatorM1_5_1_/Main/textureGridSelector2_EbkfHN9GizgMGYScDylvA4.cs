@@ -1518,7 +1518,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
         
         internal textureGridSelector2_EbkfHN9GizgMGYScDylvA4 __WITH__ ( global::System.Boolean __slot_Hk97gb78Jl5Msv7AfBcITS, global::System.Int32 __slot_U48pGjz9DBXNqqberW0FeZ, global::System.Int32 __slot_RFfyyZTXFR4NJDTJ8S4jSo, global::System.Boolean __slot_JYUiXR8bplqQGhTqTi28vz, global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R __slot_BS29KbsDpFmMmkzfXkUg7w, global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R __slot_Lch3VTeDpOTOGm34KbNgU4, global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R __slot_OLhcJx3SqfgOkojk4aT789, global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R __slot_MnLlGxbMKtRPqL9qzRe4YQ, global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2> __slot_Mkx4xAcm18UN5hz08yRNlR, global::System.Int32 TCselectedTexture, global::VL.Lib.Collections.Spread<global::Stride.Graphics.Texture> SpreadTextures, global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R TXTStyleRule, global::VL.Lib.Collections.Spread<System.Boolean> __pin_group_Input_In_KBqbAKLoCOvPC2J8sR8U7Z, VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager __loop_EMmmZV0G4oBPRf88oHBvdv, global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I> __cp_RcsD5Jom7iqNE8Y2l4lGpA, global::VL.Lib.Collections.Spread<System.Boolean> __cp_F3FuEt4WeKsNqibYOF19lO, global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I> __cp_HqR6jqCn2QpPwHOr6duJdq, global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 __p_AO7HnHkW0SuPFPMQDWxTp7, global::VL.Lib.Collections.Spread<System.Boolean> __pin_group_Input_In_QVUFMeuEgJaPTzuflPhYT4, global::_CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<global::System.Int32> __p_EY4VJOjEpKkNTA77PwQKoa, global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<global::System.Boolean> __p_BInCMkgua5CLdx43WcvyYS, global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 __p_DR0KsEdS8fbOtGywiuVcKt, global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp __p_MhGJreLRgIuPtRMu1VUub3, global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> __pin_group_Style_Rule_In_MhGJreLRgIuPtRMu1VUub3, global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4 __p_NVuxGC4s7zhMZEMm24alXU, global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I> __pin_group_Component_In_NVuxGC4s7zhMZEMm24alXU, global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM __p_KyIQYbeFHocOB9wbTALrZD, global::_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp __p_FP3HMz6ebxuLsNpl921zpq, global::VL.Lib.Collections.Spread<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> __pin_group_Style_Rule_In_FP3HMz6ebxuLsNpl921zpq, global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I> __pin_group_Component_In_KyIQYbeFHocOB9wbTALrZD, global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 __p_Td76MSBFOrFM5LljOnphj2, global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF __p_Io0hPIOoc95M8pDnzMxsyk, global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb __p_DSTxiRjXsVqNr6vCiOhLA3, global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT __p_EBVJAOjfU1mLmjmHFLfBQN, global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT __p_EtV9ZY91TZIP4KhhqIp8Vw, global::_VL_Collections_.Collections.Spread.GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 __p_VJkklc3RXiDPO9HZhftDU4, global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT __p_Ajle8ngtopAQJEeIO8nxbi, global::_VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9 __p_IosSX9zd0QxMIxndmVOLu1, global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I> __pin_group_Input_In_O0zhNrK1SwCO6IN1oxaZJf)
         {
-            var c = this;
+            var instance = this;
             if (__GetContext__().IsImmutable)
             {
                 if (
@@ -1602,7 +1602,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                          this.__pin_group_Input_In_O0zhNrK1SwCO6IN1oxaZJf)
                 {
                     var clone = this;
-                    c = clone;
+                    instance = clone;
                 }
                 else
                 {
@@ -1646,7 +1646,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                     clone.__p_Ajle8ngtopAQJEeIO8nxbi = __p_Ajle8ngtopAQJEeIO8nxbi;
                     clone.__p_IosSX9zd0QxMIxndmVOLu1 = __p_IosSX9zd0QxMIxndmVOLu1;
                     clone.__pin_group_Input_In_O0zhNrK1SwCO6IN1oxaZJf = __pin_group_Input_In_O0zhNrK1SwCO6IN1oxaZJf;
-                    c = clone;
+                    instance = clone;
                 }
             }
             else
@@ -1691,7 +1691,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main
                 this.__p_IosSX9zd0QxMIxndmVOLu1 = __p_IosSX9zd0QxMIxndmVOLu1;
                 this.__pin_group_Input_In_O0zhNrK1SwCO6IN1oxaZJf = __pin_group_Input_In_O0zhNrK1SwCO6IN1oxaZJf;
             }
-            return c;
+            return instance;
         }
         
         protected override global::System.Object __ReadProperty__(global::System.String key)
