@@ -42,8 +42,8 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.Models
             // Tags the context with this type's definition ids and marks it immutable before the
             // instance is built, so the object carries that context from the start.
             Node_Context = Node_Context.WithDefinitionId("KuwrnNSDZh4NdA5IkEXoRC", "DXsJeDe8HtUQkwXTK9Jppa").WithIsImmutable(true);
-            var c = new PDPresetSelector_R(Node_Context, NewIdentity());
-            return c.__Create__(Node_Context, SelectPreset1_In, SelectPreset2_In, SelectPreset3_In, SelectPreset4_In, SelectPreset5_In, SelectPreset6_In, SelectPreset7_In, SelectPreset8_In, SelectPreset9_In, SelectPreset10_In);
+            var instance = new PDPresetSelector_R(Node_Context, NewIdentity());
+            return instance.__Create__(Node_Context, SelectPreset1_In, SelectPreset2_In, SelectPreset3_In, SelectPreset4_In, SelectPreset5_In, SelectPreset6_In, SelectPreset7_In, SelectPreset8_In, SelectPreset9_In, SelectPreset10_In);
         }
 
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
@@ -97,26 +97,16 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.Models
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "KuwrnNSDZh4NdA5IkEXoRC", PersistentId = "Eea11QdqQ0sPZ5016boAhL", Name = "Split")]
         public _AuRe4MPDMCreatorM1_5_1_.Main.Models.PDPresetSelector_R Split(out System.Int32 SelectPreset1_Out, out System.Int32 SelectPreset2_Out, out System.Int32 SelectPreset3_Out, out System.Int32 SelectPreset4_Out, out System.Int32 SelectPreset5_Out, out System.Int32 SelectPreset6_Out, out System.Int32 SelectPreset7_Out, out System.Int32 SelectPreset8_Out, out System.Int32 SelectPreset9_Out, out System.Int32 SelectPreset10_Out)
         {
-            var c = this.SelectPreset1;
-            var s = this.SelectPreset2;
-            var @as = this.SelectPreset3;
-            var bu = this.SelectPreset4;
-            var bv = this.SelectPreset5;
-            var bw = this.SelectPreset6;
-            var bx = this.SelectPreset7;
-            var by = this.SelectPreset8;
-            var bz = this.SelectPreset9;
-            var ca = this.SelectPreset10;
-            SelectPreset1_Out = c;
-            SelectPreset2_Out = s;
-            SelectPreset3_Out = @as;
-            SelectPreset4_Out = bu;
-            SelectPreset5_Out = bv;
-            SelectPreset6_Out = bw;
-            SelectPreset7_Out = bx;
-            SelectPreset8_Out = by;
-            SelectPreset9_Out = bz;
-            SelectPreset10_Out = ca;
+            SelectPreset1_Out = this.SelectPreset1;
+            SelectPreset2_Out = this.SelectPreset2;
+            SelectPreset3_Out = this.SelectPreset3;
+            SelectPreset4_Out = this.SelectPreset4;
+            SelectPreset5_Out = this.SelectPreset5;
+            SelectPreset6_Out = this.SelectPreset6;
+            SelectPreset7_Out = this.SelectPreset7;
+            SelectPreset8_Out = this.SelectPreset8;
+            SelectPreset9_Out = this.SelectPreset9;
+            SelectPreset10_Out = this.SelectPreset10;
             return this;
         }
 
@@ -199,7 +189,7 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.Models
         {
             // Makes the app host current, if none is current, for the duration of the inner
             // Dispose call.
-            using (var f = base.__GetAppHost__().MakeCurrentIfNone())
+            using (var scope = base.__GetAppHost__().MakeCurrentIfNone())
             {
                 Dispose();
             }
@@ -251,18 +241,18 @@ namespace _AuRe4MPDMCreatorM1_5_1_.Main.Models
             {
                 // The copy constructor copies all slots first. The assignments below then
                 // overwrite them with the requested values.
-                var s = new PDPresetSelector_R(this);
-                s.SelectPreset1 = SelectPreset1;
-                s.SelectPreset2 = SelectPreset2;
-                s.SelectPreset3 = SelectPreset3;
-                s.SelectPreset4 = SelectPreset4;
-                s.SelectPreset5 = SelectPreset5;
-                s.SelectPreset6 = SelectPreset6;
-                s.SelectPreset7 = SelectPreset7;
-                s.SelectPreset8 = SelectPreset8;
-                s.SelectPreset9 = SelectPreset9;
-                s.SelectPreset10 = SelectPreset10;
-                return s;
+                var copy = new PDPresetSelector_R(this);
+                copy.SelectPreset1 = SelectPreset1;
+                copy.SelectPreset2 = SelectPreset2;
+                copy.SelectPreset3 = SelectPreset3;
+                copy.SelectPreset4 = SelectPreset4;
+                copy.SelectPreset5 = SelectPreset5;
+                copy.SelectPreset6 = SelectPreset6;
+                copy.SelectPreset7 = SelectPreset7;
+                copy.SelectPreset8 = SelectPreset8;
+                copy.SelectPreset9 = SelectPreset9;
+                copy.SelectPreset10 = SelectPreset10;
+                return copy;
             }
         }
         /// <summary>
